@@ -1,0 +1,95 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DailyPassAttributes", Namespace="http://fenrario.com/apex/DataContracts/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class DailyPassAttributes : DataTransferObject {
+        
+        private bool AutoGenerateOrdersField;
+        
+        private bool EnforceRouteTemplatesField;
+        
+        private DailyRoutingGoals GoalsField;
+        
+        private bool OnlyCreateRoutesFromTemplatesField;
+        
+        private long[] RouteTemplateSetEntityKeysField;
+        
+        private bool UpdateActivePassesField;
+        
+        private bool WeeklyRoutingBalanceDaysField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool AutoGenerateOrders {
+            get {
+                return this.AutoGenerateOrdersField;
+            }
+            set {
+                this.AutoGenerateOrdersField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EnforceRouteTemplates {
+            get {
+                return this.EnforceRouteTemplatesField;
+            }
+            set {
+                this.EnforceRouteTemplatesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DailyRoutingGoals Goals {
+            get {
+                return this.GoalsField;
+            }
+            set {
+                this.GoalsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool OnlyCreateRoutesFromTemplates {
+            get {
+                return this.OnlyCreateRoutesFromTemplatesField;
+            }
+            set {
+                this.OnlyCreateRoutesFromTemplatesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long[] RouteTemplateSetEntityKeys {
+            get {
+                return this.RouteTemplateSetEntityKeysField;
+            }
+            set {
+                this.RouteTemplateSetEntityKeysField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool UpdateActivePasses {
+            get {
+                return this.UpdateActivePassesField;
+            }
+            set {
+                this.UpdateActivePassesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool WeeklyRoutingBalanceDays {
+            get {
+                return this.WeeklyRoutingBalanceDaysField;
+            }
+            set {
+                this.WeeklyRoutingBalanceDaysField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiversionStop", Namespace="http://fenrario.com/apex/DataContracts/")]
+    public partial class DiversionStop : Stop {
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,344 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MatrixBuildResultExt", Namespace="http://schemas.datacontract.org/2004/07/Fenrario.Apex.Server.Services.Administrat" +
+        "ion.DataContracts")]
+    public partial class MatrixBuildResultExt : AggregateRootEntity {
+        
+        private System.Nullable<System.DateTime> BuildCompleteTimeField;
+        
+        private System.Nullable<long> BuildDurationInSecondsField;
+        
+        private System.Nullable<System.DateTime> BuildMsgSendTimeField;
+        
+        private string BuildServerNameField;
+        
+        private System.Nullable<System.DateTime> BuildStartTimeField;
+        
+        private string BuildStatusField;
+        
+        private string BuildTypeField;
+        
+        private long BusinessUnitPkeyField;
+        
+        private long CompletionOrderNumberField;
+        
+        private string CustomerDescriptionField;
+        
+        private string CustomerIdentifierField;
+        
+        private long CustomerPkeyField;
+        
+        private long DefaultMapDatasetPkeyField;
+        
+        private System.Nullable<long> MapDatasetPkeyField;
+        
+        private string MapPathField;
+        
+        private string MapPathOverrideField;
+        
+        private System.Nullable<long> MatricesBuiltField;
+        
+        private System.Nullable<long> NewDepotsField;
+        
+        private System.Nullable<long> NewLocationsField;
+        
+        private System.Nullable<bool> NewMapEditsExistField;
+        
+        private System.Nullable<long> QueueDurationInSecondsField;
+        
+        private string ReasonForFullBuildField;
+        
+        private string RegionDescriptionField;
+        
+        private string RegionIdentifierField;
+        
+        private long RegionPkeyField;
+        
+        private string RequestServerNameField;
+        
+        private System.Nullable<long> TotalDepotsField;
+        
+        private System.Nullable<long> TotalLocationsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> BuildCompleteTime {
+            get {
+                return this.BuildCompleteTimeField;
+            }
+            set {
+                this.BuildCompleteTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> BuildDurationInSeconds {
+            get {
+                return this.BuildDurationInSecondsField;
+            }
+            set {
+                this.BuildDurationInSecondsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> BuildMsgSendTime {
+            get {
+                return this.BuildMsgSendTimeField;
+            }
+            set {
+                this.BuildMsgSendTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BuildServerName {
+            get {
+                return this.BuildServerNameField;
+            }
+            set {
+                this.BuildServerNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> BuildStartTime {
+            get {
+                return this.BuildStartTimeField;
+            }
+            set {
+                this.BuildStartTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BuildStatus {
+            get {
+                return this.BuildStatusField;
+            }
+            set {
+                this.BuildStatusField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BuildType {
+            get {
+                return this.BuildTypeField;
+            }
+            set {
+                this.BuildTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long BusinessUnitPkey {
+            get {
+                return this.BusinessUnitPkeyField;
+            }
+            set {
+                this.BusinessUnitPkeyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CompletionOrderNumber {
+            get {
+                return this.CompletionOrderNumberField;
+            }
+            set {
+                this.CompletionOrderNumberField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerDescription {
+            get {
+                return this.CustomerDescriptionField;
+            }
+            set {
+                this.CustomerDescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerIdentifier {
+            get {
+                return this.CustomerIdentifierField;
+            }
+            set {
+                this.CustomerIdentifierField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CustomerPkey {
+            get {
+                return this.CustomerPkeyField;
+            }
+            set {
+                this.CustomerPkeyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long DefaultMapDatasetPkey {
+            get {
+                return this.DefaultMapDatasetPkeyField;
+            }
+            set {
+                this.DefaultMapDatasetPkeyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> MapDatasetPkey {
+            get {
+                return this.MapDatasetPkeyField;
+            }
+            set {
+                this.MapDatasetPkeyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MapPath {
+            get {
+                return this.MapPathField;
+            }
+            set {
+                this.MapPathField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MapPathOverride {
+            get {
+                return this.MapPathOverrideField;
+            }
+            set {
+                this.MapPathOverrideField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> MatricesBuilt {
+            get {
+                return this.MatricesBuiltField;
+            }
+            set {
+                this.MatricesBuiltField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> NewDepots {
+            get {
+                return this.NewDepotsField;
+            }
+            set {
+                this.NewDepotsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> NewLocations {
+            get {
+                return this.NewLocationsField;
+            }
+            set {
+                this.NewLocationsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> NewMapEditsExist {
+            get {
+                return this.NewMapEditsExistField;
+            }
+            set {
+                this.NewMapEditsExistField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> QueueDurationInSeconds {
+            get {
+                return this.QueueDurationInSecondsField;
+            }
+            set {
+                this.QueueDurationInSecondsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReasonForFullBuild {
+            get {
+                return this.ReasonForFullBuildField;
+            }
+            set {
+                this.ReasonForFullBuildField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegionDescription {
+            get {
+                return this.RegionDescriptionField;
+            }
+            set {
+                this.RegionDescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegionIdentifier {
+            get {
+                return this.RegionIdentifierField;
+            }
+            set {
+                this.RegionIdentifierField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long RegionPkey {
+            get {
+                return this.RegionPkeyField;
+            }
+            set {
+                this.RegionPkeyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RequestServerName {
+            get {
+                return this.RequestServerNameField;
+            }
+            set {
+                this.RequestServerNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> TotalDepots {
+            get {
+                return this.TotalDepotsField;
+            }
+            set {
+                this.TotalDepotsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> TotalLocations {
+            get {
+                return this.TotalLocationsField;
+            }
+            set {
+                this.TotalLocationsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
+{
+    using System.Runtime.Serialization;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OpportunityNotification", Namespace="http://fenrario.com/apex/DataContracts/")]
+    public class OpportunityNotification : AggregateRootEntity
+    {
+        
+        private long UserEntityKeyField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long UserEntityKey
+        {
+            get
+            {
+                return UserEntityKeyField;
+            }
+            set
+            {
+                UserEntityKeyField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TelematicsAccessoryDescriptor", Namespace="http://schemas.datacontract.org/2004/07/Fenrario.Apex.Server.Services.WCFShared.Da" +
+        "taContracts.ResourceExceptionRuleFunctions")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class TelematicsAccessoryDescriptor : ResourceExceptionSpecialDescriptor {
+        
+        private string SensorValueField;
+        
+        private TelematicsInputOutputAccessory TelematicsInputOutputAccessoryField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SensorValue {
+            get {
+                return this.SensorValueField;
+            }
+            set {
+                this.SensorValueField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TelematicsInputOutputAccessory TelematicsInputOutputAccessory {
+            get {
+                return this.TelematicsInputOutputAccessoryField;
+            }
+            set {
+                this.TelematicsInputOutputAccessoryField = value;
+            }
+        }
+    }
+}

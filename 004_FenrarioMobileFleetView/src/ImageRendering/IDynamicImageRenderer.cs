@@ -1,0 +1,14 @@
+using System.IO;
+
+namespace Fenrario.Mobile.FleetView.ImageRendering
+{
+    /// <summary>
+    /// Writes an image into the stream in the declared format.
+    /// </summary>
+    public interface IDynamicImageRenderer
+    {
+        void Render(Stream stream);
+
+        string ImageFormat { get; }
+    }
+}

@@ -1,0 +1,16 @@
+using Fenrario.Mobile.FleetView.DependencyAbstraction;
+using Fenrario.Mobile.FleetView.Models;
+using Xamarin.Forms;
+
+namespace Fenrario.Mobile.FleetView.ViewModels
+{
+    /// <summary>
+    /// Tree node for one Region; adds nothing to the base tree item.
+    /// </summary>
+    public class RegionTreeListItemViewModel : TreeListItemViewModel<Region>
+    {
+        public RegionTreeListItemViewModel(Region data) : base(data)
+        {
+        }
+    }
+}

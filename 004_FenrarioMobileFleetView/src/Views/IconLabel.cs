@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Fenrario.Mobile.FleetView.Views
+{
+    public class IconLabel: Label
+    {
+        public IconLabel() {
+            // Same font family as IconButton, so icon labels and buttons share glyph codes.
+            FontFamily = "Font Awesome 5 Free";
+        }
+    }
+}
