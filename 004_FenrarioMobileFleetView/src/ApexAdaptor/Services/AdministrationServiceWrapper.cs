@@ -60,6 +60,49 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
             return await RetrieveAll<TEntity>(retrievalOptions, regionContext, false);
         }
 
+        /// <summary>
+        /// Get the entity with the given key from the administration tier, or null if none matches.
+        /// </summary>
+        public async Task<TEntity> Retrieve<TEntity>(RegionContext context, long entityKey, PropertyOptions propertyOptions = null) where TEntity : DomainEntity
+        {
+            var retrievalOptions = new RetrievalOptions
+            {
+                Type = typeof(TEntity).Name,
+                Paged = false,
+                PropertyInclusionMode = propertyOptions == null ? PropertyInclusionMode.All : PropertyInclusionMode.Custom,
+                PropertyOptions = propertyOptions,
+                Expression = new EqualToExpression
+                {
+                    Left = new PropertyExpression { Name = "EntityKey" },
+                    Right = new ValueExpression { Value = entityKey }
+                }
+            };
+
+            var result = await WrapAsync<RetrievalResults, RetrievalOptions>(
+                AdministrationService.BeginRetrieveAdmin,
+                AdministrationService.EndRetrieveAdmin,
+                retrievalOptions);
+
+            return result.Items.FirstOrDefault() as TEntity;
+        }
+
+        /// <summary>
+        /// Sends all option sets in one request; the results come back in the order of the options.
+        /// </summary>
+        public async Task<IList<QueryResult<TEntity>>> MultiRetrieve<TEntity>(IList<RetrievalOptions> options, RegionContext context = null) where TEntity : DomainEntity
+        {
+            var results = await WrapAsync<RetrievalResults[], RetrievalOptions[]>(
+                AdministrationService.BeginMultiRetrieveAdmin,
+                AdministrationService.EndMultiRetrieveAdmin,
+                options.ToArray());
+
+            return results.Select(r => new QueryResult<TEntity>
+            {
+                Items = r.Items.Cast<TEntity>(),
+                TotalItemCount = r.TotalItems
+            }).ToList();
+        }
+
         protected override IContextChannel ContextChannel => _administrationServiceClient.InnerChannel;
         /// <summary>
         /// Throws if AdminUserSession is missing or not a valid GUID.

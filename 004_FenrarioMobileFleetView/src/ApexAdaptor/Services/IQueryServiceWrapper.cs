@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Fenrario.LogisticsService;
-using RetrieveWorkerOverviewOptions = Fenrario.Mobile.FleetView.Entities.RetrieveWorkerOverviewOptions;
-using RetrieveEquipmentOverviewListOptions = Fenrario.Mobile.FleetView.Entities.RetrieveEquipmentOverviewListOptions;
-using RegionContext = Fenrario.Mobile.FleetView.Entities.RegionContext;
-using WorkerOverview = Fenrario.Logistics.Entities.WorkerOverview;
+using RetrieveWorkerOverviewOptions = Fenrario.Mobile.FleetView.ApexAdaptor.Services.RetrieveWorkerOverviewOptions;
+using RetrieveEquipmentOverviewListOptions = Fenrario.Mobile.FleetView.ApexAdaptor.Services.RetrieveEquipmentOverviewListOptions;
+using RegionContext = Fenrario.Mobile.FleetView.ApexAdaptor.Services.RegionContext;
+using WorkerOverview = Fenrario.Mobile.FleetView.ApexAdaptor.Services.WorkerOverview;
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Fenrario.LogisticsService;
-using RetrievalOptions = Fenrario.Mobile.FleetView.Entities.RetrievalOptions;
-using RetrievalOption = Fenrario.LogisticsService.RetrievalOption;
-using RegionContext = Fenrario.Mobile.FleetView.Entities.RegionContext;
+using RetrievalOptions = Fenrario.Mobile.FleetView.ApexAdaptor.Services.RetrievalOptions;
+using RegionContext = Fenrario.Mobile.FleetView.ApexAdaptor.Services.RegionContext;
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {

@@ -1,6 +1,4 @@
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.RoutingServices;
 using Fenrario.Mobile.FleetView.Models;
-using Fenrario.Mobile.FleetView.Services;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

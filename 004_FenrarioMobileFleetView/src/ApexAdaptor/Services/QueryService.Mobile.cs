@@ -1,4 +1,3 @@
-using Fenrario.Mobile.FleetView.ApexAdaptor.Common;
 using System.ComponentModel;
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services

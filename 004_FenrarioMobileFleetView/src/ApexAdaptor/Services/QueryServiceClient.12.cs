@@ -4,8 +4,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     using System.ComponentModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QueryServiceClient : System.ServiceModel.ClientBase<Fenrario.Mobile.FleetView.ApexAdaptor.Services.IQueryService>, Fenrario.Mobile.FleetView.ApexAdaptor.Services.IQueryService {
         
         private void OnIsCustomHierarchyEnabledCompleted(object state) {

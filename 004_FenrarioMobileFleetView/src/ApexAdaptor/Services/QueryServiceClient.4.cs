@@ -6,8 +6,6 @@ using System.Threading;
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QueryServiceClient : System.ServiceModel.ClientBase<IQueryService>, IQueryService {
         
         public void RetrieveTransferableEntitiesAsync(RegionContext context) {

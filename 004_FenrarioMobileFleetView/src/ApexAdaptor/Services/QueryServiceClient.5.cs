@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {
     #region SubClient
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QueryServiceClient : System.ServiceModel.ClientBase<IQueryService>, IQueryService {
 
         private void OnRetrieveRouteSignaturesCompleted(object state) {

@@ -2,8 +2,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     using System.Diagnostics;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class QueryServiceClient : System.ServiceModel.ClientBase<Fenrario.Mobile.FleetView.ApexAdaptor.Services.IQueryService>, Fenrario.Mobile.FleetView.ApexAdaptor.Services.IQueryService {
         private void OnRetrieveCurrentEquipmentStatusCompleted(object state) {
             if ((this.RetrieveCurrentEquipmentStatusCompleted != null)) {

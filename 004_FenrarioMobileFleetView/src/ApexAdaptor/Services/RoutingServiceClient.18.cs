@@ -2,7 +2,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     using System;
     using System.Xml.Serialization;
     using System.ServiceModel;
-    using Fenrario.Mobile.FleetView.ApexAdaptor.Services.Framework;
     using System.ComponentModel;
     
     

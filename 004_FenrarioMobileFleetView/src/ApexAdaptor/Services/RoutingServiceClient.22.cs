@@ -2,8 +2,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RoutingServiceClient : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService {
         public void RetrieveNavigationDeviceStatusAsync(RegionContext regionContext, long[] mobileDeviceEntityKeys, object userState) {
             if ((this.onBeginRetrieveNavigationDeviceStatusDelegate == null)) {

@@ -1,8 +1,6 @@
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RoutingServiceClient : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService {
         
         public void FlipRouteTemplateAsync(RegionContext context, DomainInstance routeTemplateInstance, object userState) {

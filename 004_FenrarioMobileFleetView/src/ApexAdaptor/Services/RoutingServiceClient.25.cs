@@ -2,8 +2,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {
 
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RoutingServiceClient
         : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService
     {

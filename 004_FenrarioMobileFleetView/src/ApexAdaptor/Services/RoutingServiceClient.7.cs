@@ -1,6 +1,4 @@
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial  class RoutingServiceClient : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

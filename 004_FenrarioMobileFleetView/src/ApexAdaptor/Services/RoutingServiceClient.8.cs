@@ -1,7 +1,5 @@
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RoutingServiceClient : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService {
 
     public void CreateRouteAsync(RegionContext context, SaveRouteArgs routeArgs, object userState) {

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RoutingServiceClient : System.ServiceModel.ClientBase<IRoutingService>, IRoutingService {
 
         private void OnUpdateMaintenanceStopCompleted(object state) {
