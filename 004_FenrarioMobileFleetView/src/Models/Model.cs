@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 
-namespace Fenrario.Mobile.FleetView.Models
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name = "IgnitionKillSwitchState", Namespace = "http://fenrario.com/apex/DataContracts/")]

@@ -1,33 +1,5 @@
 using System;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Models;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.ApplicationUsers;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.BeingYouAuthentication;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.DriverAuthentication;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.Planning;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.FenraRio;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.ServiceHelperModels;
-using Fenrario.Mobile.Model;
-using Driver = Fenrario.Mobile.Model.Driver;
-using Orders = Fenrario.Mobile.Model.Orders;
-using Stop = Fenrario.Mobile.Model.Stop;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.Integration;
-using FenrarioOrdersWSVERIZONRelay;
-using FenrarioOrdersWS50RestrictedRelay;
 using System.ServiceModel;
-using FenrarioOrdersWS50;
-using Serilog;
-using FenrarioStreamWS40;
-using FenrarioOrdersWS;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.ApexIntegrationPlugins;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.DataWarehouse;
-using FenrarioWorkerManagerWS;
-using FenrarioWorkerManagerWS50;
-using FenrarioWorkerManagerWS50Relay;
-using FenrarioStreamWS51;
-using FenrarioStreamWS;
-using FenrarioStreamWS50;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services.Configuration;
-using FenrarioPlanningWS55;
 
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
 {

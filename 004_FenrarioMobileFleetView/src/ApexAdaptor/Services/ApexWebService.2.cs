@@ -1,5 +1,4 @@
 namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
-    using Fenrario.Mobile.FleetView.Domain.Model;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -137,11 +137,11 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         private string WorldTimeZone_OriginTimeZoneField;
     
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Fenrario.Apex.Core.Util.TimeZones.WorldTimeZone OriginTimeZone
+        public Fenrario.Base.TimeZone.WorldTimeZone OriginTimeZone
         {
             get
             {
-                Fenrario.Apex.Core.Util.TimeZones.WorldTimeZone value;
+                Fenrario.Base.TimeZone.WorldTimeZone value;
                 System.Enum.TryParse(this.WorldTimeZone_OriginTimeZone, out value);
                 return value;
             }

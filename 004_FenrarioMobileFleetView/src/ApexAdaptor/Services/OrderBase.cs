@@ -90,7 +90,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = LineItemTypeDefault.None;
+                var retVal = default(LineItemTypeDefault);
                 System.Enum.TryParse( this.LineItemTypeDefault_LineItemPreference , out retVal );
 
                 return retVal;
@@ -124,7 +124,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = OrderState.None;
+                var retVal = default(OrderState);
                 System.Enum.TryParse( this.OrderState_State , out retVal );
 
                 return retVal;

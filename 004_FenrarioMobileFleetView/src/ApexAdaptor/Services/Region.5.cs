@@ -6,15 +6,9 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     using System.Linq;
     
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Region", Namespace="http://fenrario.com/apex/DataContracts/")]
     [System.SerializableAttribute()]
     public partial class Region : Fenrario.Mobile.FleetView.ApexAdaptor.Services.BusinessUnitBasedAggregateRootEntity {
         
-        [System.Diagnostics.DebuggerStepThrough()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-        [System.Runtime.Serialization.DataContractAttribute(Name="Region.MobileDeviceSettings", Namespace="http://fenrario.com/apex/DataContracts/")]
         [System.SerializableAttribute()]
         public partial class MobileDeviceSettings : Fenrario.Mobile.FleetView.ApexAdaptor.Services.DataTransferObject {
             

@@ -148,11 +148,11 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Base.WorldTimeZone.WorldTimeZone TimeZone
+        public Base.TimeZone.WorldTimeZone TimeZone
         {
             get
             {
-                Base.WorldTimeZone.WorldTimeZone parsedvalue;
+                Base.TimeZone.WorldTimeZone parsedvalue;
                 System.Enum.TryParse(this.WorldTimeZone_TimeZone, out parsedvalue);
                 return parsedvalue;
             }

@@ -140,7 +140,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = TaskState.None;
+                var retVal = default(TaskState);
                 System.Enum.TryParse( this.TaskState_State , out retVal );
 
                 return retVal;
@@ -157,7 +157,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = TaskType.None;
+                var retVal = default(TaskType);
                 System.Enum.TryParse( this.TaskType_Type , out retVal );
 
                 return retVal;
@@ -208,7 +208,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = ManipulationSource.Unknown;
+                var retVal = default(ManipulationSource);
                 System.Enum.TryParse( this.ManipulationSource_CancelSource , out retVal );
 
                 return retVal;
@@ -225,7 +225,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         {
             get
             {
-                var retVal = QuantityInputQuality.Unknown;
+                var retVal = default(QuantityInputQuality);
                 System.Enum.TryParse( this.QuantityInputQuality_QuantityInputQuality , out retVal );
 
                 return retVal;

@@ -1,0 +1,15 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataWarehouseKpi", Namespace="http://fenrario.com/apex/DataContracts/")]
+    public class DataWarehouseKpi : DataWarehouseKpiBase {
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.Runtime.Serialization.DataContractAttribute(Name="DataWarehouseKpi.KpiGroupByType", Namespace="http://schemas.datacontract.org/2004/07/Fenrario.Apex.Server.Services.WCFShared.DataContracts.DataWarehouse")]
+        public enum KpiGroupByType : int {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DriverLogEventResults", Namespace="http://fenrario.com/apex/DataContracts/")]
+    public class DriverLogEventResults : DataTransferObject {
+    }
+}

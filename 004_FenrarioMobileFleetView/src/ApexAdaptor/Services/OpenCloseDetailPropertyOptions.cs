@@ -1,0 +1,11 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OpenCloseDetailPropertyOptions", Namespace="http://fenrario.com/apex/DataContracts/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrderClassifiedOpenCloseDetailPropertyOptions))]
+    public class OpenCloseDetailPropertyOptions : TimeWindowDetailPropertyOptions {
+    }
+}

@@ -1,0 +1,40 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReasonCodeBase", Namespace="http://fenrario.com/apex/DataContracts/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrderCancelReasonCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QuantityReasonCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteBreakReasonCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteDelayReasonCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteOptimizationRejectionReasonCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteTenderReasonCode))]
+    public class ReasonCodeBase : BusinessUnitBasedAggregateRootEntity {
+        
+        private string DescriptionField;
+        
+        private string IdentifierField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identifier {
+            get {
+                return this.IdentifierField;
+            }
+            set {
+                this.IdentifierField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StopTemplate", Namespace="http://fenrario.com/apex/DataContracts/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LayoverStopTemplate))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(MidRouteDepotStopTemplate))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ServiceableStopTemplate))]
+    public class StopTemplate : DomainEntity {
+    }
+}

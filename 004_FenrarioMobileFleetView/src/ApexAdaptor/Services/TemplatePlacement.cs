@@ -1,0 +1,12 @@
+namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TemplatePlacement", Namespace="http://schemas.datacontract.org/2004/07/Fenrario.Apex.Server.Services.Routing.DataContracts")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OnRouteTemplatePlacement))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OnStopTemplatePlacement))]
+    public class TemplatePlacement : DataTransferObject {
+    }
+}
