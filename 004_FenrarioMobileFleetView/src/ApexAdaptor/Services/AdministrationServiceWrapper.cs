@@ -69,7 +69,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
             {
                 Type = typeof(TEntity).Name,
                 Paged = false,
-                PropertyInclusionMode = propertyOptions == null ? PropertyInclusionMode.All : PropertyInclusionMode.Custom,
+                PropertyInclusionMode = propertyOptions == null ? PropertyInclusionMode.All : PropertyInclusionMode.AccordingToPropertyOptions,
                 PropertyOptions = propertyOptions,
                 Expression = new EqualToExpression
                 {

@@ -217,18 +217,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
         public MappingServiceClient() {
         }
 
-        public MappingServiceClient(string endpointConfigurationName) :
-                base(endpointConfigurationName) {
-        }
-
-        public MappingServiceClient(string endpointConfigurationName, string remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public MappingServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
         public MappingServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress) {
         }

@@ -12,25 +12,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
         }
         
         /// <summary>
-        /// Selects a named endpoint configuration and keeps its address.
-        /// </summary>
-        public QueryServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// The named endpoint configuration supplies the binding, and remoteAddress overrides its
-        /// address.
-        /// </summary>
-        public QueryServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public QueryServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
         /// Builds the client entirely in code from the given binding and address, without reading
         /// endpoint configuration. Cookie support through CookieContainer depends on this binding.
         /// </summary>

@@ -206,7 +206,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
                 Paged = false,
                 PropertyInclusionMode = propertyOptions == null
                                         ? PropertyInclusionMode.All
-                                        : PropertyInclusionMode.Custom,
+                                        : PropertyInclusionMode.AccordingToPropertyOptions,
                 PropertyOptions = propertyOptions,
                 Expression = expression
             };

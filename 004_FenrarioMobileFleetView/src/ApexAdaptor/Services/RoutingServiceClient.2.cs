@@ -12,31 +12,6 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
         }
 
         /// <summary>
-        /// The name selects an endpoint entry for the IRoutingService contract. The binding and
-        /// address both come from that entry.
-        /// </summary>
-        public RoutingServiceClient(string endpointConfigurationName) :
-                base(endpointConfigurationName) {
-        }
-
-        /// <summary>
-        /// The address string is turned into an EndpointAddress, so it must be an absolute URI. It
-        /// replaces the address from the named endpoint, while the binding still comes from that
-        /// endpoint.
-        /// </summary>
-        public RoutingServiceClient(string endpointConfigurationName, string remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        /// <summary>
-        /// Same as the string form above, but it takes an already-built EndpointAddress, so
-        /// identity or header settings carried by that address are kept.
-        /// </summary>
-        public RoutingServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        /// <summary>
         /// The binding and address are used as given, with no named endpoint involved. To use the
         /// CookieContainer property on a client built this way, the supplied binding must carry
         /// HTTP cookie support; otherwise the setter throws.

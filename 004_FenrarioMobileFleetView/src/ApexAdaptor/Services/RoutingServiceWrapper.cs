@@ -289,7 +289,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
             var options = new SaveOptions
             {
                 PropertyOptions = propertyOptions,
-                InclusionMode = propertyOptions == null ? PropertyInclusionMode.None : PropertyInclusionMode.Custom
+                InclusionMode = propertyOptions == null ? PropertyInclusionMode.None : PropertyInclusionMode.AccordingToPropertyOptions
             };
             // The entities are copied into an array when the call is made.
             return WrapAsync(
