@@ -12,6 +12,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrderState))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteState))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RoutePhase))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteCreationMethod))]
     public class ValueExpression : SimpleExpressionBase {
         
         private object ValueField;
