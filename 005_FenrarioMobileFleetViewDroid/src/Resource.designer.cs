@@ -20,6 +20,21 @@ namespace Fenrario.Mobile.FleetView.Droid
 		}
 		
 		
+		public class Layout
+		{
+			// aapt resource value: 0x7f0b0000
+			public const int SplashScreen = 2131427328;
+			
+			static Layout()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout()
+			{
+			}
+		}
+		
 		public class Xml
 		{
 			// aapt resource value: 0x7f0f0000
