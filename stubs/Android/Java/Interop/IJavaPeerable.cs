@@ -1,0 +1,11 @@
+// Stands in for Java.Interop's IJavaPeerable: a managed object bound to a Java object.
+using System;
+
+namespace Java.Interop
+{
+	public interface IJavaPeerable : IDisposable
+	{
+		JniObjectReference PeerReference { get; }
+		JniPeerMembers JniPeerMembers { get; }
+	}
+}

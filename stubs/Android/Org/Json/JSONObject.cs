@@ -1,0 +1,14 @@
+// Stands in for Mono.Android's Org.Json.JSONObject, which 001 names in signatures only.
+using System;
+using Android.Runtime;
+
+namespace Org.Json
+{
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object
+	{
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
