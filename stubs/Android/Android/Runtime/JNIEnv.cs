@@ -79,9 +79,29 @@ namespace Android.Runtime
 			Call (handle, methodId, args);
 		}
 
+		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId)
+		{
+			Call (handle, methodId, null);
+		}
+
 		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args)
 		{
 			return (bool) JavaObjects.ToManaged (Call (handle, methodId, args), typeof (bool));
+		}
+
+		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId)
+		{
+			return CallBooleanMethod (handle, methodId, null);
+		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args)
+		{
+			return JavaObjects.HandleOf (Call (handle, methodId, args));
+		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId)
+		{
+			return CallObjectMethod (handle, methodId, null);
 		}
 
 		/// <summary>Allocates an object of a Java class named in code (an implementor's generated class).</summary>
@@ -109,6 +129,17 @@ namespace Android.Runtime
 		{
 			var record = JavaObjects.Get (array);
 			return record?.Items.Select (e => (T) JavaObjects.ToManaged (e, typeof (T))).ToArray ();
+		}
+
+		public static Array GetArray (IntPtr array, JniHandleOwnership transfer, Type elementType)
+		{
+			var record = JavaObjects.Get (array);
+			if (record == null)
+				return null;
+			var result = Array.CreateInstance (elementType, record.Items.Count);
+			for (int i = 0; i < result.Length; i++)
+				result.SetValue (JavaObjects.ToManaged (record.Items [i], elementType), i);
+			return result;
 		}
 
 		/// <summary>Copies a Java array's elements back into a managed array.</summary>
