@@ -141,14 +141,13 @@ namespace Android.App
 
 		#region package and storage
 
-		/// <summary>The package name: set by the host, else the manifest's beside the program, else the launcher's assembly name.</summary>
+		/// <summary>The package name: set by the host, else the manifest's beside the program (or in Properties/), else the entry assembly's name.</summary>
 		public static string PackageName {
 			get {
-				if (package_name == null) {
-					var manifest = Path.Combine (AppContext.BaseDirectory, "AndroidManifest.xml");
-					if (File.Exists (manifest))
-						package_name = (string) XDocument.Load (manifest).Root?.Attribute ("package");
-				}
+				if (package_name == null)
+					foreach (var manifest in new [] { Path.Combine (AppContext.BaseDirectory, "AndroidManifest.xml"), Path.Combine (AppContext.BaseDirectory, "Properties", "AndroidManifest.xml") })
+						if (package_name == null && File.Exists (manifest))
+							package_name = (string) XDocument.Load (manifest).Root?.Attribute ("package");
 				return package_name ?? (Assembly.GetEntryAssembly ()?.GetName ().Name ?? "app").ToLowerInvariant ();
 			}
 			set { package_name = value; }

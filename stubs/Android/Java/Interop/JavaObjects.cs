@@ -175,12 +175,12 @@ namespace Java.Interop
 			if (value is JavaRecord record) {
 				if (type == typeof (string))
 					return record.Value?.ToString ();
-				if (typeof (IJavaPeerable).IsAssignableFrom (type) || type.IsInterface || type == typeof (object))
-					return Java.Lang.Object.GetObject (record.Handle, JniHandleOwnership.DoNotTransfer, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 				if (type.IsGenericType && (type.GetGenericTypeDefinition () == typeof (IList<>) || type.GetGenericTypeDefinition () == typeof (ICollection<>))) {
 					var list = typeof (JavaList<>).MakeGenericType (type.GetGenericArguments ());
 					return Activator.CreateInstance (list, record.Handle, JniHandleOwnership.DoNotTransfer);
 				}
+				if (typeof (IJavaPeerable).IsAssignableFrom (type) || type.IsInterface || type == typeof (object))
+					return Java.Lang.Object.GetObject (record.Handle, JniHandleOwnership.DoNotTransfer, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 				if (type.IsPrimitive && record.Value != null)
 					return Convert.ChangeType (record.Value, type);
 				return record.Value;

@@ -12,6 +12,8 @@ namespace Android.Content.Res
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public class Resources : Java.Lang.Object
 	{
+		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
+
 		/// <summary>The id of the named resource of the given type ("drawable", "layout"...), or 0 when there is none.</summary>
 		public int GetIdentifier (string name, string defType, string defPackage)
 		{

@@ -40,12 +40,14 @@ namespace Xamarin.Forms
 			IsInitialized = true;
 		}
 
-		/// <summary>A 1080x1920 phone screen at density 2.625 (420 dpi).</summary>
+		/// <summary>The screen of the stand-in device, as its DisplayMetrics give it.</summary>
 		sealed class AndroidDeviceInfo : DeviceInfo
 		{
-			public override Size PixelScreenSize => new Size (1080, 1920);
-			public override Size ScaledScreenSize => new Size (1080 / ScalingFactor, 1920 / ScalingFactor);
-			public override double ScalingFactor => 2.625;
+			readonly global::Android.Util.DisplayMetrics metrics = Host.Application.Resources.DisplayMetrics;
+
+			public override Size PixelScreenSize => new Size (metrics.WidthPixels, metrics.HeightPixels);
+			public override Size ScaledScreenSize => new Size (metrics.WidthPixels / ScalingFactor, metrics.HeightPixels / ScalingFactor);
+			public override double ScalingFactor => metrics.Density;
 		}
 
 		sealed class AndroidPlatformServices : IPlatformServices
