@@ -6,6 +6,7 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Platform = Xamarin.Essentials.Platform;
 
 namespace Fenrario.Mobile.FleetView.Droid.DependencyImpl
 {

@@ -61,7 +61,7 @@ namespace Fenrario.Mobile.FleetView.Droid.Renderers
             {
                 _isMapReady = true;
                 _map = _mapFragment.Map;
-                _mapFragment.MapGesture.AddOnGestureListener(this);
+                _mapFragment.MapGesture.AddOnGestureListener(this, 0, false);
 
                 if (_isPropertyBindingDelayed)
                 {

@@ -3,6 +3,8 @@ using Fenrario.Mobile.FleetView.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Fenrario.Mobile.FleetView.Views.IconButton), typeof(Fenrario.Mobile.FleetView.Droid.Renderers.IconButtonRenderer))]
+
 namespace Fenrario.Mobile.FleetView.Droid.Renderers
 {
     public class IconButtonRenderer : ButtonRenderer

@@ -3,6 +3,8 @@ using Fenrario.Mobile.FleetView.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Fenrario.Mobile.FleetView.Views.IconLabel), typeof(Fenrario.Mobile.FleetView.Droid.Renderers.IconLabelRenderer))]
+
 namespace Fenrario.Mobile.FleetView.Droid.Renderers
 {
     public class IconLabelRenderer : LabelRenderer

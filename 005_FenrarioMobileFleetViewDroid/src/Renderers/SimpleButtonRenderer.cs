@@ -2,6 +2,8 @@ using Android.Content;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Button), typeof(Fenrario.Mobile.FleetView.Droid.Renderers.SimpleButtonRenderer))]
+
 namespace Fenrario.Mobile.FleetView.Droid.Renderers
 {
     public class SimpleButtonRenderer : ButtonRenderer
