@@ -58,10 +58,27 @@ namespace Android.App
 			ClaimMainThread ();
 			int count = 0;
 			while (TakeDue (out var action)) {
-				action ();
+				RunOnMainThread (action);
 				count++;
 			}
 			return count;
+		}
+
+		/// <summary>
+		/// Runs the action now on this thread as the main thread runs its messages: with the main
+		/// queue's synchronization context current, so awaits in it come back through the queue.
+		/// A host runs what the user does (a tap, typed text) through this.
+		/// </summary>
+		public static void RunOnMainThread (Action action)
+		{
+			ClaimMainThread ();
+			var previous = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext (SynchronizationContext);
+			try {
+				action ();
+			} finally {
+				SynchronizationContext.SetSynchronizationContext (previous);
+			}
 		}
 
 		/// <summary>Pumps the queue for the given time, waiting for timers and posts from other threads.</summary>
@@ -139,6 +156,25 @@ namespace Android.App
 
 		#endregion
 
+		/// <summary>
+		/// Forgets everything the system holds (queued work, activities without running their
+		/// lifecycle, dialogs, intents, links, scanned files, granted permissions, the main thread),
+		/// so a test starts from a fresh device.
+		/// </summary>
+		public static void Reset ()
+		{
+			lock (gate) {
+				queue.Clear ();
+				activities.Clear ();
+				started_intents.Clear ();
+				alerts.Clear ();
+				opened_uris.Clear ();
+				scanned_files.Clear ();
+				granted_permissions.Clear ();
+				MainThreadId = 0;
+			}
+		}
+
 		#region package and storage
 
 		/// <summary>The package name: set by the host, else the manifest's beside the program (or in Properties/), else the entry assembly's name.</summary>
@@ -210,7 +246,13 @@ namespace Android.App
 		/// </summary>
 		public static Activity Launch (Intent intent)
 		{
-			ClaimMainThread ();
+			Activity activity = null;
+			RunOnMainThread (() => activity = Start (intent));
+			return activity;
+		}
+
+		static Activity Start (Intent intent)
+		{
 			var previous = CurrentActivity;
 			var activity = (Activity) Activator.CreateInstance (intent.Component);
 			activity.Intent = intent;
@@ -232,7 +274,7 @@ namespace Android.App
 		/// <summary>The Back key: the activity on top handles it (a Forms activity hands it to the Forms page first).</summary>
 		public static void Back ()
 		{
-			CurrentActivity?.OnBackPressed ();
+			RunOnMainThread (() => CurrentActivity?.OnBackPressed ());
 		}
 
 		/// <summary>Ends an activity: pause and stop if it was showing, destroy, and resume the one below.</summary>
@@ -334,7 +376,7 @@ namespace Android.App
 					&& t.GetCustomAttribute<BroadcastReceiverAttribute> ()?.Enabled != false
 					&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (intent.Action)));
 			foreach (var type in receivers)
-				((BroadcastReceiver) Activator.CreateInstance (type)).OnReceive (Application, intent);
+				RunOnMainThread (() => ((BroadcastReceiver) Activator.CreateInstance (type)).OnReceive (Application, intent));
 		}
 
 		/// <summary>Raised when the app asks to quit (Xamarin.Forms Application.Quit).</summary>

@@ -18,7 +18,7 @@ namespace Xamarin.Forms
 {
 	public static class Forms
 	{
-		static bool registered;
+		static int registered_assemblies;
 
 		public static bool IsInitialized { get; private set; }
 
@@ -33,8 +33,10 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			Device.SetFlowDirection (FlowDirection.LeftToRight);
-			if (!registered) {
-				registered = true;
+			// Renderers are read from the assemblies loaded by now; an Init after more have loaded reads them again.
+			var loaded = AppDomain.CurrentDomain.GetAssemblies ().Length;
+			if (loaded != registered_assemblies) {
+				registered_assemblies = loaded;
 				Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
 			}
 			IsInitialized = true;
