@@ -6,7 +6,6 @@ namespace Android
 		public static class Permission
 		{
 			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
 		}
 	}
 }

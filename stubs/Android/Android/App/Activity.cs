@@ -84,12 +84,7 @@ namespace Android.App
 	{
 		public string Label { get; set; }
 		public string Theme { get; set; }
-		public string Icon { get; set; }
 		public bool MainLauncher { get; set; }
 		public bool NoHistory { get; set; }
-		public string Name { get; set; }
-		public Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public Content.PM.ScreenOrientation ScreenOrientation { get; set; }
-		public Content.PM.LaunchMode LaunchMode { get; set; }
 	}
 }

@@ -55,9 +55,6 @@ namespace Android.App
 		/// <summary>The buttons by which (ButtonPositive, ButtonNegative, ButtonNeutral) and their text.</summary>
 		public IReadOnlyDictionary<int, string> Buttons => buttons.ToDictionary (b => b.Key, b => b.Value.text);
 
-		/// <summary>A cancelable dialog closed with Back calls its cancel listener.</summary>
-		public bool Cancelable { get; private set; } = true;
-
 		public event EventHandler CancelEvent;
 
 		public override void Show ()
@@ -134,7 +131,6 @@ namespace Android.App
 
 			public Builder SetTitle (string title) { dialog.Title = title; return this; }
 			public Builder SetMessage (string message) { dialog.Message = message; return this; }
-			public Builder SetCancelable (bool cancelable) { dialog.Cancelable = cancelable; return this; }
 
 			public Builder SetItems (string[] items, EventHandler<DialogClickEventArgs> handler)
 			{

@@ -16,7 +16,6 @@ namespace Android.Content
 	{
 		public bool Enabled { get; set; } = true;
 		public bool Exported { get; set; }
-		public string Name { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
@@ -28,6 +27,5 @@ namespace Android.Content
 		}
 
 		public string[] Actions { get; }
-		public string[] Categories { get; set; }
 	}
 }

@@ -50,8 +50,6 @@ namespace Android.Content
 		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
 		public Intent PutExtra (string name, string[] value) { extras [name] = value; return this; }
 		public Intent PutExtra (string name, IParcelable value) { extras [name] = value; return this; }
-		public Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
-		public Intent PutExtra (string name, int value) { extras [name] = value; return this; }
 
 		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value)
 		{
@@ -100,9 +98,6 @@ namespace Android.Content
 	public enum ActivityFlags
 	{
 		GrantReadUriPermission = 0x00000001,
-		GrantWriteUriPermission = 0x00000002,
-		NoHistory = 0x40000000,
 		NewTask = 0x10000000,
-		ClearTop = 0x04000000,
 	}
 }

@@ -28,11 +28,6 @@ namespace Android.Media
 			});
 		}
 
-		public void Disconnect ()
-		{
-			IsConnected = false;
-		}
-
 		public void ScanFile (string path, string mimeType)
 		{
 			Host.Scanned (path);

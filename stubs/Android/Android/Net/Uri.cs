@@ -16,8 +16,6 @@ namespace Android.Net
 
 		public static Uri Parse (string uriString) => new Uri (new System.Uri (uriString));
 
-		public string Scheme => uri.Scheme;
-		public string Authority => uri.Authority;
 		public string Path => System.Uri.UnescapeDataString (uri.AbsolutePath);
 
 		public override string ToString () => uri.ToString ();

@@ -41,6 +41,5 @@ namespace Android.OS
 	[Register ("android/os/Environment", DoNotGenerateAcw = true)]
 	public class Environment : Java.Lang.Object
 	{
-		public static Java.IO.File ExternalStorageDirectory => new Java.IO.File (Android.App.Host.ExternalStorageDirectory);
 	}
 }
