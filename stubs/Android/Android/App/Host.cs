@@ -198,6 +198,9 @@ namespace Android.App
 		/// <summary>The app's private files folder (Context.getFilesDir).</summary>
 		public static string FilesDirectory => Path.Combine (DataDirectory, PackageName, "files");
 
+		/// <summary>The folder the app's resources (Resources/ in the Android project: drawable, layout...) are read from.</summary>
+		public static string ResourcesDirectory { get; set; } = Path.Combine (AppContext.BaseDirectory, "Resources");
+
 		/// <summary>The folder the app's assets (Assets/ in the Android project) are read from.</summary>
 		public static string AssetsDirectory { get; set; } = Path.Combine (AppContext.BaseDirectory, "Assets");
 
