@@ -6,7 +6,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
     /// <summary>
     /// Command for binding from Xaml
     /// </summary>
-    public class AsyncCommand : AsyncCommand<object>
+    public class AsyncCommand : AsyncCommand<object>, IAsyncCommand
     {
         /// <summary>
         /// Creates a new instance of the <see cref="AsyncCommand"/> class.

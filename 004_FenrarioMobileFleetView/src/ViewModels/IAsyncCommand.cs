@@ -11,4 +11,11 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         Task ExecuteAsync(TParam param);
         void ChangeCanExecute();
     }
+
+    /// <summary>
+    /// A command that takes no typed parameter.
+    /// </summary>
+    public interface IAsyncCommand : IAsyncCommand<object>
+    {
+    }
 }
