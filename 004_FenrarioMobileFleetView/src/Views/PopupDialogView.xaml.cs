@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Fenrario.Mobile.FleetView.Views
 {
-    [XamlFilePath("Views/PopupDialogView.xaml")]
     public partial class PopupDialogView : ContentView
     {
         #region Bindable Properties
