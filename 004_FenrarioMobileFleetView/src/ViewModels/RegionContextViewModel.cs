@@ -10,6 +10,7 @@ using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Util;
 using Xamarin.Forms;
 using Resources = Fenrario.Mobile.FleetView.Resources.ProjectResources;
+using Region = Fenrario.Mobile.FleetView.Models.Region;
 
 namespace Fenrario.Mobile.FleetView.ViewModels
 {

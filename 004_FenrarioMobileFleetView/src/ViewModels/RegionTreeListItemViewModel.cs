@@ -1,6 +1,7 @@
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;
 using Xamarin.Forms;
+using Region = Fenrario.Mobile.FleetView.Models.Region;
 
 namespace Fenrario.Mobile.FleetView.ViewModels
 {

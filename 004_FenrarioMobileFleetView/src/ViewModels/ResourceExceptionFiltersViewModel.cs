@@ -4,7 +4,6 @@ using Fenrario.Mobile.FleetView.Util;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
-using Fenrario.Mobile.FleetView.ControlModel.Util;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
 

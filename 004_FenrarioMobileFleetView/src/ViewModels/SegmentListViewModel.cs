@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Fenrario.Mobile.FleetView.Extensions;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Resources;
 

@@ -133,7 +133,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 		{
 			// A scheduled route only needs a confirmation; any other state opens a separate
 			// removal page.
-			if (Route.State == RouteState.Scheduled)
+			if (Route.State == RouteState.Pending)
 			{
 				DialogHelper.ShowConfirmationDialog(
 					ProjectResources.RemoveStopCaption,
@@ -142,7 +142,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 					ProjectResources.CancelCaption,
 					async () => {
 						Loading = true;
-						var result = await _routeStore.RemoveStop(Entity, Route);
+						var result = await _routeStore.RemoveStop(Entity, Route, false, false);
 						if (await HandleResult(result))
 						{
 							FireEntityChanged();
