@@ -5,7 +5,6 @@ using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
-using Fenrario.Mobile.FleetView.Resources.Strings;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Util;
 using System;
@@ -129,11 +128,11 @@ namespace Fenrario.Mobile.FleetView
             if (ApplicationSettings.UserTrackingMode == UserTrackingMode.Unspecified)
             {
                 ApplicationSettings.UserTrackingMode = UserTrackingMode.Full;
-                analytics.SetUserTrackingMode(UserTrackingMode.Full, sendEvents: true);
+                analytics.SetUserTrackingMode(UserTrackingMode.Full, immediate: true);
             }
             else 
             {
-                analytics.SetUserTrackingMode(ApplicationSettings.UserTrackingMode, sendEvents: true);
+                analytics.SetUserTrackingMode(ApplicationSettings.UserTrackingMode, immediate: true);
             }
         }
 

@@ -49,6 +49,6 @@ namespace Fenrario.Mobile.FleetView.EntityDescriptors
         /// <summary>
         /// Builds the path "Tasks.CancelledTime" from the names of the two properties.
         /// </summary>
-        private static readonly string WorkerTaskCancelledTimeProperty = $"{nameof(Worker.Tasks)}.{nameof(Order.CancelledTime)}";
+        private static readonly string WorkerTaskCancelledTimeProperty = $"{nameof(Order.Tasks)}.{nameof(Order.CancelledTime)}";
     }
 }

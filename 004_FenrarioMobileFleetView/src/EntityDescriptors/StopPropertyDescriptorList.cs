@@ -18,7 +18,7 @@ namespace Fenrario.Mobile.FleetView.EntityDescriptors
         {
             // Arrival is the only descriptor, so it is the default, with no sort fields or order
             // set.
-            EntityPropertyDescriptor descriptor = new EntityPropertyDescriptor(nameof(Stop.Arrival), typeof(DateTime))
+            EntityPropertyDescriptor descriptor = new EntityPropertyDescriptor(nameof(Stop.ArrivalTime), typeof(DateTime))
             {
                 Title = ProjectResources.ArrivalTitle,
                 DefaultSort = true

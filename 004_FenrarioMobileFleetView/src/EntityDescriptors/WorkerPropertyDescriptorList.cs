@@ -45,6 +45,6 @@ namespace Fenrario.Mobile.FleetView.EntityDescriptors
         /// <summary>
         /// Builds the path "HosStatus.RemainingDutyTimeToday".
         /// </summary>
-        private static readonly string WorkerDutyStatusProperty = $"{nameof(Worker.HosStatus)}.{nameof(Worker.RemainingDutyTimeToday)}";
+        private static readonly string WorkerDutyStatusProperty = $"HosStatus.{nameof(Worker.RemainingDutyTimeToday)}";
     }
 }

@@ -11,4 +11,11 @@ namespace Fenrario.Mobile.FleetView.ImageRendering
 
         string ImageFormat { get; }
     }
+
+    /// <summary>
+    /// A renderer that draws the image of one entity of type T.
+    /// </summary>
+    public interface IDynamicImageRenderer<T> : IDynamicImageRenderer
+    {
+    }
 }

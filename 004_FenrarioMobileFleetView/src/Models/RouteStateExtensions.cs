@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Util;
 
@@ -34,6 +35,36 @@ namespace Fenrario.Mobile.FleetView.Models
                     // An unlisted state shows its enum name through the debug fallback, so adding
                     // a new state needs a new case here.
                     return DebugHelper.AsFallback(self.ToString());
+            }
+        }
+
+        /// <summary>
+        /// The route states each grouped state stands for; Unknown is in no group.
+        /// </summary>
+        public static IEnumerable<RouteState> ToRouteStates(this GroupedRouteState self)
+        {
+            switch (self)
+            {
+                case GroupedRouteState.Pending:
+                    return new[] { RouteState.Pending };
+                case GroupedRouteState.AtDepot:
+                    return new[] { RouteState.Started, RouteState.AtMidRouteDepotStop, RouteState.Arrived };
+                case GroupedRouteState.Traveling:
+                    return new[] { RouteState.Traveling };
+                case GroupedRouteState.AtStop:
+                    return new[] { RouteState.WaitingAtStop, RouteState.ServicingStop, RouteState.AtUnknownStop };
+                case GroupedRouteState.AtBreakLayover:
+                    return new[] { RouteState.AtNonServiceableStop, RouteState.AtLayoverStop, RouteState.AtMaintenanceStop };
+                case GroupedRouteState.Delayed:
+                    return new[] { RouteState.Delayed, RouteState.PreStartDelay, RouteState.PostStartDelay };
+                case GroupedRouteState.AtRestrictedStop:
+                    return new[] { RouteState.AtRestrictedStop };
+                case GroupedRouteState.Suspended:
+                    return new[] { RouteState.Suspended };
+                case GroupedRouteState.Completed:
+                    return new[] { RouteState.Completed };
+                default:
+                    return new RouteState[0];
             }
         }
     }

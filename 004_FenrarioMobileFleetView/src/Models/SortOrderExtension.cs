@@ -15,7 +15,7 @@ namespace Fenrario.Mobile.FleetView.Models
             return so == SortOrder.Ascending;
         }
 
-        public static SortOrder FromBoolean( bool isAscending )
+        public static SortOrder FromBoolean( this bool isAscending )
         {
             return isAscending ?
                 SortOrder.Ascending :

@@ -8,6 +8,7 @@ using static Fenrario.Mobile.FleetView.Models.MotionState;
 using Xamarin.Forms;
 
 using Fenrario.Mobile.FleetView.Models.Mapping;
+using Color = Xamarin.Forms.Color;
 using Fenrario.Mobile.FleetView.Util;
 using Resources = Fenrario.Mobile.FleetView.Resources;
 

@@ -64,7 +64,7 @@ namespace Fenrario.Mobile.FleetView.Models
 
         /// <summary>
         /// The driver counts as inactive when there is no route, or the route is completed or in
-        /// state None.
+        /// state Unknown.
         /// </summary>
         public FileImageSource WorkerIconResource
         {
@@ -72,7 +72,7 @@ namespace Fenrario.Mobile.FleetView.Models
             {
                 string iconResouceName = ( CurrentRoute == null ||
                                            CurrentRoute.State == RouteState.Completed ||
-                                           CurrentRoute.State == RouteState.None ) ?
+                                           CurrentRoute.State == RouteState.Unknown ) ?
                     "worker_inactive" :
                     "worker_active";
                 return new FileImageSource { File = iconResouceName };

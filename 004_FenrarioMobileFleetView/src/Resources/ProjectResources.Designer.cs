@@ -3691,5 +3691,437 @@ namespace Fenrario.Mobile.FleetView.Resources {
                 return ResourceManager.GetString("YesText", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        public static string StopTypeNone {
+            get {
+                return ResourceManager.GetString("StopTypeNone", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Stop.
+        /// </summary>
+        public static string StopTypeServiceableStop {
+            get {
+                return ResourceManager.GetString("StopTypeServiceableStop", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        public static string OrderTypeNone {
+            get {
+                return ResourceManager.GetString("OrderTypeNone", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Delivery.
+        /// </summary>
+        public static string OrderTypeDelivery {
+            get {
+                return ResourceManager.GetString("OrderTypeDelivery", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pickup.
+        /// </summary>
+        public static string OrderTypePickup {
+            get {
+                return ResourceManager.GetString("OrderTypePickup", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pickup and delivery.
+        /// </summary>
+        public static string OrderTypeDeliveryAndPickup {
+            get {
+                return ResourceManager.GetString("OrderTypeDeliveryAndPickup", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer.
+        /// </summary>
+        public static string OrderTypeTransfer {
+            get {
+                return ResourceManager.GetString("OrderTypeTransfer", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown.
+        /// </summary>
+        public static string OrderStateUnknown {
+            get {
+                return ResourceManager.GetString("OrderStateUnknown", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unassigned.
+        /// </summary>
+        public static string OrderStateUnassigned {
+            get {
+                return ResourceManager.GetString("OrderStateUnassigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Assigned.
+        /// </summary>
+        public static string OrderStateAssigned {
+            get {
+                return ResourceManager.GetString("OrderStateAssigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dispatched.
+        /// </summary>
+        public static string OrderStateDispatched {
+            get {
+                return ResourceManager.GetString("OrderStateDispatched", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Serviced.
+        /// </summary>
+        public static string OrderStateServiced {
+            get {
+                return ResourceManager.GetString("OrderStateServiced", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Inactive.
+        /// </summary>
+        public static string OrderStateInactive {
+            get {
+                return ResourceManager.GetString("OrderStateInactive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cancelled.
+        /// </summary>
+        public static string OrderStateCancelled {
+            get {
+                return ResourceManager.GetString("OrderStateCancelled", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially assigned.
+        /// </summary>
+        public static string OrderStatePartiallyAssigned {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyAssigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially dispatched.
+        /// </summary>
+        public static string OrderStatePartiallyDispatched {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyDispatched", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially serviced.
+        /// </summary>
+        public static string OrderStatePartiallyServiced {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyServiced", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially inactive.
+        /// </summary>
+        public static string OrderStatePartiallyInactive {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyInactive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially cancelled.
+        /// </summary>
+        public static string OrderStatePartiallyCancelled {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyCancelled", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unrouted.
+        /// </summary>
+        public static string OrderStateUnrouted {
+            get {
+                return ResourceManager.GetString("OrderStateUnrouted", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Routed.
+        /// </summary>
+        public static string OrderStateRouted {
+            get {
+                return ResourceManager.GetString("OrderStateRouted", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially routed.
+        /// </summary>
+        public static string OrderStatePartiallyRouted {
+            get {
+                return ResourceManager.GetString("OrderStatePartiallyRouted", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unserviceable.
+        /// </summary>
+        public static string OrderStateUnserviceable {
+            get {
+                return ResourceManager.GetString("OrderStateUnserviceable", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        public static string TaskTypeNone {
+            get {
+                return ResourceManager.GetString("TaskTypeNone", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Delivery.
+        /// </summary>
+        public static string TaskTypeDelivery {
+            get {
+                return ResourceManager.GetString("TaskTypeDelivery", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pickup.
+        /// </summary>
+        public static string TaskTypePickup {
+            get {
+                return ResourceManager.GetString("TaskTypePickup", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown.
+        /// </summary>
+        public static string TaskStateUnknown {
+            get {
+                return ResourceManager.GetString("TaskStateUnknown", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unassigned.
+        /// </summary>
+        public static string TaskStateUnassigned {
+            get {
+                return ResourceManager.GetString("TaskStateUnassigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Assigned.
+        /// </summary>
+        public static string TaskStateAssigned {
+            get {
+                return ResourceManager.GetString("TaskStateAssigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dispatched.
+        /// </summary>
+        public static string TaskStateDispatched {
+            get {
+                return ResourceManager.GetString("TaskStateDispatched", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Serviced.
+        /// </summary>
+        public static string TaskStateServiced {
+            get {
+                return ResourceManager.GetString("TaskStateServiced", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Inactive.
+        /// </summary>
+        public static string TaskStateInactive {
+            get {
+                return ResourceManager.GetString("TaskStateInactive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cancelled.
+        /// </summary>
+        public static string TaskStateCancelled {
+            get {
+                return ResourceManager.GetString("TaskStateCancelled", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially assigned.
+        /// </summary>
+        public static string TaskStatePartiallyAssigned {
+            get {
+                return ResourceManager.GetString("TaskStatePartiallyAssigned", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially dispatched.
+        /// </summary>
+        public static string TaskStatePartiallyDispatched {
+            get {
+                return ResourceManager.GetString("TaskStatePartiallyDispatched", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially serviced.
+        /// </summary>
+        public static string TaskStatePartiallyServiced {
+            get {
+                return ResourceManager.GetString("TaskStatePartiallyServiced", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially inactive.
+        /// </summary>
+        public static string TaskStatePartiallyInactive {
+            get {
+                return ResourceManager.GetString("TaskStatePartiallyInactive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Partially cancelled.
+        /// </summary>
+        public static string TaskStatePartiallyCancelled {
+            get {
+                return ResourceManager.GetString("TaskStatePartiallyCancelled", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unserviceable.
+        /// </summary>
+        public static string TaskStateUnserviceable {
+            get {
+                return ResourceManager.GetString("TaskStateUnserviceable", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not applicable.
+        /// </summary>
+        public static string ManipulationSourceNotApplicable {
+            get {
+                return ResourceManager.GetString("ManipulationSourceNotApplicable", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Worker.
+        /// </summary>
+        public static string ManipulationSourceMobileDevice {
+            get {
+                return ResourceManager.GetString("ManipulationSourceMobileDevice", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dispatch.
+        /// </summary>
+        public static string ManipulationSourceClientApplication {
+            get {
+                return ResourceManager.GetString("ManipulationSourceClientApplication", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to System.
+        /// </summary>
+        public static string ManipulationSourceSystem {
+            get {
+                return ResourceManager.GetString("ManipulationSourceSystem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unknown.
+        /// </summary>
+        public static string WorkerDutyStatusUnknown {
+            get {
+                return ResourceManager.GetString("WorkerDutyStatusUnknown", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Off duty.
+        /// </summary>
+        public static string WorkerDutyStatusOffDuty {
+            get {
+                return ResourceManager.GetString("WorkerDutyStatusOffDuty", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sleeper berth.
+        /// </summary>
+        public static string WorkerDutyStatusSleeperBerth {
+            get {
+                return ResourceManager.GetString("WorkerDutyStatusSleeperBerth", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Driving.
+        /// </summary>
+        public static string WorkerDutyStatusDriving {
+            get {
+                return ResourceManager.GetString("WorkerDutyStatusDriving", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to On duty.
+        /// </summary>
+        public static string WorkerDutyStatusOnDuty {
+            get {
+                return ResourceManager.GetString("WorkerDutyStatusOnDuty", resourceCulture);
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace Fenrario.Mobile.FleetView.XamlExtensions
 {
     /// <summary>
-    /// Chooses a row template from the order's type. Pickup, stop and dropoff share the regular
+    /// Chooses a row template from the order's type. Pickup, delivery and delivery-and-pickup share the regular
     /// template.
     /// </summary>
     public class OrderListDataTemplateSelector : DataTemplateSelector
@@ -20,8 +20,8 @@ namespace Fenrario.Mobile.FleetView.XamlExtensions
                 switch (model.Data.Type)
                 {
                     case OrderType.Pickup:
-                    case OrderType.Stop:
-                    case OrderType.Dropoff:
+                    case OrderType.Delivery:
+                    case OrderType.DeliveryAndPickup:
                     {
                         return RegularTemplate;
                     }

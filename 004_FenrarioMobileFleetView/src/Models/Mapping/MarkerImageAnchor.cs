@@ -7,6 +7,8 @@ namespace Fenrario.Mobile.FleetView.Models.Mapping
     {
         Center = 0,
         Bottom = 1,
-        Top = 2
+        Top = 2,
+        BottomCenter = Bottom,
+        TopCenter = Top
     }
 }

@@ -1,4 +1,3 @@
-using Fenrario.Mobile.FleetView.DataConverter;
 using Fenrario.Mobile.FleetView.Models;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView.Util;

@@ -115,7 +115,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
         #endregion Workers
 
-        private static readonly Base.TimeZone.WorldTimeZone DemoTimeZone = WorldTimeZone.PacificWinter;
+        private static readonly Base.TimeZone.WorldTimeZone DemoTimeZone = WorldTimeZone.PacificTimeUSCanada;
 
         private static readonly string[] EquipmentTypeDescriptions = new[]
         {

@@ -22,7 +22,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
         protected Models.UserContext UserContext { get; }
         protected IDictionary<long, T> Data { get; }
 
-        public DemoStore(IUserStore userStore, IDictionary<long, T> data, IFavoriteEntityStore<T> favoritesStore)
+        public DemoStore(IUserStore userStore, IDictionary<long, T> data, IFavoriteEntityStore<T> favoritesStore = null)
         {
             Data = data;
             // The context is read once here, so a later login does not change the regions this

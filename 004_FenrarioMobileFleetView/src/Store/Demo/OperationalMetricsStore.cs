@@ -158,11 +158,11 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             foreach (var worker in Workers)
             {
                 metrics.WorkerCountByDutyStatus[worker.LastKnownDutyStatus]++;
-                // Completed, Quit and Suspended routes count as inactive, as does having no
+                // Completed, Unknown and Suspended routes count as inactive, as does having no
                 // current route; every other state is active.
                 if (worker.CurrentRoute != null
                     && worker.CurrentRoute.State != RouteState.Completed
-                    && worker.CurrentRoute.State != RouteState.Quit
+                    && worker.CurrentRoute.State != RouteState.Unknown
                     && worker.CurrentRoute.State != RouteState.Suspended)
                 {
                     metrics.WorkerCountByOnActiveRoute[true]++;
@@ -178,7 +178,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 metrics.EquipmentCountByMotionState[equipment.LastKnownMotionState]++;
                 if (equipment.CurrentRoute != null
                     && equipment.CurrentRoute.State != RouteState.Completed
-                    && equipment.CurrentRoute.State != RouteState.Quit
+                    && equipment.CurrentRoute.State != RouteState.Unknown
                     && equipment.CurrentRoute.State != RouteState.Suspended)
                 {
                     metrics.EquipmentCountByOnActiveRoute[true]++;

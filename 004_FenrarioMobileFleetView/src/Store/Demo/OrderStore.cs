@@ -90,7 +90,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     result.AddError(new StoreError
                     {
                         Type = ErrorType.General,
-                        Message = Resources.MoveDemoOrderFailureMessage
+                        Message = Resources.ProjectResources.MoveDemoOrderFailureMessage
                     });
                 }
 

@@ -1,5 +1,4 @@
 using Fenrario.Mobile.FleetView.Models;
-using Fenrario.Mobile.FleetView.Services;
 using Fenrario.Mobile.FleetView.ViewModels;
 using System;
 using System.Collections;

@@ -1,4 +1,3 @@
-using Fenrario.Mobile.FleetView.DataConverter;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Util;
@@ -65,7 +64,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 {
                     // Filter states are expanded into concrete route states and collected in a set
                     // so each route's lookup is constant time.
-                    var states = filters.RouteStates.SelectMany(e => e.ToRouteStates()).Select(e => e.ToRouteState()).ToHashSet();
+                    var states = filters.RouteStates.SelectMany(e => e.ToRouteStates()).ToHashSet();
                     routes = routes.Where(e => states.Contains(e.State));
                 }
 
