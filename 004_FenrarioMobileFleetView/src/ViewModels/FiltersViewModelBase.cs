@@ -97,16 +97,16 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 DialogHelper.ShowConfirmationDialog(
                     title: "",
                     message : ProjectResources.CancelFilterChangesMessage,
-                    buttonNo : ProjectResources.NoText,
-                    buttonYes : ProjectResources.YesText,
-                    positiveCallback : async () =>
+                    cancelButtonText : ProjectResources.NoText,
+                    confirmButtonText : ProjectResources.YesText,
+                    onConfirmed : async () =>
                     {
                         CancelChanges();
                         await Navigation.PopAsync();
 
                         Loading = false;
                     },
-                    negativeCallback :() => Loading = false);
+                    onCancelled :() => Loading = false);
 
                 return;
             }

@@ -9,11 +9,12 @@ using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Util;
 using Xamarin.Forms;
-using Resources = Fenrario.Mobile.FleetView.Resources.ProjectResources;
 using Region = Fenrario.Mobile.FleetView.Models.Region;
 
 namespace Fenrario.Mobile.FleetView.ViewModels
 {
+	using Resources = Fenrario.Mobile.FleetView.Resources.ProjectResources;
+
 	/// <summary>
 	/// Screen state for picking customer (support users only), business unit, regions and, when
 	/// exactly one region is chosen, depots. _currentContext is the working copy of the user
