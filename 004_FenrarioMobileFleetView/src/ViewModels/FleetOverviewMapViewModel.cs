@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
 using Autofac;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using System.Collections.Generic;
 using System.Linq;
+using System.Collections.ObjectModel;
 
 namespace Fenrario.Mobile.FleetView.ViewModels
 {

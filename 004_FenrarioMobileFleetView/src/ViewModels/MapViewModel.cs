@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using Xamarin.Forms;
 
 using Fenrario.Mobile.FleetView.Models.Mapping;

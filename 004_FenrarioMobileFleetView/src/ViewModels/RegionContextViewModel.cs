@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;

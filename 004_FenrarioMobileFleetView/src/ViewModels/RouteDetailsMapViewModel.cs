@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Models.Mapping;
 using Fenrario.Mobile.FleetView.Resources;

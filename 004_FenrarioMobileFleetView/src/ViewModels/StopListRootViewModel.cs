@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Collections.ObjectModel;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Util;
 
