@@ -1,5 +1,6 @@
 // Stands in for Xam.Plugins.Settings (Plugin.Settings.CrossSettings): the platform settings of
-// the running app, kept in a file in the app's data folder.
+// the running app, kept in a file in the app's data folder (the folder that holds the app's
+// database; an empty path is the current directory).
 using System;
 using Plugin.Settings.Abstractions;
 

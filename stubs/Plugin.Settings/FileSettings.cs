@@ -111,7 +111,11 @@ namespace Plugin.Settings
 
         private void Save(Dictionary<string, string> values, string fileName)
         {
-            Directory.CreateDirectory(_folder);
+            if (!string.IsNullOrEmpty(_folder))
+            {
+                Directory.CreateDirectory(_folder);
+            }
+
             File.WriteAllText(PathOf(fileName), JsonSerializer.Serialize(values));
         }
     }
