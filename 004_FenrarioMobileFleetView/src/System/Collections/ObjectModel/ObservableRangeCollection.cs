@@ -52,6 +52,23 @@ namespace System.Collections.ObjectModel
             OnRangeChanged();
         }
 
+        public void RemoveAll(Predicate<T> match)
+        {
+            CheckReentrancy();
+            var items = Items.Where(i => match(i)).ToList();
+            if (items.Count == 0)
+            {
+                return;
+            }
+
+            foreach (var item in items)
+            {
+                Items.Remove(item);
+            }
+
+            OnRangeChanged();
+        }
+
         /// <summary>
         /// The new items are read before the old ones are cleared, so the collection may be
         /// replaced by a sequence drawn from itself.
