@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView.ApexAdaptor.Services;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.ViewModels;
+using UserPermissions = Fenrario.Mobile.FleetView.Models.UserPermissions;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {
@@ -154,7 +155,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
             var criteria = new InExpression()
             {
                 Left = new PropertyExpression() { Name = nameof(Models.Equipment.EntityKey) },
-                Right = new ValueExpression() { Value = entityKeys }
+                Right = new ValueExpression() { Value = entityKeys.ToArray() }
             };
 
             return await RetrieveAndConvert(criteria, null, null, propertyOptions, includeDeleted, ignoreRegion);

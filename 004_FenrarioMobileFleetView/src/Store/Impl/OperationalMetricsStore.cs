@@ -5,6 +5,8 @@ using Fenrario.Mobile.FleetView.DataConverter;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
+using OperationalMetrics = Fenrario.Mobile.FleetView.Models.OperationalMetrics;
+using PurchasableModules = Fenrario.Mobile.FleetView.Models.PurchasableModules;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

@@ -131,8 +131,8 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
 
                 // The deltas accumulate, so one misread width shifts every later point. The sum is
                 // unchecked int arithmetic.
-                coordinate = new Models.Mapping.Coordinate(coordinate.IntegerLatitude + deltaIntegerLatitude,
-                    coordinate.IntegerLongitude + deltaIntegerLongitude);
+                coordinate = new Models.Mapping.Coordinate(coordinate.Latitude + deltaIntegerLatitude,
+                    coordinate.Longitude + deltaIntegerLongitude);
                 coordinateList.Add(coordinate);
             }
 

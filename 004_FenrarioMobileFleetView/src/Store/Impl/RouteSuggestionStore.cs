@@ -7,6 +7,8 @@ using Fenrario.Mobile.FleetView.DataConverter;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using UnassignedOrderGroup = Fenrario.Mobile.FleetView.Models.UnassignedOrderGroup;
+using Route = Fenrario.Mobile.FleetView.Models.Route;
+using Stop = Fenrario.Mobile.FleetView.Models.Stop;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

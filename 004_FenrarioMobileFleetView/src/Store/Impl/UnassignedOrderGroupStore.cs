@@ -8,6 +8,7 @@ using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using UnassignedOrderGroup = Fenrario.Mobile.FleetView.ApexAdaptor.Services.UnassignedOrderGroup;
+using Order = Fenrario.Mobile.FleetView.Models.Order;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

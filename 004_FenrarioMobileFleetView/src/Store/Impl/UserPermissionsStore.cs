@@ -7,6 +7,7 @@ using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using UserPermissions = Fenrario.Mobile.FleetView.Models.UserPermissions;
+using Task = System.Threading.Tasks.Task;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {
@@ -41,7 +42,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
             {
                 // The not-loaded modules value marks an empty cache; any other value means the
                 // saved settings are used instead of the server.
-                if (ApplicationSettings.PurchasedModules == ModulesPurchased.NotLoaded)
+                if (ApplicationSettings.PurchasedModules == PurchasableModules.None)
                 {
                     Logger.Debug("No purchased modules stored, retrieving all permissions from the server.");
                     // Permissions are requested for the first region only; an empty region list

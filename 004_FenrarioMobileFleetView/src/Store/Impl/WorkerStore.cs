@@ -9,6 +9,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Worker = Fenrario.Mobile.FleetView.Models.Worker;
 using Route = Fenrario.Mobile.FleetView.Models.Route;
+using Equipment = Fenrario.Mobile.FleetView.Models.Equipment;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

@@ -345,7 +345,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                     },
                     Right = new ValueExpression()
                     {
-                        Value = filters.RouteStates.SelectMany(s => s.ToRouteStates()).Cast<int>().ToArray()
+                        Value = filters.RouteStates.SelectMany(s => s.ToRouteStates()).Select(s => s.ToRouteState()).Cast<int>().ToArray()
                     }
                 });
             }
