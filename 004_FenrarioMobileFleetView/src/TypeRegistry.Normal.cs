@@ -1,6 +1,5 @@
 using Autofac;
 using Fenrario.Mobile.FleetView.ApexAdaptor.Services;
-using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Store;
 using Impl = Fenrario.Mobile.FleetView.Store.Impl;
 
@@ -34,8 +33,8 @@ namespace Fenrario.Mobile.FleetView
             builder.RegisterType<Impl.ResourceExceptionRuleStore>().As<IResourceExceptionRuleStore>();
             builder.RegisterType<Impl.ServiceLocationStore>().As<IServiceLocationStore>();
             builder.RegisterType<Impl.SignatureCaptureStore>().As<ISignatureCaptureStore>();
-            builder.RegisterType<Impl.OrderCancelReasonCodeStore>().As<IReasonCodeStore<OrderCancelReasonCode>>();
-            builder.RegisterType<Impl.StopCancelReasonCodeStore>().As<IReasonCodeStore<StopCancelReasonCode>>();
+            builder.RegisterType<Impl.OrderCancelReasonCodeStore>().As<IReasonCodeStore<Models.OrderCancelReasonCode>>();
+            builder.RegisterType<Impl.StopCancelReasonCodeStore>().As<IReasonCodeStore<Models.StopCancelReasonCode>>();
         }
     }
 }

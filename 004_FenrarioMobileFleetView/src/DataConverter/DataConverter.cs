@@ -182,7 +182,7 @@ namespace Fenrario.Mobile.FleetView.DataConverter
 
         public static Depot ToDepot(this Services.Depot depot)
         {
-            var result = new Depot { TimeZone = ToEnum(depot.TimeZone, WorldTimeZone.Invalid) };
+            var result = new Depot { TimeZone = ToEnum(depot.TimeZone, WorldTimeZone.UTC) };
             SetLocation(result, depot);
             return result;
         }
@@ -241,8 +241,8 @@ namespace Fenrario.Mobile.FleetView.DataConverter
                 ExceptionCount = route.TotalNumberOfExceptions,
                 UnacknowledgedExceptionCount = route.NumberOfUnacknowledgedExceptions,
                 MobileDeviceIdentifier = route.MobileDeviceIdentifier,
-                OriginTimeZone = ToEnum(route.OriginDepotTimeZone, WorldTimeZone.Invalid),
-                DestinationTimeZone = ToEnum(route.DestinationDepotTimeZone, WorldTimeZone.Invalid),
+                OriginTimeZone = ToEnum(route.OriginDepotTimeZone, WorldTimeZone.UTC),
+                DestinationTimeZone = ToEnum(route.DestinationDepotTimeZone, WorldTimeZone.UTC),
                 NumberOfServiceableStops = route.NumberOfServiceableStops,
                 NumberOfCompletedServiceableStops = route.NumberOfCompletedServiceableStops,
                 Workers = route.Workers?.Select(ToWorker).ToList(),
@@ -473,7 +473,7 @@ namespace Fenrario.Mobile.FleetView.DataConverter
                 RouteIdentifier = route?.Identifier,
                 RouteDescription = route?.Description,
                 RouteMobileDeviceIdentifier = route?.MobileDeviceIdentifier,
-                TimeZone = ToEnum(task.LocationTimeZone, WorldTimeZone.Invalid),
+                TimeZone = ToEnum(task.LocationTimeZone, WorldTimeZone.UTC),
                 CancelledTime = task.CancelledTime,
                 CancelSource = ToEnum(task.CancelSource, ManipulationSource.NotApplicable),
                 OrderCancelReasonCode = task.OrderCancelReasonCode?.ToOrderCancelReasonCode(),

@@ -310,7 +310,19 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(UserClientApplicationVersion))]
     public class AggregateRootEntity : DomainEntity {
         
+        private ActionType ActionField;
+        
         private long VersionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ActionType Action {
+            get {
+                return this.ActionField;
+            }
+            set {
+                this.ActionField = value;
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Version {

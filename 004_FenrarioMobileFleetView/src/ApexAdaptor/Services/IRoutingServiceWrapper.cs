@@ -11,7 +11,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
     public interface IRoutingServiceWrapper
     {
         Task<RoutePathResult> GetRoutePath(long routeKey, long routeVersion, RegionContext regionContext = null);
-        Task<bool> AcknowledgeExceptions(IEnumerable<ResourceException> exceptions, RegionContext regionContext = null);
+        Task<bool> AcknowledgeExceptions(IEnumerable<Models.ResourceException> exceptions, RegionContext regionContext = null);
         Task<SuggestRouteResult> SuggestRouteForUnassignedOrderGroup(UnassignedOrderGroup group, RegionContext regionContext = null);
         Task<ManipulationResult> MoveUnassignedOrderGroup(DomainInstance orderGroup, Placement placement, RegionContext regionContext = null);
         /// <summary>

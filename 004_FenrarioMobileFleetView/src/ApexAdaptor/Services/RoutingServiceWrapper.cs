@@ -118,7 +118,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services
         /// Only the key and version of each exception are sent; the version must be current on the
         /// server.
         /// </summary>
-        public async Task<bool> AcknowledgeExceptions(IEnumerable<ResourceException> exceptions, RegionContext regionContext = null)
+        public async Task<bool> AcknowledgeExceptions(IEnumerable<Models.ResourceException> exceptions, RegionContext regionContext = null)
         {
             // ToArray runs the projection once, before the call.
             var exceptionInstances = exceptions.Select(e => new DomainInstance

@@ -7,6 +7,7 @@ using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using AdminUserSession = Fenrario.Mobile.FleetView.ApexAdaptor.Services.AdminUserSession;
 using UserSession = Fenrario.Mobile.FleetView.ApexAdaptor.Services.UserSession;
+using UserType = Fenrario.Mobile.FleetView.Models.UserType;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

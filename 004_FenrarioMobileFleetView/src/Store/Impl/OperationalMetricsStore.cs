@@ -7,6 +7,7 @@ using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using OperationalMetrics = Fenrario.Mobile.FleetView.Models.OperationalMetrics;
 using PurchasableModules = Fenrario.Mobile.FleetView.Models.PurchasableModules;
+using Task = System.Threading.Tasks.Task;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

@@ -10,6 +10,7 @@ using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Order = Fenrario.Mobile.FleetView.Models.Order;
+using UnassignedOrderGroup = Fenrario.Mobile.FleetView.ApexAdaptor.Services.UnassignedOrderGroup;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

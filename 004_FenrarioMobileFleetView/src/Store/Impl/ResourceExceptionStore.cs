@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using ResourceException = Fenrario.Mobile.FleetView.Models.ResourceException;
 using Route = Fenrario.Mobile.FleetView.Models.Route;
 using SortOrder = Fenrario.Mobile.FleetView.Models.SortOrder;
+using Task = System.Threading.Tasks.Task;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {
@@ -43,7 +44,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
         public async Task<StoreListResult<ResourceException>> GetResourceExceptions(ResourceExceptionFilters filters,
              Paging paging, EntityPropertyDescriptor sortOption, SortOrder sortOrder)
         {
-            QueryLogHelper.LogEntityRetrievalQuery(Context, filters, paging, sortOption, sortOrder);
+            QueryLogHelper.LogEntityRetrievalQuery<ResourceException>(Context, filters, paging, sortOption, sortOrder);
 
             var storeListResult = new StoreListResult<ResourceException>();
 
@@ -164,9 +165,9 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
             foreach (var exception in resourceExceptions)
             {
                 // Alerts with no route key compare null to each key and find nothing. Route then
-                // stays null and the time zone falls back to Invalid.
+                // stays null and the time zone falls back to UTC.
                 exception.Route = routeStoreResult.Value.FirstOrDefault(r => r.EntityKey == exception.RouteEntityKey);
-                exception.TimeZone = exception.Route?.OriginTimeZone ?? Base.TimeZone.WorldTimeZone.Invalid;
+                exception.TimeZone = exception.Route?.OriginTimeZone ?? Base.TimeZone.WorldTimeZone.UTC;
                 // A missing key is mapped to 0, so an alert without a worker matches a worker
                 // keyed 0 if one was returned.
                 exception.Worker = workerStoreResult.Value.FirstOrDefault(w => w.EntityKey == (exception.WorkerEntityKey ?? 0));

@@ -13,6 +13,9 @@ using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using ManipulationError = Fenrario.Mobile.FleetView.ApexAdaptor.Services.ManipulationResult.ManipulationError;
+using Region = Fenrario.Mobile.FleetView.ApexAdaptor.Services.Region;
+using MotionState = Fenrario.Mobile.FleetView.Models.MotionState;
+using Task = System.Threading.Tasks.Task;
 
 namespace Fenrario.Mobile.FleetView.Store.Impl
 {

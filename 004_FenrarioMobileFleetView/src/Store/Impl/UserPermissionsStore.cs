@@ -42,7 +42,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
             {
                 // The not-loaded modules value marks an empty cache; any other value means the
                 // saved settings are used instead of the server.
-                if (ApplicationSettings.PurchasedModules == PurchasableModules.None)
+                if (ApplicationSettings.PurchasedModules == Models.PurchasableModules.None)
                 {
                     Logger.Debug("No purchased modules stored, retrieving all permissions from the server.");
                     // Permissions are requested for the first region only; an empty region list

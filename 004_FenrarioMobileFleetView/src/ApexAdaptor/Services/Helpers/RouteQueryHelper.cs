@@ -17,13 +17,13 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
         /// Resolves to "StartTime.Value" through nameof, so renaming those members changes the
         /// queried path.
         /// </summary>
-        private static readonly string RouteStartTime = $"{nameof(Route.StartTime)}.{nameof(Time.Value)}";
+        private static readonly string RouteStartTime = $"{nameof(Route.StartTime)}.{nameof(QualityPairedDateTime.Value)}";
         private static readonly string RouteEquipmentEntityKeyPath = "Equipment@RouteEquipmentType.EquipmentType.EntityKey";
 
         //Get all routes for the current route section
         public static SimpleExpressionBase CreateExpressionForSessionDateRange(DateTime beginSessionDate, bool includeNotCompletedRoutes, 
-            bool excludeRoutesWithNoUnacknowlededExceptions, bool excludeFutureRoutes, bool excludeCompleteRoutes, 
-            long[] limitByEntityKeys, long[] excludeEntityKeys)
+            bool excludeRoutesWithNoUnacknowlededExceptions = false, bool excludeFutureRoutes = false, bool excludeCompleteRoutes = false, 
+            long[] limitByEntityKeys = null, long[] excludeEntityKeys = null)
         {
             var isDispatch = new EqualToExpression()
             {
