@@ -9,6 +9,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(long[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(int[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(string[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(object[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrderState))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteState))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RoutePhase))]
