@@ -37,7 +37,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                     return IsSelected ? FavoriteResourceName : NotFavoriteResourceName;
                 }
 
-                return Data.IsFavorite ? FavoriteResourceName : null;
+                return Data.IsFavorite ? FavoriteResourceName : (ImageSource)null;
             }
         }
 
