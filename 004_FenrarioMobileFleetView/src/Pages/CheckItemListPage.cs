@@ -11,7 +11,7 @@ namespace Fenrario.Mobile.FleetView.Pages
     /// <see cref="CheckItemListViewModel{T}"/>, with search and check-all. Built in code, since a
     /// generic page cannot have XAML.
     /// </summary>
-    public class CheckItemListPage<T> : ContentPage
+    public class CheckItemListPage<T> : ContentPageBase
     {
         #region CONSTRUCTORS
         /// <summary>
@@ -24,7 +24,7 @@ namespace Fenrario.Mobile.FleetView.Pages
             viewModel.Navigation = Navigation;
 
             BindingContext = viewModel;
-            SetBinding(TitleProperty, nameof(CheckItemListViewModel<T>.Title));
+            SetBinding(TitleProperty, new Binding(nameof(CheckItemListViewModel<T>.Title)));
 
             ToolbarItems.Add(new ToolbarItem { Text = ProjectResources.CancelCaption, Command = viewModel.CancelSelectionCommand });
             ToolbarItems.Add(new ToolbarItem { Text = "Apply", Command = viewModel.ApplySelectionCommand });

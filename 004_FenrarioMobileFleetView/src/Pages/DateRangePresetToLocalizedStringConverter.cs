@@ -5,7 +5,6 @@ using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 
-using WorldTimeZone = Base.WorldTimeZone;
 
 namespace Fenrario.Mobile.FleetView.Pages
 {

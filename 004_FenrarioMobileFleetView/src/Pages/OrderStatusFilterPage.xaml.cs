@@ -2,7 +2,7 @@ using Fenrario.Mobile.FleetView.ViewModels;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Resources = Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Resources;
 
 namespace Fenrario.Mobile.FleetView.Pages
 {
@@ -23,7 +23,7 @@ namespace Fenrario.Mobile.FleetView.Pages
             InitializeComponent();
             // Sets the caption shown on the back button of the page pushed on top of this one, not
             // on this page's own back button.
-            NavigationPage.SetBackButtonTitle(this, Resources.ProjectResources.OrderStatusFilterCaption);
+            NavigationPage.SetBackButtonTitle(this, ProjectResources.OrderStatusFilterCaption);
         }
         #endregion
     }

@@ -1,8 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Fenrario.Mobile.FleetView.DomainModels;
-using Fenrario.Mobile.FleetView.Pages.FormElements;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using FormattedTextBlock = Fenrario.Mobile.FleetView.Views.FormattedTextBlock;

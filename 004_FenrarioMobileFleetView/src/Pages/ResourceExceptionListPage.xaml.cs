@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Fenrario.Mobile.FleetView.PagesAdapters;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 

@@ -3,10 +3,7 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Fenrario.Mobile.FleetView.DomainModels;
-using Fenrario.Mobile.FleetView.Drawables;
 using Fenrario.Mobile.FleetView.Models;
-using Fenrario.Mobile.FleetView.MobileServices.Interfaces;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;

@@ -1,8 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Fenrario.Mobile.FleetView.MobileServices.Interfaces;
-using Fenrario.Mobile.FleetView.Pages.FormElements;
 using Fenrario.Mobile.FleetView.ViewModels;
 
 namespace Fenrario.Mobile.FleetView.Pages
