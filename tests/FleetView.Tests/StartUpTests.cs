@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.DataAccess;
+using Fenrario.Mobile.FleetView.DataAccess.Impl;
+using Fenrario.Mobile.FleetView.DependencyAbstraction;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Util;
+using Xamarin.Forms;
+using Xunit;
+
+namespace FleetView.Tests
+{
+    [Collection(AppCollection.Name)]
+    public class StartUpTests
+    {
+        /// <summary>
+        /// N1: a start clears logs older than a week, deletes favourites older than 15 days and
+        /// turns usage tracking on when it was never set.
+        /// </summary>
+        [Fact]
+        public void StartClearsOldLogsAndFavouritesAndTurnsTrackingOn()
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
+
+            var logs = Path.Combine(AppHost.ExternalFolder, "Logs");
+            Directory.CreateDirectory(logs);
+            var oldLog = Path.Combine(logs, "old.log");
+            var recentLog = Path.Combine(logs, "recent.log");
+            File.WriteAllText(oldLog, "old");
+            File.SetCreationTime(oldLog, DateTime.Now.AddDays(-8));
+            File.WriteAllText(recentLog, "recent");
+
+            DatabaseHelper.Initialize();
+            using (var connection = DatabaseHelper.GetConnection())
+            {
+                var flags = new EntityFlagsDataAccess(connection);
+                flags.Insert(Favourite(1, DateTime.UtcNow.AddDays(-16)));
+                flags.Insert(Favourite(2, DateTime.UtcNow.AddDays(-14)));
+            }
+
+            var app = AppHost.Start();
+
+            Assert.False(File.Exists(oldLog));
+            Assert.True(File.Exists(recentLog));
+            AppHost.WaitUntil(() => FavouriteKeys().SequenceEqual(new long[] { 2 }));
+            Assert.Equal(UserTrackingMode.Full, ApplicationSettings.UserTrackingMode);
+            Assert.Contains("Full True", AppHost.Analytics.Calls);
+            Assert.IsType<LoginPage>(((NavigationPage)app.MainPage).RootPage);
+        }
+
+        /// <summary>
+        /// N2: the session, favourites and settings written in one run are there in the next.
+        /// </summary>
+        [Fact]
+        public void SessionFavouritesAndSettingsSurviveARestart()
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
+            AppHost.Start();
+
+            TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "").Wait();
+            TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().SetFavorites(new long[] { 7 }, true).Wait();
+            ApplicationSettings.DefaultPage = DashboardSettings.Routes;
+            ApplicationSettings.RememberedUsername = "driver@example.com";
+
+            var app = AppHost.Start();
+
+            using (var connection = DatabaseHelper.GetConnection())
+            {
+                var session = new UserContextDataAccess(connection).GetLastUpdated();
+                Assert.Equal(DoNotTranslate.DemoModeCredentials, session.UserName);
+                Assert.True(session.IsLoggedIn);
+            }
+
+            Assert.Equal(new long[] { 7 }, TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().GetFavorites().Result);
+            Assert.Equal(ApplicationMode.DemoPlannedRoutes, ApplicationSettings.ApplicationMode);
+            Assert.Equal(DashboardSettings.Routes, ApplicationSettings.DefaultPage);
+            Assert.Equal("driver@example.com", ApplicationSettings.RememberedUsername);
+            Assert.IsType<RegionContextPage>(((NavigationPage)app.MainPage).RootPage);
+        }
+
+        private static EntityFlags Favourite(long routeKey, DateTime lastUpdate) => new EntityFlags
+        {
+            Environment = ApplicationSettings.ApexConfiguration.ConfigType.ToString(),
+            Username = "demo",
+            FlaggedEntityType = nameof(Route),
+            FlaggedEntityKey = routeKey,
+            IsFavorite = true,
+            LastUpdate = lastUpdate
+        };
+
+        private static long[] FavouriteKeys()
+        {
+            using (var connection = DatabaseHelper.GetConnection())
+            {
+                return new EntityFlagsDataAccess(connection).Select().Select(f => f.FlaggedEntityKey).OrderBy(k => k).ToArray();
+            }
+        }
+    }
+}
