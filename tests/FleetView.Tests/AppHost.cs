@@ -47,6 +47,10 @@ namespace FleetView.Tests
 
         public static readonly TestAnalytics Analytics = new TestAnalytics();
 
+        public static readonly TestDialog Dialog = new TestDialog();
+
+        public static readonly TestEmail Email = new TestEmail();
+
         [ModuleInitializer]
         internal static void UseTestDataFolder()
         {
@@ -72,6 +76,9 @@ namespace FleetView.Tests
             }
 
             Analytics.Calls.Clear();
+            Dialog.Shown.Clear();
+            Dialog.Confirm = true;
+            Email.Sent.Clear();
         }
 
         public static IModule[] PlatformModules => new IModule[] { new TestPlatformModule() };
@@ -103,7 +110,56 @@ namespace FleetView.Tests
         {
             builder.RegisterType<TestFilePathProvider>().As<ILocalFilePathProvider>();
             builder.RegisterInstance(AppHost.Analytics).As<IAnalytics>();
+            builder.RegisterInstance(AppHost.Dialog).As<IDialog>();
+            builder.RegisterType<TestScreenDensity>().As<IScreenDensityResolver>();
+            builder.RegisterType<TestKeyboard>().As<IKeyboardHelper>();
+            builder.RegisterInstance(AppHost.Email).As<IEmailHelper>();
         }
+    }
+
+    public class TestScreenDensity : IScreenDensityResolver
+    {
+        public float ImageSizeMultiplier => 1;
+    }
+
+    public class TestKeyboard : IKeyboardHelper
+    {
+        public void HideKeyboard()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Records each alert and confirmation; a confirmation is answered with Confirm.
+    /// </summary>
+    public class TestDialog : IDialog
+    {
+        public List<string> Shown { get; } = new List<string>();
+
+        public bool Confirm { get; set; } = true;
+
+        public Task ShowAlert(string title, string message, string cancelButtonText)
+        {
+            Shown.Add(message);
+            return Task.CompletedTask;
+        }
+
+        public Task ShowConfirmationDialog(string title, string message, string confirmButtonText, string cancelButtonText,
+            Action onConfirmed = null, Action onCancelled = null)
+        {
+            Shown.Add(message);
+            (Confirm ? onConfirmed : onCancelled)?.Invoke();
+            return Task.CompletedTask;
+        }
+    }
+
+    public class TestEmail : IEmailHelper
+    {
+        public List<(string[] To, string Subject, List<string> Files)> Sent { get; } = new List<(string[], string, List<string>)>();
+
+        public void SendEmail(string[] emailTo, string subject, List<string> filePaths = null, string body = null,
+            string[] emailCC = null, string chooserCaption = null)
+            => Sent.Add((emailTo, subject, filePaths));
     }
 
     public class TestFilePathProvider : ILocalFilePathProvider

@@ -4,8 +4,8 @@ using System.IO;
 namespace Fenrario.Mobile.FleetView.Util
 {
     /// <summary>
-    /// The app log: one text file a day in the log directory FileManager manages. Lines logged
-    /// before Initialize go to the debug output only.
+    /// The app log: one text file a day in the log directory FileManager manages (made again if it
+    /// is gone). Lines logged before Initialize go to the debug output only.
     /// </summary>
     public static class Logger
     {
@@ -54,6 +54,7 @@ namespace Fenrario.Mobile.FleetView.Util
 
             lock (FileLock)
             {
+                Directory.CreateDirectory(directory);
                 File.AppendAllText(Path.Combine(directory, $"FleetView-{DateTime.Now:yyyyMMdd}.log"), line + Environment.NewLine);
             }
         }
