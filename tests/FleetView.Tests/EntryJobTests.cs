@@ -1,0 +1,196 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Autofac;
+using Autofac.Core;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.DependencyAbstraction;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Store.Impl;
+using Fenrario.Mobile.FleetView.Util;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace FleetView.Tests
+{
+    /// <summary>
+    /// The way into the app and out of it on the planned-routes demo, walked through the pages the
+    /// app opens: demo entry, region context, dashboard and log out.
+    /// </summary>
+    [Collection(AppCollection.Name)]
+    public class EntryJobTests
+    {
+        /// <summary>
+        /// J4: Login, Demo, planned routes: the demo session is open and the region context page is
+        /// shown.
+        /// </summary>
+        [Fact]
+        public async Task DemoEntryOpensRegionContext()
+        {
+            var navigation = await EnterDemo();
+
+            Assert.IsType<RegionContextPage>(navigation.CurrentPage);
+            Assert.Equal(ApplicationMode.DemoPlannedRoutes, ApplicationSettings.ApplicationMode);
+            Assert.True(new UserStore().CurrentContext.IsLoggedIn);
+        }
+
+        /// <summary>
+        /// J5: Apply waits for a region; with one chosen, the context is saved and the dashboard
+        /// opens.
+        /// </summary>
+        [Fact]
+        public async Task RegionContextNeedsARegionThenOpensTheDashboard()
+        {
+            var page = (RegionContextPage)(await EnterDemo()).CurrentPage;
+            var region = await ChooseFirstRegion(page);
+
+            await page.ViewModel.ApplyRegionContextCommand.ExecuteAsync(null);
+
+            Assert.IsType<DashboardPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            Assert.Equal(new[] { region }, new UserStore().CurrentContext.RegionEntityKeys);
+        }
+
+        /// <summary>
+        /// J6: a start with a region context opens the dashboard, which shows a tile per item with
+        /// its charts; a tile opens its list.
+        /// </summary>
+        [Fact]
+        public async Task DashboardShowsTilesThatOpenTheirLists()
+        {
+            var navigation = await StartSignedIn();
+            var page = Assert.IsType<DashboardPage>(navigation.CurrentPage);
+            ((IPageController)page).SendAppearing();
+            AppHost.WaitUntil(() => page.ViewModel.Items != null && !page.ViewModel.Loading);
+
+            var tiles = page.ViewModel.Items.ToList();
+            Assert.Equal(tiles.Select(t => t.Title), Descendants(page).OfType<Button>().Select(b => b.Text));
+            var routes = tiles.Single(t => t.Item == DashboardSettings.Routes);
+            Assert.Equal(new[] { ProjectResources.RouteStateCaption, ProjectResources.TimeWindowsCaption },
+                routes.ChartData.Select(c => c.Title));
+
+            Descendants(page).OfType<Button>().First(b => b.Text == ProjectResources.RoutesCaption).SendClicked();
+            AppHost.WaitUntil(() => navigation.CurrentPage is RouteListPage);
+        }
+
+        /// <summary>
+        /// J8: log out from the menu ends the session, leaves demo mode and shows the login page.
+        /// </summary>
+        [Fact]
+        public async Task LogoutEndsTheSessionAndShowsLogin()
+        {
+            var navigation = await StartSignedIn();
+            await ((DashboardPage)navigation.CurrentPage).ViewModel.ShowMenuCommand.ExecuteAsync(null);
+            var menu = Assert.IsType<MenuPage>(navigation.CurrentPage);
+
+            menu.ViewModel.LogoutCommand.Execute(null);
+
+            Assert.IsType<LoginPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            Assert.Equal(ApplicationMode.Normal, ApplicationSettings.ApplicationMode);
+            Assert.True(new UserStore().CurrentContext?.IsLoggedIn != true);
+        }
+
+        /// <summary>
+        /// The platform module, plus what the Android head's module gives the dashboard and the
+        /// dialogs.
+        /// </summary>
+        private static readonly IModule[] Modules = AppHost.PlatformModules.Append(new PagesModule()).ToArray();
+
+        private class PagesModule : Autofac.Module
+        {
+            protected override void Load(ContainerBuilder builder)
+            {
+                builder.RegisterType<Dialog>().As<IDialog>();
+                builder.RegisterType<TestScreenDensity>().As<IScreenDensityResolver>();
+            }
+        }
+
+        private class TestScreenDensity : IScreenDensityResolver
+        {
+            public float ImageSizeMultiplier => 1;
+        }
+
+        private static NavigationPage Start()
+        {
+            Device.PlatformServices = new TestPlatformServices();
+            DependencyService.Register<ISystemResourcesProvider, TestSystemResources>();
+            Application.Current = new App(Modules);
+            return (NavigationPage)Application.Current.MainPage;
+        }
+
+        /// <summary>
+        /// A first start, then Demo and planned routes from the login page.
+        /// </summary>
+        private static async Task<NavigationPage> EnterDemo()
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(Modules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            var navigation = Start();
+            var login = Assert.IsType<LoginPage>(navigation.CurrentPage);
+
+            await login.ViewModel.BeginDemoCommand.ExecuteAsync(null);
+            var demo = Assert.IsType<DemoModeSelectionPage>(navigation.CurrentPage);
+            await demo.ViewModel.BeginPlannedRoutesDemo.ExecuteAsync(null);
+
+            return navigation;
+        }
+
+        /// <summary>
+        /// Picks the first region on the region selection page; Apply is off until then.
+        /// </summary>
+        private static async Task<long> ChooseFirstRegion(RegionContextPage page)
+        {
+            var context = page.ViewModel;
+            ((IPageController)page).SendAppearing();
+            AppHost.WaitUntil(() => context.IsInitialized && context.EnableRegionPicker);
+            Assert.False(context.ApplyRegionContextCommand.CanExecute(null));
+
+            await context.RegionSearchCommand.ExecuteAsync(null);
+            var selection = Assert.IsType<RegionSelectionPage>(page.Navigation.NavigationStack.Last());
+            var region = selection.ViewModel.Tree.Items.First(n => n.Data.EntityKey >= 0);
+            region.ToggleSelectionCommand.Execute(null);
+            await selection.ViewModel.ApplySelectionCommand.ExecuteAsync(null);
+
+            AppHost.WaitUntil(() => context.ApplyRegionContextCommand.CanExecute(null));
+            return region.Data.EntityKey;
+        }
+
+        /// <summary>
+        /// A demo session whose context holds the business unit's first region, then a new start of
+        /// the app.
+        /// </summary>
+        private static async Task<NavigationPage> StartSignedIn()
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(Modules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
+            Start();
+            await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
+            var regionStore = TypeRegistry.Resolve<IRegionStore>();
+            var businessUnit = (await regionStore.GetBusinessUnits()).Value.First();
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = businessUnit.EntityKey;
+            context.RegionEntityKeys = new HashSet<long> { (await regionStore.GetRegions(businessUnit.EntityKey)).Value.First().EntityKey };
+            userStore.CurrentContext = context;
+
+            return Start();
+        }
+
+        private static IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var descendant in Descendants(child))
+                {
+                    yield return descendant;
+                }
+            }
+        }
+    }
+}
