@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Autofac;
-using Autofac.Core;
 using Fenrario.Mobile.FleetView;
-using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
@@ -93,31 +90,9 @@ namespace FleetView.Tests
             Assert.True(new UserStore().CurrentContext?.IsLoggedIn != true);
         }
 
-        /// <summary>
-        /// The platform module, plus what the Android head's module gives the dashboard and the
-        /// dialogs.
-        /// </summary>
-        private static readonly IModule[] Modules = AppHost.PlatformModules.Append(new PagesModule()).ToArray();
-
-        private class PagesModule : Autofac.Module
-        {
-            protected override void Load(ContainerBuilder builder)
-            {
-                builder.RegisterType<Dialog>().As<IDialog>();
-                builder.RegisterType<TestScreenDensity>().As<IScreenDensityResolver>();
-            }
-        }
-
-        private class TestScreenDensity : IScreenDensityResolver
-        {
-            public float ImageSizeMultiplier => 1;
-        }
-
         private static NavigationPage Start()
         {
-            Device.PlatformServices = new TestPlatformServices();
-            DependencyService.Register<ISystemResourcesProvider, TestSystemResources>();
-            Application.Current = new App(Modules);
+            Application.Current = AppHost.Start();
             return (NavigationPage)Application.Current.MainPage;
         }
 
@@ -127,7 +102,7 @@ namespace FleetView.Tests
         private static async Task<NavigationPage> EnterDemo()
         {
             AppHost.Reset();
-            TypeRegistry.InitializeModules(Modules);
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             var navigation = Start();
             var login = Assert.IsType<LoginPage>(navigation.CurrentPage);
@@ -166,7 +141,7 @@ namespace FleetView.Tests
         private static async Task<NavigationPage> StartSignedIn()
         {
             AppHost.Reset();
-            TypeRegistry.InitializeModules(Modules);
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             Start();
             await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
