@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.DataAccess;
 using Fenrario.Mobile.FleetView.DataAccess.Impl;
@@ -59,15 +60,15 @@ namespace FleetView.Tests
         /// N2: the session, favourites and settings written in one run are there in the next.
         /// </summary>
         [Fact]
-        public void SessionFavouritesAndSettingsSurviveARestart()
+        public async Task SessionFavouritesAndSettingsSurviveARestart()
         {
             AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             AppHost.Start();
 
-            TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "").Wait();
-            TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().SetFavorites(new long[] { 7 }, true).Wait();
+            await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
+            await TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().SetFavorites(new long[] { 7 }, true);
             ApplicationSettings.DefaultPage = DashboardSettings.Routes;
             ApplicationSettings.RememberedUsername = "driver@example.com";
 
@@ -80,7 +81,7 @@ namespace FleetView.Tests
                 Assert.True(session.IsLoggedIn);
             }
 
-            Assert.Equal(new long[] { 7 }, TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().GetFavorites().Result);
+            Assert.Equal(new long[] { 7 }, await TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().GetFavorites());
             Assert.Equal(ApplicationMode.DemoPlannedRoutes, ApplicationSettings.ApplicationMode);
             Assert.Equal(DashboardSettings.Routes, ApplicationSettings.DefaultPage);
             Assert.Equal("driver@example.com", ApplicationSettings.RememberedUsername);
