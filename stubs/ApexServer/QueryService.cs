@@ -44,17 +44,20 @@ namespace ApexServer
             _sessionGuid = http.HttpContext.Items["SessionGuid"] as Guid?;
         }
 
-        private Session Session => _data.Session(_sessionGuid, false);
+        /// <summary>
+        /// The caller's session; a call without a valid one gets the session fault.
+        /// </summary>
+        private Session Authorize() => _data.Session(_sessionGuid, false);
 
         public RetrievalResults Retrieve(RegionContext regionContext, RetrievalOptions options)
         {
-            var session = Session;
+            Authorize();
             return _data.Retrieve(regionContext, options);
         }
 
         public RetrievalResults[] MultiRetrieve(RegionContext regionContext, RetrievalOptions[] options)
         {
-            var session = Session;
+            Authorize();
             return options.Select(o => _data.Retrieve(regionContext, o)).ToArray();
         }
 
@@ -63,7 +66,7 @@ namespace ApexServer
         /// </summary>
         public RetrievalResults RetrieveBusinessUnitsGrantingPermissions(RolePermission[] permissions, bool mustGrantAllSpecifiedPermissions)
         {
-            var session = Session;
+            Authorize();
             return _data.Retrieve(null, new RetrievalOptions { Type = nameof(BusinessUnit) }, false);
         }
 
@@ -72,7 +75,7 @@ namespace ApexServer
         /// </summary>
         public UserPermissions RetrieveUserPermissions(RegionContext regionContext)
         {
-            var session = Session;
+            var session = Authorize();
             lock (_data.Lock) _data.Regions(regionContext);
             var customer = session.Customer;
             return new UserPermissions
@@ -92,7 +95,7 @@ namespace ApexServer
         /// </summary>
         public RetrieveWorkerOverviewResult RetrieveWorkerOverview(RegionContext regionContext, RetrieveWorkerOverviewOptions options)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(regionContext);
@@ -133,7 +136,7 @@ namespace ApexServer
         /// </summary>
         public RetrieveEquipmentOverviewListResult RetrieveEquipmentOverviewList(RegionContext regionContext, RetrieveEquipmentOverviewListOptions options)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(regionContext);
@@ -163,19 +166,22 @@ namespace ApexServer
         }
 
         /// <summary>
-        /// The dashboard's counts over the context's routes, orders, exceptions, equipment and
-        /// workers; only those asked for are filled.
+        /// The dashboard's counts over the context's routes (of the current session date),
+        /// orders (of the order date), exceptions, equipment and workers; only those asked for
+        /// are filled.
         /// </summary>
         public OperationalMetrics RetrieveOperationalMetrics(RegionContext regionContext, RetrieveOperationalMetricsOptions options)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(regionContext);
                 bool InContext(DomainEntity e) => ApexData.InRegions(e, regions, regionContext?.BusinessUnitEntityKey);
                 bool AtDepots(Route r) => !(options.DepotEntityKeys?.Length > 0) || options.DepotEntityKeys.Contains(r.OriginDepotEntityKey);
-                var routes = _data.All<Route>().Where(r => InContext(r) && AtDepots(r) && r.Phase == RoutePhase.Dispatch).ToList();
-                var orders = _data.All<Order>().Where(InContext).ToList();
+                bool OnDay(string date, DateTime day) => day == default(DateTime) || !DateTime.TryParse(date, out var d) || d.Date == day.Date;
+                DateTime.TryParse(options.CurrentDate, out var currentDate);
+                var routes = _data.All<Route>().Where(r => InContext(r) && AtDepots(r) && r.Phase == RoutePhase.Dispatch && OnDay(r.RoutingSessionDate, currentDate)).ToList();
+                var orders = _data.All<Order>().Where(o => InContext(o) && OnDay(o.BeginDate, options.OrderDate)).ToList();
                 var exceptions = _data.All<ResourceException>().Where(InContext).ToList();
                 var active = ActiveRoutes().Where(routes.Contains).ToList();
                 var equipment = _data.All<Equipment>().Where(e => !e.IsDeleted && InContext(e)).ToList();

@@ -51,7 +51,10 @@ namespace ApexServer
             _sessionGuid = http.HttpContext.Items["SessionGuid"] as Guid?;
         }
 
-        private Session Session => _data.Session(_sessionGuid, false);
+        /// <summary>
+        /// The caller's session; a call without a valid one gets the session fault.
+        /// </summary>
+        private Session Authorize() => _data.Session(_sessionGuid, false);
 
         /// <summary>
         /// Adds, updates (all properties, or those the property options name) or deletes each
@@ -59,7 +62,7 @@ namespace ApexServer
         /// </summary>
         public SaveResult[] Save(RegionContext regionContext, AggregateRootEntity[] objects, SaveOptions options)
         {
-            var session = Session;
+            Authorize();
             if (objects == null || objects.Length == 0) throw ApexData.Fault(ErrorCode.CannotPersistEmptyList);
             if (objects.Select(o => o.GetType()).Distinct().Count() > 1) throw ApexData.Fault(ErrorCode.SaveRequiresHomogenousList);
             lock (_data.Lock)
@@ -105,7 +108,7 @@ namespace ApexServer
 
         public ManipulationResult MoveStops(RegionContext context, DomainInstance owningRouteInstance, long[] stopEntityKeys, Placement placement, RouteRetrievalOptions[] retrievalOptions)
         {
-            var session = Session;
+            Authorize();
             if (stopEntityKeys == null || stopEntityKeys.Length == 0) throw ApexData.Invalid(nameof(stopEntityKeys), ValidationFailure.FailureType.NotEmpty);
             lock (_data.Lock)
             {
@@ -138,7 +141,7 @@ namespace ApexServer
         /// </summary>
         public ManipulationResult RemoveStops(RegionContext context, RouteStopInstances[] stops, RemoveStopOptions removeStopOptions, RouteRetrievalOptions[] retrievalOptions)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(context);
@@ -187,19 +190,19 @@ namespace ApexServer
 
         public ManipulationResult MoveUnassignedOrderGroupsToBestPosition(RegionContext context, DomainInstance[] unassignedOrderGroupInstances, AutomaticPlacement placement, RouteRetrievalOptions[] retrievalOptions)
         {
-            var session = Session;
+            Authorize();
             return MoveGroups(context, unassignedOrderGroupInstances, placement?.RouteInstance, placement, retrievalOptions);
         }
 
         public ManipulationResult MoveUnassignedOrderGroupsEx(RegionContext context, DomainInstance[] unassignedOrderGroupInstances, Placement placement, MoveUnassignedOrderGroupsOptions moveUnassignedOrderGroupsOptions, RouteRetrievalOptions[] retrievalOptions)
         {
-            var session = Session;
+            Authorize();
             return MoveGroups(context, unassignedOrderGroupInstances, placement?.RouteInstance, placement, retrievalOptions);
         }
 
         public SuggestRouteResult SuggestRouteForUnassignedOrderGroup(RegionContext regionContext, SuggestRouteParameters parameters, DomainInstance unassignedOrderGroupInstance)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(regionContext);
@@ -211,7 +214,7 @@ namespace ApexServer
 
         public SuggestRouteResult SuggestRouteForServiceableStop(RegionContext regionContext, SuggestRouteParameters parameters, DomainInstance owningRouteInstance, long stopEntityKey)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(regionContext);
@@ -227,7 +230,7 @@ namespace ApexServer
         /// </summary>
         public void AcknowledgeResourceExceptions(RegionContext context, DomainInstance[] exceptionInstances, bool acknowledged)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var regions = _data.Regions(context);
@@ -251,7 +254,7 @@ namespace ApexServer
         /// </summary>
         public RoutePathResult GenerateRoutePath(RegionContext regionContext, GenerateRoutePathOptions options)
         {
-            var session = Session;
+            Authorize();
             lock (_data.Lock)
             {
                 var route = RouteOf(options?.RouteInstance, _data.Regions(regionContext));
