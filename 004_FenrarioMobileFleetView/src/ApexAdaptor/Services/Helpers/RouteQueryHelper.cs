@@ -17,13 +17,13 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
         /// Resolves to "StartTime.Value" through nameof, so renaming those members changes the
         /// queried path.
         /// </summary>
-        private static readonly string RouteStartTime = $"{nameof(Route.StartTime)}.{nameof(Time.Value)}";
+        private static readonly string RouteStartTime = $"{nameof(Route.StartTime)}.{nameof(QualityPairedDateTime.Value)}";
         private static readonly string RouteEquipmentEntityKeyPath = "Equipment@RouteEquipmentType.EquipmentType.EntityKey";
 
         //Get all routes for the current route section
         public static SimpleExpressionBase CreateExpressionForSessionDateRange(DateTime beginSessionDate, bool includeNotCompletedRoutes, 
-            bool excludeRoutesWithNoUnacknowlededExceptions, bool excludeFutureRoutes, bool excludeCompleteRoutes, 
-            long[] limitByEntityKeys, long[] excludeEntityKeys)
+            bool excludeRoutesWithNoUnacknowlededExceptions = false, bool excludeFutureRoutes = false, bool excludeCompleteRoutes = false, 
+            long[] limitByEntityKeys = null, long[] excludeEntityKeys = null)
         {
             var isDispatch = new EqualToExpression()
             {
@@ -345,7 +345,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                     },
                     Right = new ValueExpression()
                     {
-                        Value = filters.RouteStates.SelectMany(s => s.ToRouteStates()).Cast<int>().ToArray()
+                        Value = filters.RouteStates.SelectMany(s => s.ToRouteStates()).Select(s => s.ToRouteState()).Cast<int>().ToArray()
                     }
                 });
             }
