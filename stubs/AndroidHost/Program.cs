@@ -2,9 +2,10 @@
 // launcher activity on the Android stand-in, pumps its main thread, and shows the Xamarin.Forms page
 // on screen as text (Screen.cs). Commands, one a line on standard input, act as the user would:
 //   tap <text | row number | row number and text>   type <field> <text>   pick <field> <item | date | time>
-//   submit <field>   scroll   back   sleep   resume   locale <name>   wait <seconds>   screen   quit
+//   submit <field>   scroll   refresh   back   sleep   resume   locale <name>   wait <seconds>   screen   quit
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -28,10 +29,14 @@ namespace AndroidHost
 			var echo = Console.IsInputRedirected;
 			Host.IntentStarted += intent => {
 				if (intent.Component == null)
-					Console.WriteLine ($"[android] start: {intent}");
+					Console.WriteLine ("[android] start: " + intent.ToString ().Replace ("android.intent.action.", "").Replace ("android.intent.extra.", ""));
 			};
 			Host.QuitRequested += () => quit = true;
 			try {
+				// Android runs the app's process with its files folder as HOME, where the app keeps its
+				// database and settings (Personal, which .NET reads as HOME/Documents).
+				Environment.SetEnvironmentVariable ("HOME", Host.FilesDirectory);
+				Directory.CreateDirectory (Path.Combine (Host.FilesDirectory, "Documents"));
 				var timers = Timer.ActiveCount;
 				Host.LaunchMain (Assembly.Load (AppAssembly));
 				Show (timers);
@@ -72,6 +77,7 @@ namespace AndroidHost
 			case "pick": return screen.Pick (rest);
 			case "submit": return screen.Submit (rest);
 			case "scroll": screen.Scroll (); return null;
+			case "refresh": return screen.Refresh ();
 			case "back":
 				if (Host.Alerts.Count > 0)
 					Host.Alerts.Last ().Cancel ();
@@ -96,7 +102,7 @@ namespace AndroidHost
 				Host.RunFor (TimeSpan.FromSeconds (double.Parse (rest, CultureInfo.InvariantCulture)));
 				return null;
 			case "screen": return null;
-			default: return $"unknown command \"{command}\" (tap, type, pick, submit, scroll, back, sleep, resume, locale, wait, screen, quit)";
+			default: return $"unknown command \"{command}\" (tap, type, pick, submit, scroll, refresh, back, sleep, resume, locale, wait, screen, quit)";
 			}
 		}
 

@@ -9,8 +9,11 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.App;
+using AndroidX.Fragment.App;
 using Fenrario.Mobile.FleetView.Views;
+using Java.Interop;
 using Xamarin.Forms;
+using FormsPlatform = Xamarin.Forms.Platform.Android.Platform;
 
 namespace AndroidHost
 {
@@ -61,7 +64,7 @@ namespace AndroidHost
 		{
 			var shown = page is NavigationPage navigation ? navigation.CurrentPage : page;
 			Busy = page.IsBusy || shown.IsBusy;
-			text.AppendLine ($"=== {shown.Title} ===");
+			text.AppendLine ($"=== {(string.IsNullOrEmpty (shown.Title) ? $"({shown.GetType ().Name})" : Show (shown.Title))} ===");
 			var toolbar = new List<Piece> ();
 			foreach (var item in page.ToolbarItems.Concat (page == shown ? new ToolbarItem[0] : shown.ToolbarItems).OrderBy (i => i.Order == ToolbarItemOrder.Secondary).ThenBy (i => i.Priority)) {
 				var name = Show (item.Text ?? (item.IconImageSource as FileImageSource)?.File);
@@ -88,9 +91,9 @@ namespace AndroidHost
 			all.Append (text);
 			foreach (var alert in Host.Alerts) {
 				all.AppendLine ("+--------");
-				if (alert.Title != null)
+				if (!string.IsNullOrEmpty (alert.Title))
 					all.AppendLine ("| " + alert.Title);
-				if (alert.Message != null)
+				if (!string.IsNullOrEmpty (alert.Message))
 					all.AppendLine ("| " + alert.Message.Replace ("\n", "\n| "));
 				for (int i = 0; i < alert.Items.Count; i++)
 					all.AppendLine ($"| {i + 1}. {alert.Items [i]}");
@@ -121,11 +124,12 @@ namespace AndroidHost
 				lines.Add (Line (Button (Show (button.Text), button.IsEnabled, () => button.SendClicked ())));
 				return lines;
 			case ImageButton imageButton:
-				lines.Add (Line (Button (ImageName (imageButton.Source), imageButton.IsEnabled, () => imageButton.SendClicked ())));
+				lines.Add (Line (Button (ImageName (imageButton.Source) ?? "image", imageButton.IsEnabled, () => imageButton.SendClicked ())));
 				return lines;
 			case Image image:
-				if (tap != null)
-					lines.Add (Line (Tappable (ImageName (image.Source), image, tap)));
+				var imageName = ImageName (image.Source);
+				if (tap != null || imageName != null)
+					lines.Add (Line (tap != null ? Tappable (imageName ?? "image", image, tap) : new Piece { Text = $"({imageName})" }));
 				return lines;
 			case Entry _:
 			case Editor _:
@@ -159,13 +163,20 @@ namespace AndroidHost
 				return lines;
 			case ListView list:
 				return List (list);
+			case HereMapView map:
+				return Map (map);
+			case DonutChartView chart:
+				lines.Add (Line (new Piece { Text = "(chart: " + string.Join (" | ", chart.Data.Select (p => $"{Show (p.Title)} = {p.Value:0.##}")) + ")" }));
+				return lines;
 			case TableView table:
 				return Table (table);
 			}
 			if (tap != null) {
-				// A touchable group (a card, a two-line button) is one line that the tap goes to.
-				var inner = Walk (element.LogicalChildren);
-				lines.Add (Line (Tappable (string.Join ("  ", inner.SelectMany (l => l).Select (p => p.Text)), (View) element, tap)));
+				// A touchable group (a card, a two-line button) is one line that the tap goes to,
+				// followed by what in it can be touched by itself.
+				var inner = Walk (element.LogicalChildren).SelectMany (l => l).ToList ();
+				var group = Tappable (string.Join ("  ", inner.Where (p => p.Target == null).Select (p => p.Text)), (View) element, tap);
+				lines.Add (new [] { group }.Concat (inner.Where (p => p.Target != null)).ToList ());
 				return lines;
 			}
 			if (element is StackLayout stack && stack.Orientation == StackOrientation.Horizontal)
@@ -198,10 +209,12 @@ namespace AndroidHost
 			return new Piece { Text = $"<{name}>", Target = Add (new Target { Names = new [] { name }, Tap = view.IsEnabled ? () => tap.SendTapped (view) : (Action) null }) };
 		}
 
-		/// <summary>A field is named by its placeholder or title, else by the label before it.</summary>
+		/// <summary>A field is named by its placeholder or title, the label before it, or its kind (entry, date...).</summary>
 		Piece Field (string shown, Element field, string name, Action tap = null)
 		{
-			var names = new [] { name, last_label, field.AutomationId }.Where (n => !string.IsNullOrEmpty (n)).ToArray ();
+			var kind = field is DatePicker ? "date" : field is TimePicker ? "time" : field is SearchBar ? "search" : field.GetType ().Name.ToLowerInvariant ();
+			var names = new [] { name, last_label, field.AutomationId, kind }.Where (n => !string.IsNullOrEmpty (n)).ToArray ();
+			last_label = null;
 			var enabled = !(field is VisualElement visual) || visual.IsEnabled;
 			return new Piece { Text = shown + (enabled ? "" : " (disabled)"), Target = Add (new Target { Names = names, Field = enabled ? field : null, Tap = enabled ? tap : null }) };
 		}
@@ -234,7 +247,11 @@ namespace AndroidHost
 						Appeared = true;
 					}
 					int group = g, index = i, row = ++rows;
-					var rowTarget = Add (new Target { Row = row, Tap = list.IsEnabled && cell.IsEnabled ? () => list.NotifyRowTapped (group, index, cell) : (Action) null });
+					// A row whose view takes taps itself gets them; else the list hears the row tapped.
+					var view = (cell as ViewCell)?.View;
+					var gesture = view?.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault ();
+					Action tapRow = gesture != null ? () => gesture.SendTapped (view) : (Action) (() => list.NotifyRowTapped (group, index, cell));
+					var rowTarget = Add (new Target { Row = row, Tap = list.IsEnabled && cell.IsEnabled ? tapRow : null });
 					var pieces = CellPieces (cell);
 					foreach (var action in cell.ContextActions.Where (a => a.IsEnabled))
 						pieces.Add (Button (Show (action.Text), true, () => ((IMenuItemController) action).Activate ()));
@@ -291,7 +308,59 @@ namespace AndroidHost
 			}
 		}
 
-		static string ImageName (ImageSource source) => (source as FileImageSource)?.File ?? "image";
+		/// <summary>
+		/// What the map shows, read from the HERE map the view's renderer fills (its fragment's Java
+		/// objects): markers, numbered m1, m2..., and lines. A tap on a marker reaches the map's
+		/// gesture listeners as the SDK sends it.
+		/// </summary>
+		List<List<Piece>> Map (HereMapView view)
+		{
+			var renderer = FormsPlatform.GetRenderer (view) as Android.Views.ViewGroup;
+			var container = renderer?.Children.FirstOrDefault ();
+			var fragment = (renderer?.Context as FragmentActivity)?.SupportFragmentManager.Fragments.FirstOrDefault (f => f.ContainerId == container?.Id);
+			var record = JavaObjects.Of (fragment);
+			var objects = (record?.Get ("Map") as JavaRecord)?.GetList ("MapObjects").OfType<JavaRecord> ().ToList ();
+			if (objects == null)
+				return new List<List<Piece>> { Line (new Piece { Text = "(map: not ready)" }) };
+			var listeners = (record.Get ("MapGesture") as JavaRecord)?.GetList ("OnGestureListeners").OfType<JavaRecord> ().ToList ();
+			var lines = new List<List<Piece>> { Line (new Piece { Text = $"(map: {objects.Count (o => o.Get ("Coordinate") != null)} markers, {objects.Count (o => o.Get ("Polyline") != null)} lines)" }) };
+			var markers = new List<(string image, string position)> ();
+			foreach (var item in objects) {
+				if (item.Get ("Polyline") is JavaRecord polyline) {
+					var points = polyline.GetList ("AllPoints").OfType<JavaRecord> ().ToList ();
+					lines.Add (Line (new Piece { Text = $"  line of {points.Count} points" + (points.Count > 0 ? $" from {Position (points [0])} to {Position (points.Last ())}" : "") + (item.Get ("LineColor") is int color ? $" #{color:X8}" : "") }));
+				} else if (item.Get ("Coordinate") is JavaRecord coordinate) {
+					var selected = JavaObjects.NewList (new object [] { item });
+					Add (new Target { Names = new [] { "m" + (markers.Count + 1) }, Tap = () => listeners?.ForEach (l => JavaObjects.Invoke (l, "onMapObjectsSelected", "(Ljava/util/List;)Z", new object [] { selected })) });
+					markers.Add ((MarkerImage (item), Position (coordinate)));
+				}
+			}
+			// Markers in a row with the same image (a trail of pings) take one line.
+			for (int i = 0, j; i < markers.Count; i = j) {
+				for (j = i + 1; j < markers.Count && markers [j].image == markers [i].image; j++) {
+				}
+				lines.Add (Line (new Piece { Text = j - i < 3 ? $"  m{i + 1}. {markers [i].image} at {markers [i].position}" : $"  m{i + 1}-m{j}. {j - i} {markers [i].image} from {markers [i].position} to {markers [j - 1].position}" }));
+				if (j - i < 3)
+					j = i + 1;
+			}
+			return lines;
+		}
+
+		static string Position (JavaRecord coordinate) => string.Format (CultureInfo.InvariantCulture, "{0:0.00000}, {1:0.00000}", coordinate.Get ("Latitude"), coordinate.Get ("Longitude"));
+
+		/// <summary>The drawable a marker shows, by name, or "drawn marker" for a bitmap.</summary>
+		static string MarkerImage (JavaRecord marker)
+		{
+			var image = marker.Get ("Icon") as JavaRecord;
+			if (image?.Get ("ImageResource") is int id)
+				try {
+					return Host.Application.Resources.GetResourceEntryName (id);
+				} catch (Android.Content.Res.Resources.NotFoundException) {
+				}
+			return image?.Get ("Bitmap") != null ? "drawn marker" : "marker";
+		}
+
+		static string ImageName (ImageSource source) => System.IO.Path.GetFileNameWithoutExtension ((source as FileImageSource)?.File);
 
 		/// <summary>Text on one line, the icon font's glyphs by name.</summary>
 		static string Show (string value)
@@ -395,6 +464,17 @@ namespace AndroidHost
 			case EntryCell cell: cell.SendCompleted (); return null;
 			default: return $"no field named \"{name}\"";
 			}
+		}
+
+		/// <summary>Pulls the first list that allows it down to refresh, as the renderer's swipe does.</summary>
+		public string Refresh ()
+		{
+			var list = lists.FirstOrDefault (l => l.IsPullToRefreshEnabled && l.RefreshAllowed && !l.IsRefreshing);
+			if (list == null)
+				return "no list to pull down";
+			((IElementController) list).SetValueFromRenderer (ListView.IsRefreshingProperty, true);
+			list.SendRefreshing ();
+			return null;
 		}
 
 		/// <summary>Scrolls the lists on screen down by a screenful.</summary>
