@@ -137,7 +137,7 @@ namespace AndroidHost
 				var input = (InputView) element;
 				var value = input is Entry entry && entry.IsPassword ? new string ('*', input.Text?.Length ?? 0) : input.Text;
 				var placeholder = (element as Entry)?.Placeholder ?? (element as Editor)?.Placeholder ?? (element as SearchBar)?.Placeholder;
-				lines.Add (Line (Field ($"\"{value}\"" + (string.IsNullOrEmpty (value) && placeholder != null ? $" ({placeholder})" : ""), element, placeholder)));
+				lines.Add (Line (Field ($"\"{value}\"" + (placeholder != null ? $" ({placeholder})" : ""), element, placeholder)));
 				return lines;
 			case Switch toggle:
 				lines.Add (Line (Field (toggle.IsToggled ? "(on)" : "(off)", toggle, null, () => toggle.IsToggled = !toggle.IsToggled)));
@@ -147,7 +147,7 @@ namespace AndroidHost
 				return lines;
 			case Picker picker:
 				var choices = picker.Items.Take (12).Select (Show).ToList ();
-				lines.Add (Line (Field ($"{Show (picker.SelectedItem == null ? "-" : picker.Items [picker.SelectedIndex])} (v: {string.Join (" | ", choices)}{(picker.Items.Count > choices.Count ? " ..." : "")})", picker, picker.Title)));
+				lines.Add (Line (Field ($"{(string.IsNullOrEmpty (picker.Title) ? "" : Show (picker.Title) + ": ")}{Show (picker.SelectedItem == null ? "-" : picker.Items [picker.SelectedIndex])} (v: {string.Join (" | ", choices)}{(picker.Items.Count > choices.Count ? " ..." : "")})", picker, picker.Title)));
 				return lines;
 			case DatePicker date:
 				lines.Add (Line (Field (date.Date.ToString ("yyyy-MM-dd", CultureInfo.InvariantCulture) + " (date)", date, null)));
@@ -398,14 +398,14 @@ namespace AndroidHost
 				return null;
 			}
 			var words = what.Split (new [] { ' ' }, 2);
-			Target target;
+			Target target = null;
 			if (int.TryParse (words [0], out var row))
 				// A row's own target comes before the things in it.
 				target = words.Length == 1
 					? targets.FirstOrDefault (t => t.Row == row)
 					: Match (targets.Where (t => t.Row == row).Skip (1), words [1], t => t.Names);
-			else
-				target = Match (targets.Where (t => t.Tap != null || t.Field == null), what, t => t.Names);
+			// Something enabled by that name before something disabled.
+			target = target ?? Match (targets.Where (t => t.Tap != null), what, t => t.Names) ?? Match (targets.Where (t => t.Field == null), what, t => t.Names);
 			if (target == null)
 				return $"nothing to tap named \"{what}\"";
 			if (target.Tap == null)
