@@ -38,6 +38,8 @@ namespace ApexServer
             lock (_data.Lock)
             {
                 var user = _data.All<User>().FirstOrDefault(u => string.Equals(u.EmailAddress, emailAddress, StringComparison.OrdinalIgnoreCase));
+                // An administrator is no customer user: the client then signs in through LoginAdmin.
+                if (user == null && _data.All<AdminUser>().Any(a => string.Equals(a.EmailAddress, emailAddress, StringComparison.OrdinalIgnoreCase) && a.Password == password)) throw ApexData.Fault(ErrorCode.InvalidUserType);
                 if (user == null || user.IsDeleted || user.Password != password) throw ApexData.Fault(ErrorCode.UserAuthenticationFailed);
                 if (user.IsLocked) throw ApexData.Fault(ErrorCode.UserLocked);
                 if (user.IsDisabled) throw ApexData.Fault(ErrorCode.UserDisabled);
