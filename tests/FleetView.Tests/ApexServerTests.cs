@@ -1,19 +1,27 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
-using Fenrario.Mobile.FleetView.ApexAdaptor.Services;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.ApexAdaptor;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Store.Impl;
+using Fenrario.Mobile.FleetView.Util;
+using Fenrario.Mobile.FleetView.ViewModels;
 using Microsoft.AspNetCore.Builder;
+using Xamarin.Forms;
 using Xunit;
-using Task = System.Threading.Tasks.Task;
 
 namespace FleetView.Tests
 {
     /// <summary>
     /// Normal mode against the Apex server's stand-in (stubs/ApexServer) on a free loopback port,
-    /// through the app's generated clients.
+    /// which the app reaches through its own settings (the About page's custom server) and stores.
     /// </summary>
+    [Collection(AppCollection.Name)]
     public class ApexServerTests : IAsyncLifetime
     {
         private WebApplication _server;
@@ -24,84 +32,98 @@ namespace FleetView.Tests
             _server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await _server.StartAsync();
             _root = _server.Urls.First();
+
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            Application.Current = AppHost.Start();
         }
 
         public async Task DisposeAsync() => await _server.DisposeAsync();
 
+        /// <summary>
+        /// J1 on the server chosen on the About page: a wrong password shows its alert and stays on
+        /// the login page; the right one saves the session and the service URLs of the reply and
+        /// opens the region context.
+        /// </summary>
         [Fact]
-        public async Task SignInGivesASessionAndTheServiceUrlsAndAWrongPasswordTheFault()
+        public async Task SignInOnTheCustomServer()
         {
-            var login = await Login("dispatcher@northwind.example", "fleet2025");
+            var navigation = (NavigationPage)Application.Current.MainPage;
+            var login = Assert.IsType<LoginPage>(navigation.CurrentPage).ViewModel;
+            await login.ShowAboutScreenCommand.ExecuteAsync(null);
+            var about = Assert.IsType<AboutPage>(navigation.CurrentPage).ViewModel;
+            about.SelectedConfiguration = about.Configurations.Single(c => c.ConfigType == ConfigurationType.Custom);
+            about.SelectedCustomScheme = Scheme.Http;
+            about.CustomHost = new Uri(_root).Authority;
+            await about.ApplyCommand.ExecuteAsync(null);
 
-            Assert.Equal(LoginStatus.LoggedIn, login.Status);
-            Assert.Equal("dispatcher@northwind.example", login.User.EmailAddress);
-            Assert.Equal(_root + "/Query/QueryService.svc", login.QueryServiceUrl);
-            Assert.Equal(_root + "/Routing/RoutingService.svc", login.DefaultRoutingServiceUrl);
-            var fault = await Assert.ThrowsAsync<FaultException<TransferErrorCode>>(() => Login("dispatcher@northwind.example", "wrong"));
-            Assert.Equal(ErrorCode.UserAuthenticationFailed, fault.Detail.Status);
-        }
+            login.UserName = "dispatcher@northwind.example";
+            login.Password = "wrong";
+            await login.LoginCommand.ExecuteAsync(null);
+            Assert.Equal(new[] { ProjectResources.UserAuthenticationFailedErrorMessag }, AppHost.Dialog.Shown);
+            Assert.IsType<LoginPage>(navigation.CurrentPage);
 
-        [Fact]
-        public async Task RoutesOfTodayAreReadWithinTheRegionContext()
-        {
-            var login = await Login("dispatcher@northwind.example", "fleet2025");
-            var today = DateTime.SpecifyKind(DateTime.Today, DateTimeKind.Utc);
+            login.Password = "fleet2025";
+            await login.LoginCommand.ExecuteAsync(null);
 
-            var routes = await Retrieve(login, new SingleRegionContext { BusinessUnitEntityKey = 10, RegionEntityKey = 11 },
-                new AndExpression(new EqualToExpression("Phase", RoutePhase.Dispatch), new EqualToExpression("RoutingSessionDate", today)), "Route");
-
-            Assert.Equal(new[] { "NYC-01", "NYC-02" }, routes.Items.Cast<Route>().Select(r => r.Identifier).OrderBy(i => i));
-            await Assert.ThrowsAsync<FaultException<TransferErrorCode>>(() => Retrieve(new LoginResult { UserSession = new UserSession { Guid = Guid.NewGuid() }, QueryServiceUrl = login.QueryServiceUrl },
-                new SingleRegionContext { BusinessUnitEntityKey = 10, RegionEntityKey = 11 }, null, "Route"));
-        }
-
-        [Fact]
-        public async Task AcknowledgedExceptionsNoLongerReadAsUnacknowledged()
-        {
-            var login = await Login("dispatcher@northwind.example", "fleet2025");
-            var nyc = new SingleRegionContext { BusinessUnitEntityKey = 10, RegionEntityKey = 11 };
-            var unacknowledged = new EqualToExpression("IsAcknowledged", false);
-            var before = (await Retrieve(login, nyc, unacknowledged, "ResourceException")).Items.Cast<ResourceException>().ToList();
-
-            var routing = new RoutingServiceClient(Binding(), new EndpointAddress(login.DefaultRoutingServiceUrl));
-            var first = before.First(e => e.RouteEntityKey == 101);
-            await Call(routing.InnerChannel, login, (cb, st) => ((IRoutingService)routing).BeginAcknowledgeResourceExceptions(nyc, new[] { new DomainInstance { EntityKey = first.EntityKey, Version = first.Version } }, true, cb, st),
-                r => { ((IRoutingService)routing).EndAcknowledgeResourceExceptions(r); return true; });
-
-            var after = (await Retrieve(login, nyc, unacknowledged, "ResourceException")).Items.Select(e => e.EntityKey);
-            Assert.Equal(before.Select(e => e.EntityKey).Where(k => k != first.EntityKey), after);
-            var route = (Route)(await Retrieve(login, nyc, new EqualToExpression("EntityKey", 101L), "Route")).Items.Single();
-            Assert.Equal(0, route.NumberOfUnacknowledgedExceptions);
-        }
-
-        private Task<LoginResult> Login(string email, string password)
-        {
-            ILoginService client = new LoginServiceClient(Binding(), new EndpointAddress(_root + "/Login/LoginService.svc"));
-            return Task.Factory.FromAsync((cb, st) => client.BeginLogin(email, password, new CultureOptions(), new ClientApplicationInfo(), cb, st), client.EndLogin, null);
-        }
-
-        private static Task<RetrievalResults> Retrieve(LoginResult login, RegionContext context, SimpleExpressionBase expression, string type)
-        {
-            var query = new QueryServiceClient(Binding(), new EndpointAddress(login.QueryServiceUrl));
-            var options = new RetrievalOptions { Type = type, Expression = expression, PropertyInclusionMode = PropertyInclusionMode.All };
-            return Call(query.InnerChannel, login, (cb, st) => ((IQueryService)query).BeginRetrieve(context, options, cb, st), ((IQueryService)query).EndRetrieve);
+            Assert.IsType<RegionContextPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            Assert.Equal("dispatcher@northwind.example", new UserStore().CurrentContext.UserName);
+            Assert.Equal(_root + "/Query/QueryService.svc", ApplicationSettings.QueryServiceUrl);
+            Assert.Equal(_root + "/Routing/RoutingService.svc", ApplicationSettings.RoutingServiceUrl);
         }
 
         /// <summary>
-        /// As large as the app's (BaseService.CreateBindingForEndpoint): whole routes come back.
+        /// J11 on the server: today's routes of the chosen region, none of another region or day.
         /// </summary>
-        private static BasicHttpBinding Binding() => new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+        [Fact]
+        public async Task RoutesOfTheRegionAreRead()
+        {
+            await SignIn();
+
+            var routes = await TypeRegistry.Resolve<IRouteStore>().GetRoutes(
+                new RouteFilters { SessionDate = DateTime.Today }, new Paging { PageSize = 50 });
+
+            Assert.False(routes.HasErrors);
+            Assert.Equal(new[] { "NYC-01", "NYC-02" }, routes.Value.Select(r => r.Identifier).OrderBy(i => i));
+        }
 
         /// <summary>
-        /// Starts the call with the session header, as the app's service wrappers do.
+        /// J22 on the server: an acknowledged exception reads back acknowledged, and its route
+        /// counts one unacknowledged exception fewer.
         /// </summary>
-        private static Task<T> Call<T>(IContextChannel channel, LoginResult login, Func<AsyncCallback, object, IAsyncResult> begin, Func<IAsyncResult, T> end)
+        [Fact]
+        public async Task AcknowledgedExceptionReadsBackAcknowledged()
         {
-            using (new OperationContextScope(channel))
-            {
-                OperationContext.Current.OutgoingMessageHeaders.Add(MessageHeader.CreateHeader("SessionHeader", "http://fenrario.com/apex/DataContracts/", new SessionHeader { SessionGuid = login.UserSession.Guid }));
-                return Task.Factory.FromAsync(begin, end, null);
-            }
+            await SignIn();
+            var routeStore = TypeRegistry.Resolve<IRouteStore>();
+            var list = new ResourceExceptionListViewModel();
+            new NavigationPage(new ResourceExceptionListPage(list));
+            await list.Initialize();
+            await list.Refresh();
+            var exception = list.ItemList.Select(i => i.Data).First(e => !e.IsAcknowledged && e.RouteEntityKey == 101);
+            var unacknowledged = (await routeStore.Get(101)).Value.UnacknowledgedExceptionCount;
+
+            Assert.True(await list.AcknowledgeExceptions(new[] { exception }));
+
+            await list.Refresh();
+            Assert.True(list.ItemList.Single(i => i.Data.EntityKey == exception.EntityKey).Data.IsAcknowledged);
+            Assert.Equal(unacknowledged - 1, (await routeStore.Get(101)).Value.UnacknowledgedExceptionCount);
+        }
+
+        /// <summary>
+        /// The custom server as the About page saves it, the dispatcher signed in, and the New York
+        /// region of the East business unit as the context.
+        /// </summary>
+        private async Task SignIn()
+        {
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(_root).Authority, Scheme.Http.ToString());
+            Assert.False((await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025")).HasErrors);
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = 10;
+            context.RegionEntityKeys = new HashSet<long> { 11 };
+            userStore.CurrentContext = context;
         }
     }
 }
