@@ -85,7 +85,7 @@ namespace FleetView.Tests
 
             menu.ViewModel.LogoutCommand.Execute(null);
 
-            Assert.IsType<LoginPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            AppHost.WaitUntil(() => ((NavigationPage)Application.Current.MainPage).CurrentPage is LoginPage);
             Assert.Equal(ApplicationMode.Normal, ApplicationSettings.ApplicationMode);
             Assert.True(new UserStore().CurrentContext?.IsLoggedIn != true);
         }

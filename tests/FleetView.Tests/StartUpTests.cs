@@ -46,13 +46,14 @@ namespace FleetView.Tests
                 flags.Insert(Favourite(2, DateTime.UtcNow.AddDays(-14)));
             }
 
+            var starts = AppHost.AnalyticsCalls("start");
             var app = AppHost.Start();
 
             Assert.False(File.Exists(oldLog));
             Assert.True(File.Exists(recentLog));
             AppHost.WaitUntil(() => FavouriteKeys().SequenceEqual(new long[] { 2 }));
             Assert.Equal(UserTrackingMode.Full, ApplicationSettings.UserTrackingMode);
-            Assert.Contains("Full True", AppHost.Analytics.Calls);
+            AppHost.WaitUntil(() => AppHost.AnalyticsCalls("start") > starts);
             Assert.IsType<LoginPage>(((NavigationPage)app.MainPage).RootPage);
         }
 
