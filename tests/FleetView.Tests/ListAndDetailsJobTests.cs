@@ -1,12 +1,16 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.Droid;
 using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Models.Mapping;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
+using Here.Sdk.Android.Mapping;
+using Java.Interop;
 using Xamarin.Forms;
 using Xunit;
 
@@ -64,6 +68,32 @@ namespace FleetView.Tests
             Assert.Equal(details.HasExceptions ? string.Format(ProjectResources.ExceptionCountFormat,
                     route.UnacknowledgedExceptionCount, route.ExceptionCount) : ProjectResources.NoExceptionsCaption,
                 details.ExceptionsButtonDisplay);
+        }
+
+        /// <summary>
+        /// J14: the route's map page, opened from its details, puts the route's markers (stops,
+        /// depots, pings, truck) and paths on the HERE map through the map view's renderer.
+        /// </summary>
+        [Fact]
+        public async Task RouteMapPlacesMarkersAndPathsOnTheMap()
+        {
+            await StartDemo();
+            var route = await AnyRoute(r => r.Stops.Any() && r.LastKnownPosition != null);
+            var details = new RouteDetailsViewModel(route.EntityKey);
+            var navigation = (NavigationPage)Application.Current.MainPage;
+            await navigation.PushAsync(new RouteDetailsPage(details));
+
+            await details.ShowEntityPositionCommand.ExecuteAsync(null);
+            var map = ((RouteDetailsMapPage)navigation.CurrentPage).ViewModel;
+            var fragments = ((MainActivity)Android.App.Host.CurrentActivity).SupportFragmentManager.Fragments;
+            AppHost.WaitUntil(() => map.ShowMapItems && fragments.OfType<AndroidXMapFragment>().Any());
+            var hereMap = JavaObjects.Of(fragments.OfType<AndroidXMapFragment>().Last().Map);
+            AppHost.WaitUntil(() => hereMap.GetList("MapObjects").Count == map.MapItems.Count);
+
+            var placed = hereMap.GetList("MapObjects").Cast<JavaRecord>().ToList();
+            Assert.Equal(map.MapItems.OfType<Marker>().Count(), placed.Count(o => o.ClassName.EndsWith("/MapMarker")));
+            Assert.Equal(map.MapItems.OfType<Path>().Count(), placed.Count(o => o.ClassName.EndsWith("/MapPolyline")));
+            Assert.Contains(map.MapItems, i => i is Path);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.DataAccess;
 using Fenrario.Mobile.FleetView.DataAccess.Impl;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
+using Fenrario.Mobile.FleetView.Droid.DependencyImpl;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
@@ -87,6 +88,27 @@ namespace FleetView.Tests
             Assert.Equal(DashboardSettings.Routes, ApplicationSettings.DefaultPage);
             Assert.Equal("driver@example.com", ApplicationSettings.RememberedUsername);
             Assert.IsType<RegionContextPage>(((NavigationPage)app.MainPage).RootPage);
+        }
+
+        /// <summary>
+        /// N5: usage tracking switches the analytics SDK: Full starts it, Disabled stops it, and a
+        /// second Disabled only warns.
+        /// </summary>
+        [Fact]
+        public void TrackingModesStartAndStopTheAnalyticsSdk()
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            var analytics = Assert.IsType<MeldarexAnalytics>(TypeRegistry.Resolve<IAnalytics>());
+            var starts = AppHost.AnalyticsCalls("start");
+            var stops = AppHost.AnalyticsCalls("stop");
+
+            analytics.SetUserTrackingMode(UserTrackingMode.Full);
+            Assert.Equal(starts + 1, AppHost.AnalyticsCalls("start"));
+
+            analytics.SetUserTrackingMode(UserTrackingMode.Disabled);
+            analytics.SetUserTrackingMode(UserTrackingMode.Disabled);
+            Assert.Equal(stops + 1, AppHost.AnalyticsCalls("stop"));
         }
 
         private static EntityFlags Favourite(long routeKey, DateTime lastUpdate) => new EntityFlags
