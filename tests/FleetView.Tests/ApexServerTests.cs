@@ -1,4 +1,5 @@
 using System;
+using Host = Android.App.Host;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -61,7 +62,8 @@ namespace FleetView.Tests
             login.UserName = "dispatcher@northwind.example";
             login.Password = "wrong";
             await login.LoginCommand.ExecuteAsync(null);
-            Assert.Equal(new[] { ProjectResources.UserAuthenticationFailedErrorMessag }, AppHost.Dialog.Shown);
+            AppHost.WaitUntil(() => Host.Alerts.Any());
+            Assert.Equal(new[] { ProjectResources.UserAuthenticationFailedErrorMessag }, Host.Alerts.Select(a => a.Message));
             Assert.IsType<LoginPage>(navigation.CurrentPage);
 
             login.Password = "fleet2025";

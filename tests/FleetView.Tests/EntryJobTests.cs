@@ -47,8 +47,9 @@ namespace FleetView.Tests
 
             await page.ViewModel.ApplyRegionContextCommand.ExecuteAsync(null);
 
-            Assert.IsType<DashboardPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            var dashboard = Assert.IsType<DashboardPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
             Assert.Equal(new[] { region }, new UserStore().CurrentContext.RegionEntityKeys);
+            AppHost.WaitUntil(() => dashboard.ViewModel.IsInitialized);
         }
 
         /// <summary>
