@@ -404,6 +404,8 @@ namespace AndroidHost
 				target = words.Length == 1
 					? targets.FirstOrDefault (t => t.Row == row)
 					: Match (targets.Where (t => t.Row == row).Skip (1), words [1], t => t.Names);
+			if (target == null && words.Length == 1 && row > 0)
+				return $"no row {row}";
 			// Something enabled by that name before something disabled.
 			target = target ?? Match (targets.Where (t => t.Tap != null), what, t => t.Names) ?? Match (targets.Where (t => t.Field == null), what, t => t.Names);
 			if (target == null)
