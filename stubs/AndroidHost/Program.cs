@@ -93,13 +93,15 @@ namespace AndroidHost
 				(Host.CurrentActivity as HomeScreen)?.Finish ();
 				return null;
 			case "locale":
-				var culture = CultureInfo.GetCultureInfo (rest);
-				var region = culture.Name.Contains ("-") ? new RegionInfo (culture.Name).TwoLetterISORegionName : "";
-				Java.Util.Locale.Default = new Java.Util.Locale (culture.TwoLetterISOLanguageName, region);
+				// The device's language and country, as "fr-CA" names them.
+				var parts = rest.Split ('-', '_');
+				Java.Util.Locale.Default = new Java.Util.Locale (parts [0].ToLowerInvariant (), parts.Length > 1 ? parts [1].ToUpperInvariant () : "");
 				Host.Broadcast (new Intent (Intent.ActionLocaleChanged));
 				return null;
 			case "wait":
-				Host.RunFor (TimeSpan.FromSeconds (double.Parse (rest, CultureInfo.InvariantCulture)));
+				if (!double.TryParse (rest, NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds))
+					return "wait takes seconds";
+				Host.RunFor (TimeSpan.FromSeconds (seconds));
 				return null;
 			case "screen": return null;
 			default: return $"unknown command \"{command}\" (tap, type, pick, submit, scroll, refresh, back, sleep, resume, locale, wait, screen, quit)";
@@ -138,7 +140,8 @@ namespace AndroidHost
 			while (true) {
 				Settle (timers, end);
 				Host.RunOnMainThread (() => screen = Screen.Read (Page));
-				if (quit || !(screen.Busy || screen.Appeared) || DateTime.UtcNow >= end)
+				// A page still loading behind a dialog waits for the user.
+				if (quit || !(screen.Busy && Host.Alerts.Count == 0 || screen.Appeared) || DateTime.UtcNow >= end)
 					break;
 				if (!screen.Appeared)
 					Host.RunFor (Step);
