@@ -1,7 +1,7 @@
 // Stands in for the Android host (the launcher, the screen and the user's fingers): starts the app's
 // launcher activity on the Android stand-in, pumps its main thread, and shows the Xamarin.Forms page
 // on screen as text (Screen.cs). Commands, one a line on standard input, act as the user would:
-//   tap <text | row number | row number and text>   type <field> <text>   pick <field> <item | date | time>
+//   tap <text | row number | row number and text>   type <field> <text>   pick <field> <item | date>
 //   submit <field>   scroll   refresh   back   sleep   resume   locale <name>   wait <seconds>   screen   quit
 using System;
 using System.Globalization;

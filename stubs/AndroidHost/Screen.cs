@@ -63,7 +63,6 @@ namespace AndroidHost
 		void ReadPage (Page page)
 		{
 			var shown = page is NavigationPage navigation ? navigation.CurrentPage : page;
-			Busy = page.IsBusy || shown.IsBusy;
 			text.AppendLine ($"=== {(string.IsNullOrEmpty (shown.Title) ? $"({shown.GetType ().Name})" : Show (shown.Title))} ===");
 			var toolbar = new List<Piece> ();
 			foreach (var item in page.ToolbarItems.Concat (page == shown ? new ToolbarItem[0] : shown.ToolbarItems).OrderBy (i => i.Order == ToolbarItemOrder.Secondary).ThenBy (i => i.Priority)) {
@@ -76,10 +75,10 @@ namespace AndroidHost
 				Print (line);
 		}
 
-		void Print (List<Piece> line, string separator = "  ")
+		void Print (List<Piece> line)
 		{
 			if (line.Count > 0)
-				text.AppendLine (string.Join (separator, line.Select (p => p.Text)));
+				text.AppendLine (string.Join ("  ", line.Select (p => p.Text)));
 		}
 
 		/// <summary>The screen as text: the page, then the dialogs over it.</summary>
@@ -123,27 +122,20 @@ namespace AndroidHost
 			case Button button:
 				lines.Add (Line (Button (Show (button.Text), button.IsEnabled, () => button.SendClicked ())));
 				return lines;
-			case ImageButton imageButton:
-				lines.Add (Line (Button (ImageName (imageButton.Source) ?? "image", imageButton.IsEnabled, () => imageButton.SendClicked ())));
-				return lines;
 			case Image image:
 				var imageName = ImageName (image.Source);
 				if (tap != null || imageName != null)
 					lines.Add (Line (tap != null ? Tappable (imageName ?? "image", image, tap) : new Piece { Text = $"({imageName})" }));
 				return lines;
 			case Entry _:
-			case Editor _:
 			case SearchBar _:
 				var input = (InputView) element;
 				var value = input is Entry entry && entry.IsPassword ? new string ('*', input.Text?.Length ?? 0) : input.Text;
-				var placeholder = (element as Entry)?.Placeholder ?? (element as Editor)?.Placeholder ?? (element as SearchBar)?.Placeholder;
+				var placeholder = (element as Entry)?.Placeholder ?? (element as SearchBar)?.Placeholder;
 				lines.Add (Line (Field ($"\"{value}\"" + (placeholder != null ? $" ({placeholder})" : ""), element, placeholder)));
 				return lines;
 			case Switch toggle:
 				lines.Add (Line (Field (toggle.IsToggled ? "(on)" : "(off)", toggle, null, () => toggle.IsToggled = !toggle.IsToggled)));
-				return lines;
-			case CheckBox check:
-				lines.Add (Line (Field (check.IsChecked ? "(x)" : "( )", check, null, () => check.IsChecked = !check.IsChecked)));
 				return lines;
 			case Picker picker:
 				var choices = picker.Items.Take (12).Select (Show).ToList ();
@@ -151,9 +143,6 @@ namespace AndroidHost
 				return lines;
 			case DatePicker date:
 				lines.Add (Line (Field (date.Date.ToString ("yyyy-MM-dd", CultureInfo.InvariantCulture) + " (date)", date, null)));
-				return lines;
-			case TimePicker time:
-				lines.Add (Line (Field (time.Time.ToString (@"hh\:mm", CultureInfo.InvariantCulture) + " (time)", time, null)));
 				return lines;
 			case ActivityIndicator indicator:
 				if (indicator.IsRunning) {
@@ -168,8 +157,6 @@ namespace AndroidHost
 			case DonutChartView chart:
 				lines.Add (Line (new Piece { Text = "(chart: " + string.Join (" | ", chart.Data.Select (p => $"{Show (p.Title)} = {p.Value:0.##}")) + ")" }));
 				return lines;
-			case TableView table:
-				return Table (table);
 			}
 			if (tap != null) {
 				// A touchable group (a card, a two-line button) is one line that the tap goes to,
@@ -212,10 +199,10 @@ namespace AndroidHost
 		/// <summary>A field is named by its placeholder or title, the label before it, or its kind (entry, date...).</summary>
 		Piece Field (string shown, Element field, string name, Action tap = null)
 		{
-			var kind = field is DatePicker ? "date" : field is TimePicker ? "time" : field is SearchBar ? "search" : field.GetType ().Name.ToLowerInvariant ();
+			var kind = field is DatePicker ? "date" : field is SearchBar ? "search" : field.GetType ().Name.ToLowerInvariant ();
 			var names = new [] { name, last_label, field.AutomationId, kind }.Where (n => !string.IsNullOrEmpty (n)).ToArray ();
 			last_label = null;
-			var enabled = !(field is VisualElement visual) || visual.IsEnabled;
+			var enabled = ((VisualElement) field).IsEnabled;
 			return new Piece { Text = shown + (enabled ? "" : " (disabled)"), Target = Add (new Target { Names = names, Field = enabled ? field : null, Tap = enabled ? tap : null }) };
 		}
 
@@ -231,61 +218,30 @@ namespace AndroidHost
 			lists.Add (list);
 			Busy |= list.IsRefreshing;
 			var lines = new List<List<Piece>> ();
-			if (list.Header is View header)
-				lines.AddRange (Walk (header));
-			var shown = shown_rows.GetValue (list, l => new StrongBox<int> (RowsPerScreen));
-			ITemplatedItemsList<Cell> templated = list.TemplatedItems;
-			var groups = list.IsGroupingEnabled ? Enumerable.Range (0, templated.Count).Select (g => templated.GetGroup (g)).ToList () : new [] { templated }.ToList ();
-			int count = 0, total = groups.Sum (g => g.Count);
-			for (int g = 0; g < groups.Count && count < shown.Value; g++) {
-				if (list.IsGroupingEnabled && groups [g].HeaderContent != null)
-					lines.Add (Line (new Piece { Text = "-- " + string.Join (" | ", CellPieces (groups [g].HeaderContent).Select (p => p.Text)) + " --" }));
-				for (int i = 0; i < groups [g].Count && count < shown.Value; i++, count++) {
-					var cell = groups [g] [i];
-					if (appeared.GetValue (list, l => new HashSet<object> ()).Add (cell.BindingContext ?? cell)) {
-						list.SendCellAppearing (cell);
-						Appeared = true;
-					}
-					int group = g, index = i, row = ++rows;
-					// A row whose view takes taps itself gets them; else the list hears the row tapped.
-					var view = (cell as ViewCell)?.View;
-					var gesture = view?.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault ();
-					Action tapRow = gesture != null ? () => gesture.SendTapped (view) : (Action) (() => list.NotifyRowTapped (group, index, cell));
-					var rowTarget = Add (new Target { Row = row, Tap = list.IsEnabled && cell.IsEnabled ? tapRow : null });
-					var pieces = CellPieces (cell);
-					foreach (var action in cell.ContextActions.Where (a => a.IsEnabled))
-						pieces.Add (Button (Show (action.Text), true, () => ((IMenuItemController) action).Activate ()));
-					foreach (var piece in pieces.Where (p => p.Target != null))
-						piece.Target.Row = row;
-					rowTarget.Names = new [] { string.Join (" ", pieces.Select (p => p.Text)) };
-					lines.Add (Line (new Piece { Text = $"{row}. " + string.Join (" | ", pieces.Select (p => p.Text)) }));
+			var shown = shown_rows.GetValue (list, l => new StrongBox<int> (RowsPerScreen)).Value;
+			ITemplatedItemsList<Cell> cells = list.TemplatedItems;
+			for (int i = 0; i < cells.Count && i < shown; i++) {
+				var cell = cells [i];
+				if (appeared.GetValue (list, l => new HashSet<object> ()).Add (cell.BindingContext ?? cell)) {
+					list.SendCellAppearing (cell);
+					Appeared = true;
 				}
+				int index = i, row = ++rows;
+				// A row whose view takes taps itself gets them; else the list hears the row tapped.
+				var view = (cell as ViewCell)?.View;
+				var gesture = view?.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault ();
+				Action tapRow = gesture != null ? () => gesture.SendTapped (view) : (Action) (() => list.NotifyRowTapped (0, index, cell));
+				var rowTarget = Add (new Target { Row = row, Tap = list.IsEnabled && cell.IsEnabled ? tapRow : null });
+				var pieces = CellPieces (cell);
+				foreach (var piece in pieces.Where (p => p.Target != null))
+					piece.Target.Row = row;
+				rowTarget.Names = new [] { string.Join (" ", pieces.Select (p => p.Text)) };
+				lines.Add (Line (new Piece { Text = $"{row}. " + string.Join (" | ", pieces.Select (p => p.Text)) }));
 			}
-			if (total > count)
-				lines.Add (Line (new Piece { Text = $"({total - count} more rows: scroll)" }));
-			else if (total == 0)
+			if (cells.Count > shown)
+				lines.Add (Line (new Piece { Text = $"({cells.Count - shown} more rows: scroll)" }));
+			else if (cells.Count == 0)
 				lines.Add (Line (new Piece { Text = "(no rows)" }));
-			if (list.Footer is View footer)
-				lines.AddRange (Walk (footer));
-			return lines;
-		}
-
-		List<List<Piece>> Table (TableView table)
-		{
-			var model = ((ITableViewController) table).Model;
-			var lines = new List<List<Piece>> ();
-			for (int s = 0; s < model.GetSectionCount (); s++) {
-				if (!string.IsNullOrEmpty (model.GetSectionTitle (s)))
-					lines.Add (Line (new Piece { Text = "-- " + model.GetSectionTitle (s) + " --" }));
-				for (int r = 0; r < model.GetRowCount (s); r++) {
-					var cell = model.GetCell (s, r);
-					int section = s, row = r;
-					var pieces = CellPieces (cell);
-					if (cell is TextCell && cell.IsEnabled)
-						pieces = new List<Piece> { Button (string.Join (" ", pieces.Select (p => p.Text)), true, () => model.RowSelected (section, row)) };
-					lines.Add (pieces);
-				}
-			}
 			return lines;
 		}
 
@@ -295,12 +251,6 @@ namespace AndroidHost
 			switch (cell) {
 			case TextCell textCell:
 				return new [] { textCell.Text, textCell.Detail }.Where (t => !string.IsNullOrEmpty (t)).Select (t => new Piece { Text = Show (t) }).ToList ();
-			case SwitchCell switchCell:
-				last_label = switchCell.Text;
-				return new List<Piece> { new Piece { Text = Show (switchCell.Text) }, Field (switchCell.On ? "(on)" : "(off)", switchCell, null, () => switchCell.On = !switchCell.On) };
-			case EntryCell entryCell:
-				last_label = entryCell.Label;
-				return new List<Piece> { new Piece { Text = Show (entryCell.Label) }, Field ($"\"{entryCell.Text}\"", entryCell, entryCell.Placeholder) };
 			case ViewCell viewCell:
 				return Walk (viewCell.View).SelectMany (l => l).ToList ();
 			default:
@@ -419,20 +369,17 @@ namespace AndroidHost
 		/// <summary>Types into a field: `type &lt;field&gt; &lt;text&gt;`, the field named by its placeholder or label (quoted when it has spaces and is ambiguous).</summary>
 		public string Type (string rest)
 		{
-			var (target, value) = FieldAndValue (rest, f => f is InputView || f is EntryCell);
+			var (target, value) = FieldAndValue (rest, f => f is InputView);
 			if (target == null)
 				return $"no field to type in for \"{rest}\"";
-			if (target.Field is EntryCell cell)
-				cell.Text = value;
-			else
-				((IElementController) target.Field).SetValueFromRenderer (InputView.TextProperty, value);
+			((IElementController) target.Field).SetValueFromRenderer (InputView.TextProperty, value);
 			return null;
 		}
 
-		/// <summary>Picks in a picker (an item by text or number), a date picker (yyyy-mm-dd) or a time picker (hh:mm).</summary>
+		/// <summary>Picks in a picker (an item by text or number) or a date picker (yyyy-mm-dd).</summary>
 		public string Pick (string rest)
 		{
-			var (target, value) = FieldAndValue (rest, f => f is Picker || f is DatePicker || f is TimePicker);
+			var (target, value) = FieldAndValue (rest, f => f is Picker || f is DatePicker);
 			if (target == null)
 				return $"no picker for \"{rest}\"";
 			switch (target.Field) {
@@ -442,15 +389,10 @@ namespace AndroidHost
 					return $"\"{value}\" is not among the choices";
 				picker.SelectedIndex = index;
 				return null;
-			case DatePicker date:
+			default:
 				if (!DateTime.TryParse (value, CultureInfo.InvariantCulture, DateTimeStyles.None, out var day))
 					return $"\"{value}\" is not a date (yyyy-mm-dd)";
-				date.Date = day.Date;
-				return null;
-			default:
-				if (!TimeSpan.TryParse (value, CultureInfo.InvariantCulture, out var time))
-					return $"\"{value}\" is not a time (hh:mm)";
-				((TimePicker) target.Field).Time = time;
+				((DatePicker) target.Field).Date = day.Date;
 				return null;
 			}
 		}
@@ -458,12 +400,10 @@ namespace AndroidHost
 		/// <summary>The keyboard's action key in a field (Done, Search).</summary>
 		public string Submit (string name)
 		{
-			var target = Match (targets.Where (t => t.Field is InputView || t.Field is EntryCell), name, t => t.Names);
+			var target = Match (targets.Where (t => t.Field is InputView), name, t => t.Names);
 			switch (target?.Field) {
 			case SearchBar search: ((ISearchBarController) search).OnSearchButtonPressed (); return null;
 			case Entry entry: entry.SendCompleted (); return null;
-			case Editor editor: editor.SendCompleted (); return null;
-			case EntryCell cell: cell.SendCompleted (); return null;
 			default: return $"no field named \"{name}\"";
 			}
 		}
