@@ -1,0 +1,249 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Util;
+using Fenrario.Mobile.FleetView.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace FleetView.Tests
+{
+    /// <summary>
+    /// The dispatch jobs on the planned-routes demo: moving and removing stops, cancelled and
+    /// unassigned orders, order details and assigning an order to a route.
+    /// </summary>
+    [Collection(AppCollection.Name)]
+    public class DispatchJobTests
+    {
+        /// <summary>
+        /// J19: a suggested route chosen for a stop takes the stop (with its orders); the stop
+        /// left behind is cancelled and the user is back on the stop list.
+        /// </summary>
+        [Fact]
+        public async Task MovingAStopPutsItOnTheSuggestedRoute()
+        {
+            await StartDemo();
+            var (route, stop) = await OpenStop();
+            var tasks = stop.StopActions.Select(a => a.TaskEntityKey).ToArray();
+            var details = await ShowStop(route, stop);
+
+            await details.SuggestRouteCommand.ExecuteAsync(null);
+            var suggestions = ((SuggestedRouteListPage)Top()).ViewModel;
+            await suggestions.Initialize();
+            var target = suggestions.ItemList.First();
+            AnswerActionSheets(ProjectResources.AssignStopCaption);
+            suggestions.SelectedItem = target;
+
+            AppHost.WaitUntil(() => Top() is StopListPage);
+            Assert.True(stop.IsCancelled);
+            var moved = (await TypeRegistry.Resolve<IRouteStore>().Get(target.RouteEntityKey)).Value.Stops;
+            Assert.Contains(moved, s => !s.IsCancelled && s.StopActions != null && s.StopActions.Select(a => a.TaskEntityKey).SequenceEqual(tasks));
+        }
+
+        /// <summary>
+        /// J20: removing a stop of a running route opens the removal page; with its orders
+        /// unassigned the stop is cancelled, its orders wait for a route again and the page
+        /// closes.
+        /// </summary>
+        [Fact]
+        public async Task RemovingAStopUnassignsItsOrders()
+        {
+            await StartDemo();
+            var (route, stop) = await OpenStop();
+            var taskKey = stop.StopActions.First().TaskEntityKey;
+            var details = await ShowStop(route, stop);
+
+            Assert.True(details.RemoveStopCommand.CanExecute(null));
+            await details.RemoveStopCommand.ExecuteAsync(null);
+            var removal = ((RemoveStopPage)Top()).ViewModel;
+            removal.ShouldUnassignOrders = true;
+            await removal.ConfirmRemoveStopCommand.ExecuteAsync(null);
+
+            Assert.IsNotType<RemoveStopPage>(Top());
+            Assert.True(stop.IsCancelled);
+            var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
+            Assert.Equal(OrderState.Unassigned, order.State);
+        }
+
+        /// <summary>
+        /// J24: cancel dates and one cancel source chosen on the filter page leave only the orders
+        /// cancelled that way on those days.
+        /// </summary>
+        [Fact]
+        public async Task CancelledOrdersFilteredByDateAndSource()
+        {
+            await StartDemo();
+            var cancelled = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value
+                .First(o => o.PrimaryTask.CancelSource == ManipulationSource.MobileDevice);
+            var list = new CancelledOrderListViewModel();
+            Application.Current.MainPage = new NavigationPage(new CancelledOrderListPage(list));
+            await list.Initialize();
+
+            await list.OpenFiltersCommand.ExecuteAsync(null);
+            var filters = ((CancelledOrderListFilterPage)Top()).ViewModel;
+            filters.BeginCancelDate = filters.EndCancelDate = cancelled.CancelledTime.Value.Date;
+            filters.CancelSourceCheckList.CheckedItems = new[] { ManipulationSource.MobileDevice };
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            AppHost.WaitUntil(() => !list.Loading && list.ItemList.Any());
+            Assert.Contains(list.ItemList, i => i.Data.EntityKey == cancelled.EntityKey);
+            Assert.All(list.ItemList, i => Assert.Equal(ManipulationSource.MobileDevice, i.Data.PrimaryTask.CancelSource));
+        }
+
+        /// <summary>
+        /// J25: the unassigned orders of the day, narrowed to one order type on the type picker.
+        /// </summary>
+        [Fact]
+        public async Task UnassignedOrdersFilteredByType()
+        {
+            await StartDemo();
+            var list = new UnassignedOrderListViewModel();
+            Application.Current.MainPage = new NavigationPage(new UnassignedOrderListPage(list));
+            await list.Initialize();
+            await list.Refresh();
+            Assert.Contains(list.ItemList, i => i.Data.Type != OrderType.Pickup);
+            Assert.All(list.ItemList, i => Assert.Equal(OrderState.Unassigned, i.Data.State));
+
+            await list.OpenFiltersCommand.ExecuteAsync(null);
+            var filters = ((UnassignedOrderListFilterPage)Top()).ViewModel;
+            filters.OpenOrderTypePicker.Execute(null);
+            filters.OrderTypesCheckList.CheckedItems = new[] { OrderType.Pickup };
+            await filters.OrderTypesCheckList.ApplySelectionCommand.ExecuteAsync(null);
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            AppHost.WaitUntil(() => !list.Loading && list.ItemList.All(i => i.Data.Type == OrderType.Pickup));
+            Assert.NotEmpty(list.ItemList);
+        }
+
+        /// <summary>
+        /// J26: a delivered order shows its tasks with the signature taken at the stop, which
+        /// opens on the image page.
+        /// </summary>
+        [Fact]
+        public async Task OrderDetailsShowTheSignature()
+        {
+            await StartDemo();
+            var stop = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value.SelectMany(r => r.Stops)
+                .First(s => s.SignatureCaptureEntityKey != null && s.StopActions?.Any() == true);
+            var taskKey = stop.StopActions.First().TaskEntityKey;
+            var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
+            var details = new OrderDetailsViewModel(order.EntityKey);
+            Application.Current.MainPage = new NavigationPage(new OrderDetailsPage(details));
+
+            await details.Initialize();
+
+            Assert.Equal(order.Tasks.Count, details.Tasks.Count);
+            var task = details.Tasks.Single(t => t.Task.EntityKey == taskKey);
+            Assert.Same(stop, task.Stop);
+            Assert.True(task.HasSignature);
+            await task.ViewSignatureCommand.ExecuteAsync(null);
+            var image = ((ImagePage)Top()).ViewModel;
+            Assert.Equal(ProjectResources.SignatureCaption, image.Title);
+            Assert.NotNull(image.ImageSource);
+        }
+
+        /// <summary>
+        /// J27: an unassigned order opened from its list is assigned to a chosen route, last on it;
+        /// the user is back on the list and the route has the order's stop.
+        /// </summary>
+        [Fact]
+        public async Task AssigningAnOrderPutsItOnTheChosenRoute()
+        {
+            await StartDemo();
+            var orders = new UnassignedOrderListViewModel();
+            Application.Current.MainPage = new NavigationPage(new UnassignedOrderListPage(orders));
+            await orders.Initialize();
+            await orders.Refresh();
+            var order = orders.ItemList.First().Data;
+            await orders.SelectItemCommand.ExecuteAsync(orders.ItemList.First());
+            var details = ((OrderDetailsPage)Top()).ViewModel;
+            await details.Initialize();
+
+            await details.AssignOrderCommand.ExecuteAsync(null);
+            var routes = ((RouteListForOrderAssignmentPage)Top()).ViewModel;
+            await routes.Initialize();
+            await routes.Refresh();
+            var route = routes.ItemList.First().Data;
+            AnswerActionSheets(OrderPlacementType.Last.ToLocalizedString());
+            await routes.SelectItemCommand.ExecuteAsync(routes.ItemList.First());
+
+            AppHost.WaitUntil(() => Top() is UnassignedOrderListPage);
+            Assert.Equal(OrderState.Dispatched, order.State);
+            Assert.Equal(route.EntityKey, order.PrimaryTask.RouteEntityKey);
+            Assert.Contains(route.Stops, s => s.StopActions?.Any(a => a.TaskEntityKey == order.PrimaryTask.EntityKey) == true);
+        }
+
+        /// <summary>
+        /// The app started in the given demo mode, signed in, with every region of the demo
+        /// business unit chosen.
+        /// </summary>
+        internal static async Task StartDemo(ApplicationMode mode = ApplicationMode.DemoPlannedRoutes)
+        {
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = mode;
+            Application.Current = AppHost.Start();
+
+            await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
+            var regionStore = TypeRegistry.Resolve<IRegionStore>();
+            var businessUnit = (await regionStore.GetBusinessUnits()).Value.First();
+            var regions = (await regionStore.GetRegions(businessUnit.EntityKey)).Value;
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = businessUnit.EntityKey;
+            context.RegionEntityKeys = regions.Select(r => r.EntityKey).ToHashSet();
+            userStore.CurrentContext = context;
+        }
+
+        private static readonly object SheetAnswers = new object();
+
+        /// <summary>
+        /// Answers the action sheets the app shows from now on with the given button, as a tap on
+        /// it would. The main page counts as shown on a screen, so its sheets are sent at once.
+        /// </summary>
+        internal static void AnswerActionSheets(string button)
+        {
+            typeof(VisualElement).GetProperty(nameof(VisualElement.IsPlatformEnabled)).SetValue(Application.Current.MainPage, true);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(SheetAnswers, Page.ActionSheetSignalName);
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(SheetAnswers, Page.ActionSheetSignalName,
+                (page, sheet) => sheet.SetResult(button));
+        }
+
+        /// <summary>
+        /// The page on top of the app's navigation.
+        /// </summary>
+        internal static Page Top() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
+
+        /// <summary>
+        /// A running route and the first stop on it still to be served with orders (the first
+        /// such stop of a route is given suggested routes).
+        /// </summary>
+        private static async Task<(Route, Stop)> OpenStop()
+        {
+            var routes = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value;
+            return routes.Where(r => r.IsInProgress)
+                .Select(r => (r, r.Stops.FirstOrDefault(s => s.StopType == StopType.ServiceableStop && !s.IsArrived && !s.IsCancelled)))
+                .First(p => p.Item2?.StopActions.Any() == true);
+        }
+
+        /// <summary>
+        /// The route's stop list as the app's main page, and the stop's details opened from it.
+        /// </summary>
+        private static async Task<StopDetailsViewModel> ShowStop(Route route, Stop stop)
+        {
+            var stops = new StopListRootViewModel(route);
+            Application.Current.MainPage = new NavigationPage(new StopListPage(stops));
+            await stops.Initialize();
+            await stops.OnStopSelected(stop);
+            var details = ((StopDetailsPage)Top()).ViewModel;
+            await details.Initialize();
+            return details;
+        }
+    }
+}
