@@ -1,13 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Store.Demo;
+using Fenrario.Mobile.FleetView.Store.ExceptionHandlers;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
+using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -16,7 +22,8 @@ namespace FleetView.Tests
 {
     /// <summary>
     /// The dispatch jobs on the planned-routes demo: moving and removing stops, cancelled and
-    /// unassigned orders, order details and assigning an order to a route.
+    /// unassigned orders, order details and assigning an order to a route; then the Dispatch
+    /// licence gate, and moves that fail in Normal mode.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class DispatchJobTests
@@ -29,13 +36,12 @@ namespace FleetView.Tests
         public async Task MovingAStopPutsItOnTheSuggestedRoute()
         {
             await StartDemo();
-            var (route, stop) = await OpenStop();
+            var (route, stop) = await RunningStop();
             var tasks = stop.StopActions.Select(a => a.TaskEntityKey).ToArray();
             var details = await ShowStop(route, stop);
 
             await details.SuggestRouteCommand.ExecuteAsync(null);
-            var suggestions = ((SuggestedRouteListPage)Top()).ViewModel;
-            await suggestions.Initialize();
+            var suggestions = await ShowSuggestions();
             var target = suggestions.ItemList.First();
             AnswerActionSheets(ProjectResources.AssignStopCaption);
             suggestions.SelectedItem = target;
@@ -55,7 +61,7 @@ namespace FleetView.Tests
         public async Task RemovingAStopUnassignsItsOrders()
         {
             await StartDemo();
-            var (route, stop) = await OpenStop();
+            var (route, stop) = await RunningStop();
             var taskKey = stop.StopActions.First().TaskEntityKey;
             var details = await ShowStop(route, stop);
 
@@ -180,14 +186,62 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// The app started in the given demo mode, signed in, with every region of the demo
+        /// The Dispatch licence gate (J20, J25): without the module a stop is not offered for
+        /// removal and the unassigned order list refuses to open.
+        /// </summary>
+        [Fact]
+        public async Task WithoutDispatchNoStopRemovalNorUnassignedOrders()
+        {
+            await StartDemo();
+            // The demo customer's permissions (which its permissions store hands out), less Dispatch.
+            var permissions = (UserPermissions)typeof(DemoDataProvider).GetProperty(nameof(UserPermissions), BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(TypeRegistry.Resolve<DemoDataProvider>());
+            permissions.PurchasedModules &= ~PurchasableModules.Dispatch;
+            var (route, stop) = await RunningStop();
+
+            var details = await ShowStop(route, stop);
+
+            Assert.False(details.RemoveStopCommand.CanExecute(null));
+            await Assert.ThrowsAsync<NoPermissionException>(() => new UnassignedOrderListViewModel().Initialize());
+        }
+
+        /// <summary>
+        /// J19 and J27 in Normal mode, against the server's stand-in: a stop or an order another
+        /// dispatcher has moved in the meantime is not moved again; the user is told so
+        /// (RouteStopAssignmentFailure, RouteOrderAssignmentFailure) and stays on the suggestions.
+        /// </summary>
+        [Fact]
+        public async Task StopOrOrderMovedMeanwhileFailsToMove()
+        {
+            await using var server = await StartNormal();
+            var (route, stop) = await RunningStop();
+            await (await ShowStop(route, stop)).SuggestRouteCommand.ExecuteAsync(null);
+            var suggestions = await ShowSuggestions();
+            await TypeRegistry.Resolve<IRouteStore>().MoveStop(stop, route, suggestions.ItemList.First());
+            ChooseFirst(suggestions, ProjectResources.AssignStopCaption);
+            Assert.Contains(AppHost.Dialog.Shown, m => m.Contains(ProjectResources.RouteStopAssignmentFailure));
+
+            var orders = TypeRegistry.Resolve<IOrderStore>();
+            var order = (await orders.GetAll()).Value.First(o => o.State == OrderState.Unassigned);
+            var details = new OrderDetailsViewModel(order.EntityKey);
+            Application.Current.MainPage = new NavigationPage(new OrderDetailsPage(details));
+            await details.Initialize();
+            await details.SuggestRouteCommand.ExecuteAsync(null);
+            suggestions = await ShowSuggestions();
+            await orders.AssignOrder(details.Entity, suggestions.ItemList.First().RouteEntityKey, OrderPlacementType.Last);
+            ChooseFirst(suggestions, ProjectResources.AssignOrderCaption);
+            Assert.Contains(AppHost.Dialog.Shown, m => m.Contains(ProjectResources.RouteOrderAssignmentFailure));
+        }
+
+        /// <summary>
+        /// The app started in the planned-routes demo, signed in, with every region of the demo
         /// business unit chosen.
         /// </summary>
-        internal static async Task StartDemo(ApplicationMode mode = ApplicationMode.DemoPlannedRoutes)
+        internal static async Task StartDemo()
         {
             AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
-            ApplicationSettings.ApplicationMode = mode;
+            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             Application.Current = AppHost.Start();
 
             await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
@@ -199,6 +253,29 @@ namespace FleetView.Tests
             context.BusinessUnitEntityKey = businessUnit.EntityKey;
             context.RegionEntityKeys = regions.Select(r => r.EntityKey).ToHashSet();
             userStore.CurrentContext = context;
+        }
+
+        /// <summary>
+        /// The app started in Normal mode on the server's stand-in (on a free loopback port, set as
+        /// the custom server), signed in as its dispatcher, in its New York region.
+        /// </summary>
+        private static async Task<WebApplication> StartNormal()
+        {
+            var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
+            Application.Current = AppHost.Start();
+
+            await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025");
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = 10;
+            context.RegionEntityKeys = new HashSet<long> { 11 };
+            userStore.CurrentContext = context;
+            return server;
         }
 
         private static readonly object SheetAnswers = new object();
@@ -220,11 +297,29 @@ namespace FleetView.Tests
         /// </summary>
         internal static Page Top() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
 
+        private static async Task<SuggestedRouteListViewModel> ShowSuggestions()
+        {
+            var suggestions = ((SuggestedRouteListPage)Top()).ViewModel;
+            await suggestions.Initialize();
+            return suggestions;
+        }
+
+        /// <summary>
+        /// Taps the first suggestion and the given button on the sheet it opens; the page stays.
+        /// </summary>
+        private static void ChooseFirst(SuggestedRouteListViewModel suggestions, string button)
+        {
+            AnswerActionSheets(button);
+            suggestions.SelectedItem = suggestions.ItemList.First();
+            AppHost.WaitUntil(() => !suggestions.Loading);
+            Assert.IsType<SuggestedRouteListPage>(Top());
+        }
+
         /// <summary>
         /// A running route and the first stop on it still to be served with orders (the first
         /// such stop of a route is given suggested routes).
         /// </summary>
-        private static async Task<(Route, Stop)> OpenStop()
+        private static async Task<(Route, Stop)> RunningStop()
         {
             var routes = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value;
             return routes.Where(r => r.IsInProgress)
