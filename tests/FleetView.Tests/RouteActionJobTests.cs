@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Util;
+using Fenrario.Mobile.FleetView.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace FleetView.Tests
+{
+    /// <summary>
+    /// What a dispatcher does with routes on the planned-routes demo: favourites, directions,
+    /// calling the drivers and the route's optimisation settings.
+    /// </summary>
+    [Collection(AppCollection.Name)]
+    public class RouteActionJobTests
+    {
+        /// <summary>
+        /// J12: the rows selected in selection mode become the favourites, listed first.
+        /// </summary>
+        [Fact]
+        public async Task SelectedRoutesBecomeFavouritesListedFirst()
+        {
+            await DemoSession.SignIn();
+            var list = new RouteListViewModel();
+            new NavigationPage(new RouteListPage(list));
+            await list.Initialize();
+            await list.Refresh();
+            var chosen = list.ItemList.Last();
+
+            await list.ToggleSelectionModeCommand.ExecuteAsync(null);
+            await list.SelectItemCommand.ExecuteAsync(chosen);
+            await list.ApplySelectionCommand.ExecuteAsync(null);
+
+            Assert.Equal(new[] { chosen.Data.EntityKey }, await TypeRegistry.Resolve<IFavoriteEntityStore<Route>>().GetFavorites());
+            Assert.Equal(chosen.Data.EntityKey, list.ItemList.First().Data.EntityKey);
+            Assert.False(list.IsSelecting);
+        }
+
+        /// <summary>
+        /// J15: directions open the maps link to the route's last known position.
+        /// </summary>
+        [Fact]
+        public async Task DirectionsOpenMapsAtTheRoutePosition()
+        {
+            var details = await OpenRoute(r => r.LastKnownPosition != null);
+            var platform = PlatformRecorder.Install();
+
+            await details.NavigateToEntityCommand.ExecuteAsync(null);
+
+            var position = details.Entity.LastKnownPosition;
+            var link = Assert.Single(platform.Opened);
+            Assert.Equal("www.google.com", link.Host);
+            Assert.Contains($"destination={position.DecimalLatitude},{position.DecimalLongitude}", link.Query);
+        }
+
+        /// <summary>
+        /// J16: with two drivers who can be called, an action sheet offers both and the one chosen
+        /// is dialled.
+        /// </summary>
+        [Fact]
+        public async Task CallingTwoDriversOffersBothAndDialsTheChosenOne()
+        {
+            var details = await OpenRoute(r => r.Workers?.Count == 1);
+            details.Entity.Workers.Add(new Worker { FirstName = "Ann", LastName = "Lee", ContactNumber = "555-9876" });
+            var platform = PlatformRecorder.Install();
+            ActionSheetArguments sheet = null;
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, arguments) =>
+            {
+                sheet = arguments;
+                arguments.SetResult(arguments.Buttons.Single(b => b.Contains("Lee")));
+            });
+            Application.Current.MainPage.IsPlatformEnabled = true;
+
+            try
+            {
+                await ((IAsyncCommand)details.HeaderViewModel.ContactWorkersCommand).ExecuteAsync(null);
+            }
+            finally
+            {
+                MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
+            }
+
+            Assert.Equal(2, sheet.Buttons.Count());
+            Assert.Equal(new Uri("tel:555-9876"), Assert.Single(platform.Opened));
+        }
+
+        /// <summary>
+        /// J17: Apply saves the route's optimisation settings only when they changed, then leaves.
+        /// </summary>
+        [Fact]
+        public async Task OptimisationSettingsAreSavedOnlyWhenChanged()
+        {
+            var details = await OpenRoute(r => true);
+            var routeStore = TypeRegistry.Resolve<IRouteStore>();
+            var stored = (await routeStore.GetRouteOptimizationSettings(details.Entity)).Value;
+
+            var settings = await OpenSettings();
+            await settings.ApplyCommand.ExecuteAsync(null);
+            Assert.Same(stored, (await routeStore.GetRouteOptimizationSettings(details.Entity)).Value);
+
+            settings = await OpenSettings();
+            settings.AssignOrders = true;
+            await settings.ApplyCommand.ExecuteAsync(null);
+            Assert.True((await routeStore.GetRouteOptimizationSettings(details.Entity)).Value.IsAssignOrdersEnabled);
+            Assert.IsType<RouteDetailsPage>(DemoSession.CurrentPage);
+
+            async Task<RouteOptimizationSettingsViewModel> OpenSettings()
+            {
+                await ((IAsyncCommand)details.ShowRouteOptimizationSettingsCommand).ExecuteAsync(null);
+                var page = Assert.IsType<RouteOptimizationSettingsPage>(DemoSession.CurrentPage);
+                await page.ViewModel.Initialize();
+                return page.ViewModel;
+            }
+        }
+
+        /// <summary>
+        /// The details of the first demo route that matches, opened on the app's navigation.
+        /// </summary>
+        private static async Task<RouteDetailsViewModel> OpenRoute(Func<Route, bool> predicate)
+        {
+            await DemoSession.SignIn();
+            var route = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value.First(predicate);
+            var details = new RouteDetailsViewModel(route.EntityKey);
+            await Application.Current.MainPage.Navigation.PushAsync(new RouteDetailsPage(details));
+            await details.Initialize();
+            return details;
+        }
+    }
+}
