@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.ApexAdaptor;
+using Fenrario.Mobile.FleetView.Models;
+using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
+using Fenrario.Mobile.FleetView.Store;
+using Fenrario.Mobile.FleetView.Util;
+using Fenrario.Mobile.FleetView.ViewModels;
+using Xamarin.Forms;
+using Xunit;
+
+namespace FleetView.Tests
+{
+    [Collection(AppCollection.Name)]
+    public class JobRuleTests
+    {
+        /// <summary>
+        /// The rules the jobs rest on: drivers without a number cannot be called (J16), equipment
+        /// without a position opens no directions (J15), and dashboard metrics lost with the
+        /// server are reported once however often the dashboard refreshes, its tiles staying
+        /// (J6, Normal mode against the server's stand-in).
+        /// </summary>
+        [Fact]
+        public async Task NoNumberNoPositionAndLostMetricsReportedOnce()
+        {
+            await DemoSession.SignIn();
+            var route = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value.First(r => r.Equipment.Any());
+            route.Workers.ForEach(w => w.ContactNumber = null);
+            route.MobileDeviceIdentifier = null;
+            var details = new RouteDetailsViewModel(route.EntityKey);
+            var page = new RouteDetailsPage(details);
+            await details.Initialize();
+            Assert.False(DemoSession.Descendants(page).OfType<Button>().Single(b => b.Text == ProjectResources.CallWorkersCaption).IsEnabled);
+
+            var equipment = route.Equipment.First();
+            equipment.LastKnownPosition = null;
+            var platform = PlatformRecorder.Install();
+            new FleetOverviewMapViewModel(new[] { equipment }).SelectedEquipmentListItem = equipment;
+            Assert.Empty(platform.Opened);
+
+            var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
+            AppHost.Start();
+            await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025");
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = 10;
+            context.RegionEntityKeys = new HashSet<long> { 11 };
+            userStore.CurrentContext = context;
+            Application.Current = AppHost.Start();
+            var dashboard = DemoSession.ShowDashboard().ViewModel;
+            Assert.Contains(dashboard.Items, i => i.HasChartData);
+
+            await server.DisposeAsync();
+            await dashboard.Refresh();
+            await dashboard.Refresh();
+            Assert.Equal(new[] { ProjectResources.CannotRetrieveDashboardMetrics }, AppHost.Dialog.Shown);
+            Assert.NotEmpty(dashboard.Items);
+            Assert.DoesNotContain(dashboard.Items, i => i.HasChartData);
+        }
+    }
+}
