@@ -5,7 +5,6 @@ using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Store;
-using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
