@@ -22,7 +22,7 @@ namespace FleetView.Tests
     /// Normal mode against the Apex server's stand-in (stubs/ApexServer) on a free loopback port,
     /// which the app reaches through its own settings (the About page's custom server) and stores.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class ApexServerTests : IAsyncLifetime
     {
         private WebApplication _server;
@@ -33,11 +33,6 @@ namespace FleetView.Tests
             _server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await _server.StartAsync();
             _root = _server.Urls.First();
-
-            AppHost.Reset();
-            TypeRegistry.InitializeModules(AppHost.PlatformModules);
-            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
-            Application.Current = AppHost.Start();
         }
 
         public async Task DisposeAsync() => await _server.DisposeAsync();
@@ -50,6 +45,7 @@ namespace FleetView.Tests
         [Fact]
         public async Task SignInOnTheCustomServer()
         {
+            await Start();
             var navigation = (NavigationPage)Application.Current.MainPage;
             var login = Assert.IsType<LoginPage>(navigation.CurrentPage).ViewModel;
             await login.ShowAboutScreenCommand.ExecuteAsync(null);
@@ -114,11 +110,23 @@ namespace FleetView.Tests
         }
 
         /// <summary>
+        /// A first start of the app, in Normal mode.
+        /// </summary>
+        private static async Task Start()
+        {
+            await AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            Application.Current = AppHost.Start();
+        }
+
+        /// <summary>
         /// The custom server as the About page saves it, the dispatcher signed in, and the New York
         /// region of the East business unit as the context.
         /// </summary>
         private async Task SignIn()
         {
+            await Start();
             ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(_root).Authority, Scheme.Http.ToString());
             Assert.False((await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025")).HasErrors);
             var userStore = TypeRegistry.Resolve<IUserStore>();

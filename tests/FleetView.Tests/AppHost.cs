@@ -1,7 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Autofac.Core;
 using Fenrario.Mobile.FleetView;
@@ -11,6 +15,7 @@ using Fenrario.Mobile.FleetView.Store.Impl;
 using Java.Interop;
 using Xamarin.Forms;
 using Xunit;
+using Xunit.Sdk;
 
 namespace FleetView.Tests
 {
@@ -22,6 +27,30 @@ namespace FleetView.Tests
     public class AppCollection
     {
         public const string Name = "App";
+    }
+
+    /// <summary>
+    /// Runs the test on the device's main thread: what it awaits comes back through the main queue.
+    /// </summary>
+    public class OnMainThreadAttribute : BeforeAfterTestAttribute
+    {
+        public override void Before(MethodInfo methodUnderTest) => SynchronizationContext.SetSynchronizationContext(Host.SynchronizationContext);
+    }
+
+    /// <summary>
+    /// Awaited, goes on on the device's main thread.
+    /// </summary>
+    public readonly struct MainThread : INotifyCompletion
+    {
+        public MainThread GetAwaiter() => this;
+
+        public bool IsCompleted => false;
+
+        public void OnCompleted(Action continuation) => Host.Post(continuation);
+
+        public void GetResult()
+        {
+        }
     }
 
     /// <summary>
@@ -44,6 +73,40 @@ namespace FleetView.Tests
             Environment.SetEnvironmentVariable("HOME", Home);
             Host.ExternalStorageDirectory = Path.Combine(Home, "sdcard");
             Host.DataDirectory = Path.Combine(Home, "data");
+            new Thread(RunMainThread) { IsBackground = true }.Start();
+        }
+
+        private static Exception _fault;
+
+        /// <summary>
+        /// The device's main thread: it runs the main queue, where the app's pages, what they await
+        /// and the tests' steps (see OnMainThreadAttribute) take turns.
+        /// </summary>
+        private static void RunMainThread()
+        {
+            while (true)
+            {
+                try
+                {
+                    Host.RunFor(TimeSpan.FromSeconds(1));
+                }
+                catch (Exception e)
+                {
+                    _fault = e;
+                }
+            }
+        }
+
+        /// <summary>
+        /// What the app threw on the main thread while the test was waiting.
+        /// </summary>
+        private static void ThrowFault()
+        {
+            var fault = Interlocked.Exchange(ref _fault, null);
+            if (fault != null)
+            {
+                ExceptionDispatchInfo.Throw(fault);
+            }
         }
 
         /// <summary>
@@ -52,10 +115,14 @@ namespace FleetView.Tests
         public static string ExternalFolder => new LocalFilePathProvider().GetExternalAppDirectoryPath();
 
         /// <summary>
-        /// A first start on this device: no database, settings, logs, session or activities.
+        /// A first start on this device, on its main thread: no database, settings, logs, session
+        /// or activities. What the app still does from the last test is let finish first.
         /// </summary>
-        public static void Reset()
+        public static async Task Reset()
         {
+            await default(MainThread);
+            Host.RunUntilIdle(TimeSpan.FromMilliseconds(50), TimeSpan.FromSeconds(10));
+            ThrowFault();
             new UserStore().CurrentContext = null;
 
             foreach (var file in Directory.GetFiles(DataFolder))
@@ -76,6 +143,7 @@ namespace FleetView.Tests
                 }
             });
             Host.Reset();
+            Host.RunPending(); // claims this thread as the main thread again
         }
 
         public static IModule[] PlatformModules => new IModule[] { new PlatformSpecificModule(Host.Application, Host.CurrentActivity) };
@@ -96,10 +164,25 @@ namespace FleetView.Tests
             var deadline = DateTime.UtcNow.AddSeconds(10);
             while (!condition())
             {
+                ThrowFault();
                 Assert.True(DateTime.UtcNow < deadline, "timed out");
                 Host.RunFor(TimeSpan.FromMilliseconds(50));
             }
             Host.RunPending();
+        }
+
+        /// <summary>
+        /// The user taps the button or item with this text on the dialog that offers it, once it
+        /// shows; gives back that dialog.
+        /// </summary>
+        public static AlertDialog Press(string text)
+        {
+            bool Offers(AlertDialog dialog) => dialog.Buttons.Values.Contains(text) || dialog.Items.Contains(text);
+            WaitUntil(() => Host.Alerts.Any(Offers));
+            var shown = Host.Alerts.Last(Offers);
+            shown.Press(text);
+            Host.RunPending();
+            return shown;
         }
 
         /// <summary>

@@ -15,8 +15,8 @@ using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
+using Host = Android.App.Host;
 
 namespace FleetView.Tests
 {
@@ -25,7 +25,7 @@ namespace FleetView.Tests
     /// unassigned orders, order details and assigning an order to a route; then the Dispatch
     /// licence gate, and moves that fail in Normal mode.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class DispatchJobTests
     {
         /// <summary>
@@ -41,12 +41,12 @@ namespace FleetView.Tests
             var details = await ShowStop(route, stop);
 
             await details.SuggestRouteCommand.ExecuteAsync(null);
-            var suggestions = await ShowSuggestions();
+            var suggestions = ShowSuggestions();
             var target = suggestions.ItemList.First();
-            AnswerActionSheets(ProjectResources.AssignStopCaption);
             suggestions.SelectedItem = target;
+            AppHost.Press(ProjectResources.AssignStopCaption);
 
-            AppHost.WaitUntil(() => Top() is StopListPage);
+            AppHost.WaitUntil(() => Top() is StopListPage list && !list.ViewModel.Loading);
             Assert.True(stop.IsCancelled);
             var moved = (await TypeRegistry.Resolve<IRouteStore>().Get(target.RouteEntityKey)).Value.Stops;
             Assert.Contains(moved, s => !s.IsCancelled && s.StopActions != null && s.StopActions.Select(a => a.TaskEntityKey).SequenceEqual(tasks));
@@ -54,8 +54,8 @@ namespace FleetView.Tests
 
         /// <summary>
         /// J20: removing a stop of a running route opens the removal page; with its orders
-        /// unassigned the stop is cancelled, its orders wait for a route again and the page
-        /// closes.
+        /// unassigned the stop is cancelled, its orders wait for a route again and the user is
+        /// back on the stop list.
         /// </summary>
         [Fact]
         public async Task RemovingAStopUnassignsItsOrders()
@@ -71,7 +71,8 @@ namespace FleetView.Tests
             removal.ShouldUnassignOrders = true;
             await removal.ConfirmRemoveStopCommand.ExecuteAsync(null);
 
-            Assert.IsNotType<RemoveStopPage>(Top());
+            var stops = Assert.IsType<StopListPage>(Top()).ViewModel;
+            AppHost.WaitUntil(() => !stops.Loading);
             Assert.True(stop.IsCancelled);
             var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
             Assert.Equal(OrderState.Unassigned, order.State);
@@ -89,7 +90,7 @@ namespace FleetView.Tests
                 .First(o => o.PrimaryTask.CancelSource == ManipulationSource.MobileDevice);
             var list = new CancelledOrderListViewModel();
             Application.Current.MainPage = new NavigationPage(new CancelledOrderListPage(list));
-            await list.Initialize();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
 
             await list.OpenFiltersCommand.ExecuteAsync(null);
             var filters = ((CancelledOrderListFilterPage)Top()).ViewModel;
@@ -111,8 +112,7 @@ namespace FleetView.Tests
             await StartDemo();
             var list = new UnassignedOrderListViewModel();
             Application.Current.MainPage = new NavigationPage(new UnassignedOrderListPage(list));
-            await list.Initialize();
-            await list.Refresh();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
             Assert.Contains(list.ItemList, i => i.Data.Type != OrderType.Pickup);
             Assert.All(list.ItemList, i => Assert.Equal(OrderState.Unassigned, i.Data.State));
 
@@ -142,7 +142,7 @@ namespace FleetView.Tests
             var details = new OrderDetailsViewModel(order.EntityKey);
             Application.Current.MainPage = new NavigationPage(new OrderDetailsPage(details));
 
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
 
             Assert.Equal(order.Tasks.Count, details.Tasks.Count);
             var task = details.Tasks.Single(t => t.Task.EntityKey == taskKey);
@@ -164,22 +164,21 @@ namespace FleetView.Tests
             await StartDemo();
             var orders = new UnassignedOrderListViewModel();
             Application.Current.MainPage = new NavigationPage(new UnassignedOrderListPage(orders));
-            await orders.Initialize();
-            await orders.Refresh();
+            AppHost.WaitUntil(() => orders.ItemList.Any() && !orders.Loading);
             var order = orders.ItemList.First().Data;
             await orders.SelectItemCommand.ExecuteAsync(orders.ItemList.First());
             var details = ((OrderDetailsPage)Top()).ViewModel;
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
 
             await details.AssignOrderCommand.ExecuteAsync(null);
             var routes = ((RouteListForOrderAssignmentPage)Top()).ViewModel;
-            await routes.Initialize();
-            await routes.Refresh();
+            AppHost.WaitUntil(() => routes.ItemList.Any() && !routes.Loading);
             var route = routes.ItemList.First().Data;
-            AnswerActionSheets(OrderPlacementType.Last.ToLocalizedString());
-            await routes.SelectItemCommand.ExecuteAsync(routes.ItemList.First());
+            var select = routes.SelectItemCommand.ExecuteAsync(routes.ItemList.First());
+            AppHost.Press(OrderPlacementType.Last.ToLocalizedString());
 
-            AppHost.WaitUntil(() => Top() is UnassignedOrderListPage);
+            await select;
+            Assert.IsType<UnassignedOrderListPage>(Top());
             Assert.Equal(OrderState.Dispatched, order.State);
             Assert.Equal(route.EntityKey, order.PrimaryTask.RouteEntityKey);
             Assert.Contains(route.Stops, s => s.StopActions?.Any(a => a.TaskEntityKey == order.PrimaryTask.EntityKey) == true);
@@ -216,21 +215,19 @@ namespace FleetView.Tests
             await using var server = await StartNormal();
             var (route, stop) = await RunningStop();
             await (await ShowStop(route, stop)).SuggestRouteCommand.ExecuteAsync(null);
-            var suggestions = await ShowSuggestions();
+            var suggestions = ShowSuggestions();
             await TypeRegistry.Resolve<IRouteStore>().MoveStop(stop, route, suggestions.ItemList.First());
-            ChooseFirst(suggestions, ProjectResources.AssignStopCaption);
-            Assert.Contains(AppHost.Dialog.Shown, m => m.Contains(ProjectResources.RouteStopAssignmentFailure));
+            ChooseFirst(suggestions, ProjectResources.AssignStopCaption, ProjectResources.RouteStopAssignmentFailure);
 
             var orders = TypeRegistry.Resolve<IOrderStore>();
             var order = (await orders.GetAll()).Value.First(o => o.State == OrderState.Unassigned);
             var details = new OrderDetailsViewModel(order.EntityKey);
             Application.Current.MainPage = new NavigationPage(new OrderDetailsPage(details));
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
             await details.SuggestRouteCommand.ExecuteAsync(null);
-            suggestions = await ShowSuggestions();
+            suggestions = ShowSuggestions();
             await orders.AssignOrder(details.Entity, suggestions.ItemList.First().RouteEntityKey, OrderPlacementType.Last);
-            ChooseFirst(suggestions, ProjectResources.AssignOrderCaption);
-            Assert.Contains(AppHost.Dialog.Shown, m => m.Contains(ProjectResources.RouteOrderAssignmentFailure));
+            ChooseFirst(suggestions, ProjectResources.AssignOrderCaption, ProjectResources.RouteOrderAssignmentFailure);
         }
 
         /// <summary>
@@ -239,7 +236,7 @@ namespace FleetView.Tests
         /// </summary>
         internal static async Task StartDemo()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             Application.Current = AppHost.Start();
@@ -263,7 +260,7 @@ namespace FleetView.Tests
         {
             var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await server.StartAsync();
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
@@ -278,40 +275,27 @@ namespace FleetView.Tests
             return server;
         }
 
-        private static readonly object SheetAnswers = new object();
-
-        /// <summary>
-        /// Answers the action sheets the app shows from now on with the given button, as a tap on
-        /// it would. The main page counts as shown on a screen, so its sheets are sent at once.
-        /// </summary>
-        internal static void AnswerActionSheets(string button)
-        {
-            typeof(VisualElement).GetProperty(nameof(VisualElement.IsPlatformEnabled)).SetValue(Application.Current.MainPage, true);
-            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(SheetAnswers, Page.ActionSheetSignalName);
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(SheetAnswers, Page.ActionSheetSignalName,
-                (page, sheet) => sheet.SetResult(button));
-        }
-
         /// <summary>
         /// The page on top of the app's navigation.
         /// </summary>
         internal static Page Top() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
 
-        private static async Task<SuggestedRouteListViewModel> ShowSuggestions()
+        private static SuggestedRouteListViewModel ShowSuggestions()
         {
             var suggestions = ((SuggestedRouteListPage)Top()).ViewModel;
-            await suggestions.Initialize();
+            AppHost.WaitUntil(() => suggestions.IsInitialized);
             return suggestions;
         }
 
         /// <summary>
-        /// Taps the first suggestion and the given button on the sheet it opens; the page stays.
+        /// Taps the first suggestion and the given button on the sheet it opens; the page stays
+        /// and an alert tells the failure.
         /// </summary>
-        private static void ChooseFirst(SuggestedRouteListViewModel suggestions, string button)
+        private static void ChooseFirst(SuggestedRouteListViewModel suggestions, string button, string failure)
         {
-            AnswerActionSheets(button);
             suggestions.SelectedItem = suggestions.ItemList.First();
-            AppHost.WaitUntil(() => !suggestions.Loading);
+            AppHost.Press(button);
+            AppHost.WaitUntil(() => !suggestions.Loading && Host.Alerts.Any(a => a.Message.Contains(failure)));
             Assert.IsType<SuggestedRouteListPage>(Top());
         }
 
@@ -334,10 +318,10 @@ namespace FleetView.Tests
         {
             var stops = new StopListRootViewModel(route);
             Application.Current.MainPage = new NavigationPage(new StopListPage(stops));
-            await stops.Initialize();
+            AppHost.WaitUntil(() => stops.IsInitialized);
             await stops.OnStopSelected(stop);
             var details = ((StopDetailsPage)Top()).ViewModel;
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
             return details;
         }
     }

@@ -18,7 +18,7 @@ namespace FleetView.Tests
     /// The way into the app and out of it on the planned-routes demo, walked through the pages the
     /// app opens: demo entry, region context, dashboard and log out.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class EntryJobTests
     {
         /// <summary>
@@ -102,7 +102,7 @@ namespace FleetView.Tests
         /// </summary>
         private static async Task<NavigationPage> EnterDemo()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             var navigation = Start();
@@ -141,7 +141,7 @@ namespace FleetView.Tests
         /// </summary>
         private static async Task<NavigationPage> StartSignedIn()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             Start();

@@ -12,10 +12,11 @@ using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
 using Xunit;
+using Host = Android.App.Host;
 
 namespace FleetView.Tests
 {
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class JobRuleTests
     {
         /// <summary>
@@ -38,13 +39,12 @@ namespace FleetView.Tests
 
             var equipment = route.Equipment.First();
             equipment.LastKnownPosition = null;
-            var platform = PlatformRecorder.Install();
             new FleetOverviewMapViewModel(new[] { equipment }).SelectedEquipmentListItem = equipment;
-            Assert.Empty(platform.Opened);
+            Assert.Empty(Host.OpenedUris);
 
             var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await server.StartAsync();
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
@@ -62,7 +62,8 @@ namespace FleetView.Tests
             await server.DisposeAsync();
             await dashboard.Refresh();
             await dashboard.Refresh();
-            Assert.Equal(new[] { ProjectResources.CannotRetrieveDashboardMetrics }, AppHost.Dialog.Shown);
+            Host.RunPending();
+            Assert.Equal(new[] { ProjectResources.CannotRetrieveDashboardMetrics }, Host.Alerts.Select(a => a.Message));
             Assert.NotEmpty(dashboard.Items);
             Assert.DoesNotContain(dashboard.Items, i => i.HasChartData);
         }

@@ -20,7 +20,7 @@ namespace FleetView.Tests
     /// The route, stop, exception and order status jobs on the planned-routes demo, driven through
     /// their view models and the pages they open.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class ListAndDetailsJobTests
     {
         /// <summary>
@@ -179,7 +179,7 @@ namespace FleetView.Tests
         /// </summary>
         private static async Task StartDemo()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             AppHost.Start();

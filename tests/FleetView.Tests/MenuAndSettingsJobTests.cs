@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
+using Android.Content;
 using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
 using Fenrario.Mobile.FleetView.Models;
@@ -13,8 +13,8 @@ using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Util;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
+using Host = Android.App.Host;
 
 namespace FleetView.Tests
 {
@@ -22,7 +22,7 @@ namespace FleetView.Tests
     /// The menu's jobs on the planned-routes demo (links, dashboard settings and default page,
     /// report an issue, usage tracking) and the dashboard's refresh on resume and on its timer.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class MenuAndSettingsJobTests
     {
         /// <summary>
@@ -32,22 +32,20 @@ namespace FleetView.Tests
         [Fact]
         public async Task PrivacyPolicyAndHelpOpenTheirLinks()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             var login = (LoginPage)((NavigationPage)(Application.Current = AppHost.Start()).MainPage).CurrentPage;
-            var loginPlatform = PlatformRecorder.Install();
             await login.ViewModel.OpenPrivacyPolicyCommand.ExecuteAsync(null);
+            var privacy = new Uri(DoNotTranslate.PrivacyPolicyUrl);
+            Assert.Equal(new[] { privacy }, Host.OpenedUris);
 
             var menu = (await DemoSession.OpenMenu()).ViewModel;
-            var platform = PlatformRecorder.Install();
             await ((IAsyncCommand)menu.ShowHelpCommand).ExecuteAsync(null);
             await menu.ShowPrivacyPolicyCommand.ExecuteAsync(null);
 
-            var privacy = new Uri(DoNotTranslate.PrivacyPolicyUrl);
-            Assert.Equal(new[] { privacy }, loginPlatform.Opened);
-            Assert.Equal(privacy, platform.Opened[1]);
-            var help = platform.Opened[0];
+            Assert.Equal(privacy, Host.OpenedUris[1]);
+            var help = Host.OpenedUris[0];
             Assert.Equal(ApplicationSettings.ApexConfiguration.HelpHost, help.Host);
             Assert.Contains($"/{ApplicationSettings.ServerVersion:0.0}/", help.AbsolutePath);
         }
@@ -94,9 +92,9 @@ namespace FleetView.Tests
 
             menu.ReportIssueCommand.Execute(null);
 
-            var mail = Assert.Single(AppHost.Email.Sent);
-            Assert.Equal(new[] { "android.support@helpdesk.example" }, mail.To);
-            Assert.Contains("App Initialize", File.ReadAllText(Assert.Single(mail.Files)));
+            var mail = (Intent)Assert.Single(Host.StartedIntents, i => i.Action == Intent.ActionChooser).Extras[Intent.ExtraIntent];
+            Assert.Equal(new[] { "android.support@helpdesk.example" }, mail.Extras[Intent.ExtraEmail]);
+            Assert.Contains("App Initialize", File.ReadAllText(((Android.Net.Uri)mail.Extras[Intent.ExtraStream]).Path));
         }
 
         /// <summary>
@@ -108,18 +106,17 @@ namespace FleetView.Tests
         {
             var page = await DemoSession.OpenMenu();
             var toggle = DemoSession.Descendants(page).OfType<Switch>().Single();
-            AppHost.Analytics.Calls.Clear();
 
-            AppHost.Dialog.Confirm = false;
             toggle.IsToggled = false;
+            Assert.Equal(ProjectResources.UserTrackingConfirmDisable, AppHost.Press(ProjectResources.UserTrackingLeave).Message);
             Assert.True(toggle.IsToggled);
             Assert.Equal(UserTrackingMode.Full, ApplicationSettings.UserTrackingMode);
 
-            AppHost.Dialog.Confirm = true;
+            var (starts, stops) = (AppHost.AnalyticsCalls("start"), AppHost.AnalyticsCalls("stop"));
             toggle.IsToggled = false;
+            Assert.Equal(ProjectResources.UserTrackingConfirmDisable, AppHost.Press(ProjectResources.UserTrackingDisable).Message);
             Assert.Equal(UserTrackingMode.Disabled, ApplicationSettings.UserTrackingMode);
-            Assert.Equal(new[] { "Disabled False" }, AppHost.Analytics.Calls);
-            Assert.Equal(2, AppHost.Dialog.Shown.Count(m => m == ProjectResources.UserTrackingConfirmDisable));
+            Assert.Equal((starts, stops + 1), (AppHost.AnalyticsCalls("start"), AppHost.AnalyticsCalls("stop")));
         }
 
         /// <summary>
@@ -130,7 +127,6 @@ namespace FleetView.Tests
         public async Task DashboardRefreshesOnResumeAndOnItsTimerAfterTheInterval()
         {
             await DemoSession.SignIn();
-            var platform = PlatformRecorder.Install();
             var dashboard = DemoSession.ShowDashboard();
             var stale = DateTime.Now.AddMinutes(-6);
 
@@ -141,8 +137,7 @@ namespace FleetView.Tests
             AppHost.WaitUntil(() => !dashboard.ViewModel.Loading);
 
             dashboard.ViewModel.LastRefreshTime = stale;
-            Assert.True(Assert.Single(platform.Timers)());
-            Assert.True(dashboard.ViewModel.LastRefreshTime > stale);
+            AppHost.WaitUntil(() => dashboard.ViewModel.LastRefreshTime > stale);
         }
     }
 
@@ -159,7 +154,7 @@ namespace FleetView.Tests
         /// </summary>
         public static async Task SignIn()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             AppHost.Start();
@@ -195,47 +190,11 @@ namespace FleetView.Tests
             await SignIn();
             await ((DashboardPage)CurrentPage).ViewModel.ShowMenuCommand.ExecuteAsync(null);
             var menu = (MenuPage)CurrentPage;
-            await menu.ViewModel.Initialize();
+            AppHost.WaitUntil(() => menu.ViewModel.IsInitialized);
             return menu;
         }
 
         public static IEnumerable<Element> Descendants(Element element)
             => ((IElementController)element).LogicalChildren.SelectMany(c => new[] { c }.Concat(Descendants(c)));
-    }
-
-    /// <summary>
-    /// Wraps the Xamarin.Forms platform services of the running app, recording the links the app
-    /// opens and the timers it starts.
-    /// </summary>
-    public class PlatformRecorder : DispatchProxy
-    {
-        private IPlatformServices _platform;
-
-        public List<Uri> Opened { get; } = new List<Uri>();
-
-        public List<Func<bool>> Timers { get; } = new List<Func<bool>>();
-
-        public static PlatformRecorder Install()
-        {
-            var proxy = Create<IPlatformServices, PlatformRecorder>();
-            var recorder = (PlatformRecorder)(object)proxy;
-            recorder._platform = Device.PlatformServices;
-            Device.PlatformServices = proxy;
-            return recorder;
-        }
-
-        protected override object Invoke(MethodInfo method, object[] args)
-        {
-            if (method.Name == nameof(IPlatformServices.OpenUriAction))
-            {
-                Opened.Add((Uri)args[0]);
-            }
-            else if (method.Name == nameof(IPlatformServices.StartTimer))
-            {
-                Timers.Add((Func<bool>)args[1]);
-            }
-
-            return method.Invoke(_platform, args);
-        }
     }
 }

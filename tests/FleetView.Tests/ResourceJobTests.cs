@@ -15,7 +15,7 @@ namespace FleetView.Tests
     /// <summary>
     /// Acknowledging exceptions, and the worker and equipment jobs, on the planned-routes demo.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class ResourceJobTests
     {
         /// <summary>
@@ -29,12 +29,11 @@ namespace FleetView.Tests
             var route = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value.First(r => r.UnacknowledgedExceptionCount > 1);
             var details = new RouteDetailsViewModel(route.EntityKey);
             Application.Current.MainPage = new NavigationPage(new RouteDetailsPage(details));
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
             var header = details.HeaderViewModel;
             details.ShowExceptionListCommand.Execute(null);
             var list = ((ResourceExceptionListPage)Top()).ViewModel;
-            await list.Initialize();
-            await list.Refresh();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
 
             await list.ToggleSelectionModeCommand.ExecuteAsync(null);
             Assert.All(list.ItemList, i => Assert.False(i.Data.IsAcknowledged));
@@ -57,8 +56,7 @@ namespace FleetView.Tests
             await StartDemo();
             var list = new WorkerListViewModel();
             Application.Current.MainPage = new NavigationPage(new WorkerListPage(list));
-            await list.Initialize();
-            await list.Refresh();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
             var all = list.ItemList.Count;
             Assert.Contains(list.ItemList, i => i.Data.CurrentRoute == null);
 
@@ -82,13 +80,12 @@ namespace FleetView.Tests
             await StartDemo();
             var list = new WorkerListViewModel();
             Application.Current.MainPage = new NavigationPage(new WorkerListPage(list));
-            await list.Initialize();
-            await list.Refresh();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
             var row = list.ItemList.First(i => i.Data.CurrentRoute != null && i.Data.HasDutyStatus);
 
             await list.SelectItemCommand.ExecuteAsync(row);
             var details = ((WorkerDetailsPage)Top()).ViewModel;
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
 
             Assert.Equal(row.Data.EntityKey, details.Entity.EntityKey);
             Assert.True(details.IsCompliance);
@@ -96,7 +93,7 @@ namespace FleetView.Tests
             Assert.Same(row.Data.CurrentEquipment, details.CurrentEquipment);
             await details.OpenRouteDetailsCommand.ExecuteAsync(null);
             var route = ((RouteDetailsPage)Top()).ViewModel;
-            await route.Initialize();
+            AppHost.WaitUntil(() => route.IsInitialized);
             Assert.Equal(row.Data.CurrentRoute.EntityKey, route.Entity.EntityKey);
         }
 
@@ -110,8 +107,7 @@ namespace FleetView.Tests
             await StartDemo();
             var list = new EquipmentListViewModel();
             Application.Current.MainPage = new NavigationPage(new EquipmentListPage(list));
-            await list.Initialize();
-            await list.Refresh();
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
             var all = list.ItemList.Count;
 
             await list.OpenFiltersCommand.ExecuteAsync(null);
@@ -126,18 +122,18 @@ namespace FleetView.Tests
 
             await list.ShowFleetOverviewMapCommand.ExecuteAsync(null);
             var fleet = ((FleetOverviewMapPage)Top()).ViewModel;
-            await fleet.Initialize();
+            AppHost.WaitUntil(() => fleet.IsInitialized);
             Assert.Equal(list.ItemList.Count(i => i.Data.LastKnownPosition != null), fleet.MapItems.Count);
             await Top().Navigation.PopAsync();
 
             var equipment = list.ItemList.First(i => i.Data.HasLastKnownPosition).Data;
             await list.SelectItemCommand.ExecuteAsync(list.ItemList.First(i => i.Data == equipment));
             var details = ((EquipmentDetailsPage)Top()).ViewModel;
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
             Assert.Same(equipment, details.Entity);
             await details.ShowEntityPositionCommand.ExecuteAsync(null);
             var map = ((EquipmentDetailsMapPage)Top()).ViewModel;
-            await map.Initialize();
+            AppHost.WaitUntil(() => map.IsInitialized);
             Assert.Same(equipment, ((IMapItem<Equipment>)map.MapItems.Single()).Data);
         }
     }

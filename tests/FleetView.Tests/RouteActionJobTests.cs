@@ -7,8 +7,8 @@ using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
+using Host = Android.App.Host;
 
 namespace FleetView.Tests
 {
@@ -16,7 +16,7 @@ namespace FleetView.Tests
     /// What a dispatcher does with routes on the planned-routes demo: favourites, directions,
     /// calling the drivers and the route's optimisation settings.
     /// </summary>
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class RouteActionJobTests
     {
         /// <summary>
@@ -48,12 +48,11 @@ namespace FleetView.Tests
         public async Task DirectionsOpenMapsAtTheRoutePosition()
         {
             var details = await OpenRoute(r => r.LastKnownPosition != null);
-            var platform = PlatformRecorder.Install();
 
             await details.NavigateToEntityCommand.ExecuteAsync(null);
 
             var position = details.Entity.LastKnownPosition;
-            var link = Assert.Single(platform.Opened);
+            var link = Assert.Single(Host.OpenedUris);
             Assert.Equal("www.google.com", link.Host);
             Assert.Contains($"destination={position.DecimalLatitude},{position.DecimalLongitude}", link.Query);
         }
@@ -67,26 +66,14 @@ namespace FleetView.Tests
         {
             var details = await OpenRoute(r => r.Workers?.Count == 1);
             details.Entity.Workers.Add(new Worker { FirstName = "Ann", LastName = "Lee", ContactNumber = "555-9876" });
-            var platform = PlatformRecorder.Install();
-            ActionSheetArguments sheet = null;
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, arguments) =>
-            {
-                sheet = arguments;
-                arguments.SetResult(arguments.Buttons.Single(b => b.Contains("Lee")));
-            });
-            Application.Current.MainPage.IsPlatformEnabled = true;
 
-            try
-            {
-                await ((IAsyncCommand)details.HeaderViewModel.ContactWorkersCommand).ExecuteAsync(null);
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
-            }
+            var call = ((IAsyncCommand)details.HeaderViewModel.ContactWorkersCommand).ExecuteAsync(null);
+            var sheet = Assert.Single(Host.Alerts);
+            Assert.Equal(2, sheet.Items.Count);
+            AppHost.Press(sheet.Items.Single(i => i.Contains("Lee")));
+            await call;
 
-            Assert.Equal(2, sheet.Buttons.Count());
-            Assert.Equal(new Uri("tel:555-9876"), Assert.Single(platform.Opened));
+            Assert.Equal(new Uri("tel:555-9876"), Assert.Single(Host.OpenedUris));
         }
 
         /// <summary>
@@ -113,7 +100,7 @@ namespace FleetView.Tests
             {
                 await ((IAsyncCommand)details.ShowRouteOptimizationSettingsCommand).ExecuteAsync(null);
                 var page = Assert.IsType<RouteOptimizationSettingsPage>(DemoSession.CurrentPage);
-                await page.ViewModel.Initialize();
+                AppHost.WaitUntil(() => page.ViewModel.IsInitialized);
                 return page.ViewModel;
             }
         }
@@ -127,7 +114,7 @@ namespace FleetView.Tests
             var route = (await TypeRegistry.Resolve<IRouteStore>().GetAll()).Value.First(predicate);
             var details = new RouteDetailsViewModel(route.EntityKey);
             await Application.Current.MainPage.Navigation.PushAsync(new RouteDetailsPage(details));
-            await details.Initialize();
+            AppHost.WaitUntil(() => details.IsInitialized);
             return details;
         }
     }

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace FleetView.Tests
 {
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class StartUpTests
     {
         /// <summary>
@@ -25,9 +25,9 @@ namespace FleetView.Tests
         /// turns usage tracking on when it was never set.
         /// </summary>
         [Fact]
-        public void StartClearsOldLogsAndFavouritesAndTurnsTrackingOn()
+        public async Task StartClearsOldLogsAndFavouritesAndTurnsTrackingOn()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
 
@@ -64,7 +64,7 @@ namespace FleetView.Tests
         [Fact]
         public async Task SessionFavouritesAndSettingsSurviveARestart()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
             AppHost.Start();
@@ -95,9 +95,9 @@ namespace FleetView.Tests
         /// second Disabled only warns.
         /// </summary>
         [Fact]
-        public void TrackingModesStartAndStopTheAnalyticsSdk()
+        public async Task TrackingModesStartAndStopTheAnalyticsSdk()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             var analytics = Assert.IsType<MeldarexAnalytics>(TypeRegistry.Resolve<IAnalytics>());
             var starts = AppHost.AnalyticsCalls("start");

@@ -99,13 +99,20 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>Pumps until nothing is due and nothing is queued within the given quiet time, or until the limit.</summary>
+		/// <summary>
+		/// Pumps until nothing is due and nothing is queued within the given quiet time, and no async
+		/// method started on the main thread is still running, or until the limit.
+		/// </summary>
 		public static void RunUntilIdle (TimeSpan quiet, TimeSpan limit)
 		{
 			var end = DateTime.UtcNow + limit;
 			while (DateTime.UtcNow < end) {
 				RunPending ();
 				lock (gate) {
+					if (((MainQueueContext) SynchronizationContext).Running > 0) {
+						Monitor.Wait (gate, quiet);
+						continue;
+					}
 					var horizon = DateTime.UtcNow + quiet;
 					if (!queue.Any (q => q.due <= horizon)) {
 						Monitor.Wait (gate, quiet);
@@ -133,10 +140,17 @@ namespace Android.App
 		}
 
 		/// <summary>A synchronization context that posts to the main queue, for a host that wants awaits to come back to it.</summary>
-		public static SynchronizationContext SynchronizationContext { get; } = new MainQueueContext ();
+		public static SynchronizationContext SynchronizationContext { get; private set; } = new MainQueueContext ();
 
 		sealed class MainQueueContext : SynchronizationContext
 		{
+			/// <summary>Async void methods started on the main thread and not yet finished.</summary>
+			internal int Running;
+
+			public override void OperationStarted () => Interlocked.Increment (ref Running);
+
+			public override void OperationCompleted () => Interlocked.Decrement (ref Running);
+
 			public override void Post (SendOrPostCallback d, object state) => Host.Post (() => d (state));
 
 			public override void Send (SendOrPostCallback d, object state)
@@ -158,7 +172,8 @@ namespace Android.App
 
 		/// <summary>
 		/// Forgets everything the system holds (queued work, activities without running their
-		/// lifecycle, dialogs, intents, links, scanned files, granted permissions, the main thread),
+		/// lifecycle, dialogs, intents, links, scanned files, granted permissions, the main thread and
+		/// the async methods running on it),
 		/// so a test starts from a fresh device.
 		/// </summary>
 		public static void Reset ()
@@ -171,6 +186,7 @@ namespace Android.App
 				opened_uris.Clear ();
 				scanned_files.Clear ();
 				granted_permissions.Clear ();
+				SynchronizationContext = new MainQueueContext ();
 				MainThreadId = 0;
 			}
 		}

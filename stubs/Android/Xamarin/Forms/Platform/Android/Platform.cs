@@ -1,13 +1,14 @@
 // Stands in for Xamarin.Forms.Platform.Android's Platform and PopupManager, without drawing:
 // the page on screen (the main page, or the top modal page) and the pages it shows are marked
 // platform-enabled, laid out at the screen size and sent Appearing/Disappearing as navigation
-// moves; views with an exported renderer get it (made with the activity as context);
-// DisplayAlert and DisplayActionSheet show Android AlertDialogs (Android.App.Host.Alerts) whose
-// buttons complete them.
+// moves, a popped page leaving when its transition ends on the main queue; views with an exported
+// renderer get it (made with the activity as context); DisplayAlert and DisplayActionSheet of its
+// own pages show Android AlertDialogs (Android.App.Host.Alerts) whose buttons complete them.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Content;
 using Xamarin.Forms.Internals;
 using AlertDialog = Android.App.AlertDialog;
@@ -155,6 +156,7 @@ namespace Xamarin.Forms.Platform.Android
 				navigation.Pushed += OnPushed;
 				navigation.Popped += OnPopped;
 				navigation.PoppedToRoot += OnPopped;
+				((INavigationPageController) navigation).PopRequested += OnPopRequested;
 			}
 			if (element is Page page && page.Parent is Application) {
 				page.DescendantAdded -= OnDescendantAdded;
@@ -184,6 +186,17 @@ namespace Xamarin.Forms.Platform.Android
 			}
 		}
 
+		/// <summary>As the renderer's fragment transition, the pop ends on a timer: the caller goes on first.</summary>
+		void OnPopRequested (object sender, NavigationRequestedEventArgs e)
+		{
+			var ended = new TaskCompletionSource<bool> ();
+			Device.StartTimer (TimeSpan.FromMilliseconds (1), () => {
+				ended.TrySetResult (true);
+				return false;
+			});
+			e.Task = ended.Task;
+		}
+
 		void OnPopped (object sender, NavigationEventArgs e)
 		{
 			var navigation = (NavigationPage) sender;
@@ -198,6 +211,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		void OnAlert (Page sender, AlertArguments arguments)
 		{
+			if (sender.Platform != this)
+				return;
 			var builder = new AlertDialog.Builder (context)
 				.SetTitle (arguments.Title)
 				.SetMessage (arguments.Message)
@@ -210,6 +225,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		void OnActionSheet (Page sender, ActionSheetArguments arguments)
 		{
+			if (sender.Platform != this)
+				return;
 			var items = arguments.Buttons?.ToArray () ?? new string [0];
 			var builder = new AlertDialog.Builder (context)
 				.SetTitle (arguments.Title)
