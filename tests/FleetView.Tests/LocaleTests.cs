@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Android.Content;
 using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.Models;
@@ -11,7 +12,7 @@ using Host = Android.App.Host;
 
 namespace FleetView.Tests
 {
-    [Collection(AppCollection.Name)]
+    [Collection(AppCollection.Name), OnMainThread]
     public class LocaleTests
     {
         /// <summary>
@@ -19,9 +20,9 @@ namespace FleetView.Tests
         /// culture and rebuilds the main page.
         /// </summary>
         [Fact]
-        public void LocaleChangeSetsTheCultureAndRebuildsTheMainPage()
+        public async Task LocaleChangeSetsTheCultureAndRebuildsTheMainPage()
         {
-            AppHost.Reset();
+            await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             Application.Current = AppHost.Start();
