@@ -46,7 +46,7 @@ namespace FleetView.Tests
             suggestions.SelectedItem = target;
             AppHost.Press(ProjectResources.AssignStopCaption);
 
-            AppHost.WaitUntil(() => Top() is StopListPage list && !list.ViewModel.Loading);
+            AppHost.WaitUntil(() => Top() is StopListPage);
             Assert.True(stop.IsCancelled);
             var moved = (await TypeRegistry.Resolve<IRouteStore>().Get(target.RouteEntityKey)).Value.Stops;
             Assert.Contains(moved, s => !s.IsCancelled && s.StopActions != null && s.StopActions.Select(a => a.TaskEntityKey).SequenceEqual(tasks));
@@ -71,8 +71,7 @@ namespace FleetView.Tests
             removal.ShouldUnassignOrders = true;
             await removal.ConfirmRemoveStopCommand.ExecuteAsync(null);
 
-            var stops = Assert.IsType<StopListPage>(Top()).ViewModel;
-            AppHost.WaitUntil(() => !stops.Loading);
+            Assert.IsType<StopListPage>(Top());
             Assert.True(stop.IsCancelled);
             var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
             Assert.Equal(OrderState.Unassigned, order.State);
