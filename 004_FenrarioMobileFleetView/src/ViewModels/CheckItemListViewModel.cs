@@ -201,8 +201,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
         public IEnumerable<CheckItemWrapperViewModel<T>> CheckItems
         {
-            // While a search is active only matching wrappers are listed, and CheckedItemsSet
-            // reads this filtered view.
+            // While a search is active only matching wrappers are listed; CheckedItemsSet still
+            // reads every wrapper.
             get => ApplyFilter ? _filteredCheckItems : _allCheckItems;
             set => SetProperty(ref _filteredCheckItems, value);
         }
@@ -232,7 +232,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             {
                 var set = new HashSet<T>();
 
-                foreach (var ci in CheckItems)
+                foreach (var ci in _allCheckItems)
                 {
                     if (ci.Checked)
                     {
