@@ -52,6 +52,9 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                                                         break;
                                         }
 
+                                        if (_selectedDateRangePreset != OrderDateRangePreset.Custom)
+                                                SetFilterProperty(CurrentFilters, f => f.MaxDate, null, nameof(MaxDate));
+
                                         OnPropertyChanged(nameof(ShowDatePickers));
                                 }
                         }
