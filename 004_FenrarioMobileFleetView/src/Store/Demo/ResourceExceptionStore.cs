@@ -85,7 +85,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 {
                     exceptions = exceptions.Where(e =>
                        e.Equipment != null && (e.Equipment.Identifier.Contains(filters.EquipmentIdOrDescription, StringComparison.InvariantCultureIgnoreCase) ||
-                                               e.Equipment.Description.Contains(filters.EquipmentIdOrDescription, StringComparison.InvariantCultureIgnoreCase)));
+                                               e.Equipment.Description?.Contains(filters.EquipmentIdOrDescription, StringComparison.InvariantCultureIgnoreCase) == true));
                 }
 
                 // filter out by worker id/ name
