@@ -150,6 +150,29 @@ namespace FleetView.Tests
         }
 
         /// <summary>
+        /// J21: an equipment id typed on the filter page leaves that equipment's exceptions (demo
+        /// equipment has no description).
+        /// </summary>
+        [Fact]
+        public async Task ExceptionFilterByEquipmentText()
+        {
+            await StartDemo();
+            var list = new ResourceExceptionListViewModel();
+            var navigation = new NavigationPage(new ResourceExceptionListPage(list));
+            await list.Initialize();
+            await list.Refresh();
+            var equipment = list.ItemList.First(i => i.Data.Equipment != null).Data.Equipment;
+
+            await list.OpenFiltersCommand.ExecuteAsync(null);
+            var filters = ((ResourceExceptionListFilterPage)navigation.CurrentPage).ViewModel;
+            filters.EquipmentIdOrDescription = equipment.Identifier;
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            AppHost.WaitUntil(() => !list.Loading && list.ItemList.All(i => i.Data.Equipment?.Identifier == equipment.Identifier));
+            Assert.NotEmpty(list.ItemList);
+        }
+
+        /// <summary>
         /// J23: Apply waits for a text field; an order id then lists that order.
         /// </summary>
         [Fact]
@@ -171,6 +194,30 @@ namespace FleetView.Tests
             await list.Refresh();
             Assert.Contains(list.ItemList, i => i.Data.EntityKey == order.EntityKey);
             Assert.All(list.ItemList, i => Assert.Contains(order.Identifier, i.Data.Identifier));
+        }
+
+        /// <summary>
+        /// J23: a date preset chosen after a custom range that ended yesterday has no end date.
+        /// </summary>
+        [Fact]
+        public async Task OrderStatusPresetAfterACustomRangeHasNoEndDate()
+        {
+            await StartDemo();
+            var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value
+                .First(o => o.BeginDate >= System.DateTime.Today);
+            var filters = new OrderStatusFiltersViewModel();
+            var navigation = new NavigationPage(new OrderStatusFilterPage(filters));
+            filters.OrderId = order.Identifier;
+            filters.SelectedDateRangePreset = OrderDateRangePreset.Custom;
+            filters.MaxDate = System.DateTime.Today.AddDays(-1);
+
+            filters.SelectedDateRangePreset = OrderDateRangePreset.LastWeek;
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            var list = ((OrderStatusListPage)navigation.CurrentPage).ViewModel;
+            await list.Initialize();
+            await list.Refresh();
+            Assert.Contains(list.ItemList, i => i.Data.EntityKey == order.EntityKey);
         }
 
         /// <summary>

@@ -136,5 +136,36 @@ namespace FleetView.Tests
             AppHost.WaitUntil(() => map.IsInitialized);
             Assert.Same(equipment, ((IMapItem<Equipment>)map.MapItems.Single()).Data);
         }
+
+        /// <summary>
+        /// J30: equipment types ticked under two searches in the type picker are all applied.
+        /// </summary>
+        [Fact]
+        public async Task EquipmentTypesTickedUnderSearchesAreAllApplied()
+        {
+            await StartDemo();
+            var list = new EquipmentListViewModel();
+            Application.Current.MainPage = new NavigationPage(new EquipmentListPage(list));
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
+
+            await list.OpenFiltersCommand.ExecuteAsync(null);
+            var filters = ((EquipmentListFilterPage)Top()).ViewModel;
+            AppHost.WaitUntil(() => filters.IsInitialized);
+            filters.OpenEquipmentTypePicker.Execute(null);
+            var types = filters.EquipmentTypeCheckList;
+            types.CheckedItems = new EquipmentType[0];
+            foreach (var search in new[] { "tractor", "trailer" })
+            {
+                types.FilterString = search;
+                AppHost.WaitUntil(() => types.CheckItems?.All(i => i.Title.Contains(search, System.StringComparison.OrdinalIgnoreCase)) == true);
+                types.CheckItems.First().Checked = true;
+            }
+            var ticked = types.CheckedItems.Select(t => t.EntityKey).ToArray();
+            await types.ApplySelectionCommand.ExecuteAsync(null);
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            AppHost.WaitUntil(() => !list.Loading && list.ItemList.All(i => ticked.Contains(i.Data.EquipmentType.EntityKey)));
+            Assert.Equal(ticked.OrderBy(k => k), list.ItemList.Select(i => i.Data.EquipmentType.EntityKey).Distinct().OrderBy(k => k));
+        }
     }
 }
