@@ -54,7 +54,7 @@ namespace FleetView.Tests
 
         /// <summary>
         /// J6: a start with a region context opens the dashboard, which shows a tile per item with
-        /// its charts; a tile opens its list.
+        /// its charts (exceptions by rule, the most frequent first); a tile opens its list.
         /// </summary>
         [Fact]
         public async Task DashboardShowsTilesThatOpenTheirLists()
@@ -69,6 +69,8 @@ namespace FleetView.Tests
             var routes = tiles.Single(t => t.Item == DashboardSettings.Routes);
             Assert.Equal(new[] { ProjectResources.RouteStateCaption, ProjectResources.TimeWindowsCaption },
                 routes.ChartData.Select(c => c.Title));
+            var byRule = tiles.Single(t => t.Item == DashboardSettings.Exceptions).ChartData.Last();
+            Assert.Equal(new double[] { 3, 3, 3, 2, 6 }, byRule.DataPoints.Select(p => p.Value));
 
             Descendants(page).OfType<Button>().First(b => b.Text == ProjectResources.RoutesCaption).SendClicked();
             AppHost.WaitUntil(() => navigation.CurrentPage is RouteListPage);

@@ -146,7 +146,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
 			var pairs = self.ResourceExceptionCountByRule
 				.Where(e => e.Value != 0)
-				.OrderBy(e => e.Value)
+				.OrderByDescending(e => e.Value)
 				.ToArray();
 
 			// Callers must handle a null result; it means no rule had a non-zero count, so no
