@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
@@ -42,19 +43,21 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// J15: directions open the maps link to the route's last known position.
+        /// J15: directions open the maps link to the route's last known position, written with a
+        /// decimal point on a device whose language writes a comma.
         /// </summary>
         [Fact]
         public async Task DirectionsOpenMapsAtTheRoutePosition()
         {
             var details = await OpenRoute(r => r.LastKnownPosition != null);
+            CultureInfo.CurrentCulture = new CultureInfo("fr-CA");
 
             await details.NavigateToEntityCommand.ExecuteAsync(null);
 
             var position = details.Entity.LastKnownPosition;
             var link = Assert.Single(Host.OpenedUris);
             Assert.Equal("www.google.com", link.Host);
-            Assert.Contains($"destination={position.DecimalLatitude},{position.DecimalLongitude}", link.Query);
+            Assert.Contains(FormattableString.Invariant($"destination={position.DecimalLatitude},{position.DecimalLongitude}"), link.Query);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Fenrario.Mobile.FleetView.Models.Mapping;
 
 namespace Fenrario.Mobile.FleetView.Util
@@ -11,11 +12,11 @@ namespace Fenrario.Mobile.FleetView.Util
         public Coordinate Coordinate { get; set; }
 
         /// <summary>
-        /// Coordinate must be set first; values are formatted with the current culture.
+        /// Coordinate must be set first; values are formatted with the invariant culture.
         /// </summary>
         public Uri BuildDirections()
         {
-            return new Uri(string.Format(UriFormat, Coordinate.DecimalLatitude, Coordinate.DecimalLongitude));
+            return new Uri(string.Format(CultureInfo.InvariantCulture, UriFormat, Coordinate.DecimalLatitude, Coordinate.DecimalLongitude));
         }
     }
 }
