@@ -62,7 +62,7 @@ namespace FleetView.Tests
 
         /// <summary>
         /// J16: with two drivers who can be called, an action sheet offers both and the one chosen
-        /// is dialled.
+        /// is dialled; when the first has no number, the other is dialled at once.
         /// </summary>
         [Fact]
         public async Task CallingTwoDriversOffersBothAndDialsTheChosenOne()
@@ -77,6 +77,9 @@ namespace FleetView.Tests
             await call;
 
             Assert.Equal(new Uri("tel:555-9876"), Assert.Single(Host.OpenedUris));
+            details.Entity.Workers.First().ContactNumber = null;
+            await ((IAsyncCommand)details.HeaderViewModel.ContactWorkersCommand).ExecuteAsync(null);
+            Assert.Equal(new[] { new Uri("tel:555-9876"), new Uri("tel:555-9876") }, Host.OpenedUris);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             string contactNumber = null;
 
             // With two or more callable workers the user picks one; with exactly one, the else
-            // branch dials the first worker in the list.
+            // branch dials that worker.
             if (Route.Workers.Count(w => w.ShouldEnableCallButton) > 1)
             {
                 var workerContacts = Route.Workers
@@ -74,9 +74,9 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             {
                 // If the worker has an association to this routemobiledevice
                 // and it has a contact number defined it takes precedence in call placement
-                contactNumber = string.IsNullOrEmpty(Route.Workers.FirstOrDefault()?.ContactNumber) 
+                contactNumber = string.IsNullOrEmpty(Route.Workers.FirstOrDefault(w => w.ShouldEnableCallButton)?.ContactNumber) 
                     ? Route.MobileDeviceIdentifier 
-                    : Route.Workers.First().ContactNumber;
+                    : Route.Workers.First(w => w.ShouldEnableCallButton).ContactNumber;
             }
 
             // A failure to open the dialer is logged rather than rethrown, so the command never
