@@ -38,9 +38,9 @@ namespace FleetView.Tests
         public async Task DisposeAsync() => await _server.DisposeAsync();
 
         /// <summary>
-        /// J1 on the server chosen on the About page: a wrong password shows its alert and stays on
-        /// the login page; the right one saves the session and the service URLs of the reply and
-        /// opens the region context.
+        /// J1 on the server chosen on the About page (J2: its address button then opens it): a wrong
+        /// password shows its alert and stays on the login page; the right one saves the session
+        /// and the service URLs of the reply and opens the region context.
         /// </summary>
         [Fact]
         public async Task SignInOnTheCustomServer()
@@ -54,6 +54,8 @@ namespace FleetView.Tests
             about.SelectedCustomScheme = Scheme.Http;
             about.CustomHost = new Uri(_root).Authority;
             await about.ApplyCommand.ExecuteAsync(null);
+            await new AboutViewModel().ServerAddressNavigateCommand.ExecuteAsync(null);
+            Assert.Equal(new Uri(_root + "/"), Assert.Single(Host.OpenedUris));
 
             login.UserName = "dispatcher@northwind.example";
             login.Password = "wrong";

@@ -76,8 +76,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 if (SelectedConfiguration != null)
                 {
                     // A malformed address is ignored without any message to the user.
-                    if (Uri.IsWellFormedUriString(SelectedConfiguration.ServiceUrlBase, UriKind.Absolute))
-                        await TypeRegistry.Resolve<IDevice>().OpenUri(SelectedConfiguration.ServiceUrlBase);
+                    if (Uri.IsWellFormedUriString(ServerAddressDisplay, UriKind.Absolute))
+                        await TypeRegistry.Resolve<IDevice>().OpenUri(ServerAddressDisplay);
                 }
             });
 
