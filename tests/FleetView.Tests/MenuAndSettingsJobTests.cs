@@ -98,8 +98,8 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// J10: switching tracking off asks first; cancelling sets the switch back on, confirming
-        /// turns tracking off in the settings and the analytics.
+        /// J10: switching tracking off asks first; cancelling (or Back) sets the switch back on,
+        /// confirming turns tracking off in the settings and the analytics.
         /// </summary>
         [Fact]
         public async Task TrackingOffAsksFirstAndCancelSetsTheSwitchBack()
@@ -111,6 +111,10 @@ namespace FleetView.Tests
             Assert.Equal(ProjectResources.UserTrackingConfirmDisable, AppHost.Press(ProjectResources.UserTrackingLeave).Message);
             Assert.True(toggle.IsToggled);
             Assert.Equal(UserTrackingMode.Full, ApplicationSettings.UserTrackingMode);
+            toggle.IsToggled = false;
+            AppHost.WaitUntil(() => Host.Alerts.Any());
+            Host.Alerts.Single().Cancel();
+            Assert.True(toggle.IsToggled);
 
             var (starts, stops) = (AppHost.AnalyticsCalls("start"), AppHost.AnalyticsCalls("stop"));
             toggle.IsToggled = false;

@@ -46,6 +46,7 @@ namespace Fenrario.Mobile.FleetView.Droid.DependencyImpl
                     .SetMessage(message)
                     .SetPositiveButton(confirmButtonText, new DialogActionListener(onConfirmed))
                     .SetNeutralButton(cancelButtonText, new DialogActionListener(onCancelled))
+                    .SetOnCancelListener(new DialogActionListener(onCancelled))
                     .Show();
             });
 
@@ -54,9 +55,10 @@ namespace Fenrario.Mobile.FleetView.Droid.DependencyImpl
     }
 
     /// <summary>
-    /// Adapts a managed Action to the Java click listener; a null action just closes the dialog.
+    /// Adapts a managed Action to the Java click and cancel listeners; a null action just closes
+    /// the dialog.
     /// </summary>
-    public class DialogActionListener : Java.Lang.Object, IDialogInterfaceOnClickListener
+    public class DialogActionListener : Java.Lang.Object, IDialogInterfaceOnClickListener, IDialogInterfaceOnCancelListener
     {
         private Action _action;
 
@@ -66,6 +68,11 @@ namespace Fenrario.Mobile.FleetView.Droid.DependencyImpl
         }
 
         public void OnClick(IDialogInterface dialog, [GeneratedEnum] int which)
+        {
+            _action?.Invoke();
+        }
+
+        public void OnCancel(IDialogInterface dialog)
         {
             _action?.Invoke();
         }

@@ -152,6 +152,8 @@ namespace Android.App
 				return this;
 			}
 
+			public Builder SetOnCancelListener (IDialogInterfaceOnCancelListener listener) => SetOnCancelListener ((o, e) => listener?.OnCancel (dialog));
+
 			Builder Button (int which, string text, Action<IDialogInterface, int> click)
 			{
 				dialog.buttons [which] = (text, click);

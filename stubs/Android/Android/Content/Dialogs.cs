@@ -1,5 +1,5 @@
-// Stands in for Mono.Android's dialog interfaces: the dialog a button was pressed on and the
-// listener told about it.
+// Stands in for Mono.Android's dialog interfaces: the dialog a button was pressed on (or Back
+// cancelled) and the listener told about it.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,6 +16,12 @@ namespace Android.Content
 	public interface IDialogInterfaceOnClickListener : IJavaObject, IJavaPeerable
 	{
 		void OnClick (IDialogInterface dialog, [GeneratedEnum] int which);
+	}
+
+	[Register ("android/content/DialogInterface$OnCancelListener", DoNotGenerateAcw = true)]
+	public interface IDialogInterfaceOnCancelListener : IJavaObject, IJavaPeerable
+	{
+		void OnCancel (IDialogInterface dialog);
 	}
 
 	public class DialogClickEventArgs : EventArgs
