@@ -32,6 +32,8 @@ namespace ApexServer
 
         public readonly object Lock = new object();
         public readonly List<DomainEntity> Entities = new List<DomainEntity>();
+        /// <summary>The customer of each user, by the user's key.</summary>
+        public readonly Dictionary<long, Customer> Customers = new Dictionary<long, Customer>();
         private readonly Dictionary<Guid, Session> _sessions = new Dictionary<Guid, Session>();
         private int _dayShift;
         private long _lastKey;
@@ -42,16 +44,21 @@ namespace ApexServer
         /// Each child of the root is an entity named by its data contract class; attributes are
         /// scalar properties, child elements are complex properties (arrays hold one element per
         /// item, named by its class). Every date in the file moves by the days between the root's
-        /// Today and the real today, so the data stays current.
+        /// Today and the real today, so the data stays current. A user belongs to the customer
+        /// listed before it.
         /// </summary>
         public static ApexData Load(string path)
         {
             var root = XDocument.Load(path).Root;
             var data = new ApexData();
             data._dayShift = (DateTime.UtcNow.Date - DateTime.Parse(root.Attribute("Today").Value, CultureInfo.InvariantCulture)).Days;
+            Customer customer = null;
             foreach (var element in root.Elements())
             {
-                data.Entities.Add((DomainEntity)data.Read(element, typeof(DomainEntity)));
+                var entity = (DomainEntity)data.Read(element, typeof(DomainEntity));
+                if (entity is Customer listed) customer = listed;
+                if (entity is User user) data.Customers[user.EntityKey] = customer ?? throw new InvalidDataException(user.EmailAddress + " follows no customer");
+                data.Entities.Add(entity);
             }
             return data;
         }

@@ -46,7 +46,7 @@ namespace ApexServer
                 if (user.MustChangePassword) throw ApexData.Fault(ErrorCode.PasswordChangeRequired);
                 if (user.Type != UserType.NormalUser) throw ApexData.Fault(ErrorCode.InvalidUserType);
                 user.LastLoginTime = DateTime.UtcNow;
-                return Opened(new Session { Customer = _data.All<Customer>().First(), User = user });
+                return Opened(new Session { Customer = _data.Customers[user.EntityKey], User = user });
             }
         }
 
