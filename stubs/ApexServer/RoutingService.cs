@@ -126,6 +126,7 @@ namespace ApexServer
                 if (errors.Count == 0)
                 {
                     source.Stops = source.Stops.Except(stops).ToArray();
+                    Renumber(new[] { source });
                     Place(target, stops, placement);
                     foreach (var order in stops.SelectMany(OrdersOf)) Assign(order, target);
                     source.Version++;
