@@ -42,6 +42,9 @@ namespace ApexServer
 
     public class RoutingService : IRoutingService
     {
+        /// <summary>The speed suggestions' detours are driven at.</summary>
+        private const double MilesPerHour = 25;
+
         private readonly ApexData _data;
         private readonly Guid? _sessionGuid;
 
@@ -311,7 +314,8 @@ namespace ApexServer
 
         /// <summary>
         /// The routes nearest to the coordinate (by their remaining stops and origin depot) that
-        /// match the parameters' route criteria; each placed after its nearest remaining stop.
+        /// match the parameters' route criteria; each placed after its nearest remaining stop, at
+        /// the cost of the detour there and back from the nearest point, driven at one speed.
         /// </summary>
         private SuggestRouteResult Suggest(HashSet<long> regions, SuggestRouteParameters parameters, Coordinate target, Route exclude)
         {
@@ -321,7 +325,8 @@ namespace ApexServer
             var suggestions = routes.Select(r =>
                 {
                     var nearest = Stops(r).Where(s => !s.HasBeenDepartedFrom && !s.IsCancelled).OrderBy(s => Distance(s.Coordinate, target)).FirstOrDefault();
-                    return (Route: r, Stop: nearest, Distance: Math.Min(Distance(nearest?.Coordinate, target), Distance(r.OriginDepotCoordinate, target)));
+                    var near = Distance(nearest?.Coordinate, target) <= Distance(r.OriginDepotCoordinate, target) ? nearest?.Coordinate : r.OriginDepotCoordinate;
+                    return (Route: r, Stop: nearest, Near: near, Distance: Distance(near, target));
                 })
                 .OrderBy(c => c.Distance)
                 .Take(parameters?.MaxReturnedSuggestions > 0 ? parameters.MaxReturnedSuggestions : 5)
@@ -339,7 +344,8 @@ namespace ApexServer
                             Description = c.Route.Description,
                             SessionDate = c.Route.RoutingSessionDate,
                             PlannedStartTime = c.Route.PlannedStartTime,
-                            StartTime = c.Route.StartTime?.Value ?? default(DateTime)
+                            StartTime = c.Route.StartTime?.Value ?? default(DateTime),
+                            Deltas = c.Near == null || target == null ? null : Detour(2 * Miles(c.Near, target))
                         },
                         Placement = c.Stop != null
                             ? new OnStopPlacement { RouteInstance = instance, StopEntityKey = c.Stop.EntityKey, Place = OnStopPlacement.Position.After }
@@ -375,6 +381,26 @@ namespace ApexServer
         private static double Distance(Coordinate a, Coordinate b)
         {
             return a == null || b == null ? double.MaxValue : Math.Pow(a.Latitude - (double)b.Latitude, 2) + Math.Pow(a.Longitude - (double)b.Longitude, 2);
+        }
+
+        /// <summary>
+        /// Miles between two coordinates (millionths of a degree), on a flat map at their mean
+        /// latitude.
+        /// </summary>
+        private static double Miles(Coordinate a, Coordinate b)
+        {
+            var north = (a.Latitude - (double)b.Latitude) / 1e6;
+            var east = (a.Longitude - (double)b.Longitude) / 1e6 * Math.Cos((a.Latitude + (double)b.Latitude) / 2e6 * Math.PI / 180);
+            return 69.1 * Math.Sqrt(north * north + east * east);
+        }
+
+        private static RouteResult.RouteDeltas Detour(double miles)
+        {
+            return new RouteResult.RouteDeltas
+            {
+                Distance = new Distance { Value = miles, Unit = DistanceUnit.Miles },
+                RunTime = TimeSpan.FromMinutes(Math.Round(miles / MilesPerHour * 60))
+            };
         }
 
         /// <summary>
