@@ -103,6 +103,7 @@ namespace ApexServer
                 var date = DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal).AddDays(_dayShift);
                 return text.Length == 10 ? date.ToString("yyyy-MM-dd") : date.ToString("yyyy-MM-ddTHH:mm:ssZ");
             }
+            if (type == typeof(byte[])) return System.Convert.FromBase64String(text);
             if (type.IsArray) return ToArray(text.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(t => Convert(t, type.GetElementType())), type.GetElementType());
             if (type.IsEnum) return Enum.Parse(type, text);
             if (type == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal).AddDays(_dayShift);
