@@ -310,7 +310,8 @@ namespace AndroidHost
 			return image?.Get ("Bitmap") != null ? "drawn marker" : "marker";
 		}
 
-		static string ImageName (ImageSource source) => System.IO.Path.GetFileNameWithoutExtension ((source as FileImageSource)?.File);
+		/// <summary>A file image by its name; an image drawn from a stream (bytes the app holds) as "image".</summary>
+		static string ImageName (ImageSource source) => source is StreamImageSource ? "image" : System.IO.Path.GetFileNameWithoutExtension ((source as FileImageSource)?.File);
 
 		/// <summary>Text on one line, the icon font's glyphs by name.</summary>
 		static string Show (string value)
