@@ -72,7 +72,8 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// J11 on the server: today's routes of the chosen region, none of another region or day.
+        /// J11 on the server: today's routes of the chosen region, none of another region or day;
+        /// a route's segment view shows its legs (J18).
         /// </summary>
         [Fact]
         public async Task RoutesOfTheRegionAreRead()
@@ -84,6 +85,9 @@ namespace FleetView.Tests
 
             Assert.False(routes.HasErrors);
             Assert.Equal(new[] { "NYC-01", "NYC-02" }, routes.Value.Select(r => r.Identifier).OrderBy(i => i));
+            var segments = new SegmentListViewModel(routes.Value.Single(r => r.Identifier == "NYC-01"));
+            await segments.Refresh();
+            Assert.Contains(segments.ItemList, s => s.SegmentType == SegmentType.Traveling && s.Distance == 9.4 && s.DistanceUnit == "Miles");
         }
 
         /// <summary>
