@@ -91,6 +91,21 @@ namespace FleetView.Tests
             Assert.True(new UserStore().CurrentContext?.IsLoggedIn != true);
         }
 
+        /// <summary>
+        /// Exit demo after the demo was entered ends its session: the next start shows the login.
+        /// </summary>
+        [Fact]
+        public async Task ExitDemoLeavesTheLoginForTheNextStart()
+        {
+            var navigation = await EnterDemo();
+            await navigation.PopAsync();
+
+            ((DemoModeSelectionPage)navigation.CurrentPage).ViewModel.ExitDemoCommand.Execute(null);
+            AppHost.WaitUntil(() => ((NavigationPage)Application.Current.MainPage).CurrentPage is LoginPage);
+
+            Assert.IsType<LoginPage>(Start().CurrentPage);
+        }
+
         private static NavigationPage Start()
         {
             Application.Current = AppHost.Start();

@@ -5,6 +5,7 @@ using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Pages;
+using Xamarin.Forms;
 
 namespace Fenrario.Mobile.FleetView.ViewModels
 {
@@ -12,13 +13,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 	{
 	    public DemoModeSelectionViewModel()
 	    {
-		    ExitDemoCommand = new AsyncCommand(async () =>
-		    {
-			    // Exiting restores Normal mode first, so the pages below are shown with the normal
-			    // registrations.
-			    SetApplicationMode(ApplicationMode.Normal);
-			    await Navigation.PopAsync();
-		    });
+		    // Exiting ends the demo session as a log-out does: Normal mode again, and the login page.
+		    ExitDemoCommand = new Command(LogoutHelper.Logout);
 
 		    BeginPlannedRoutesDemo = new AsyncCommand(async () =>
 		    {
