@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.DataAccess;
 using Fenrario.Mobile.FleetView.DataAccess.Impl;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
@@ -88,6 +90,40 @@ namespace FleetView.Tests
             Assert.Equal(DashboardSettings.Routes, ApplicationSettings.DefaultPage);
             Assert.Equal("driver@example.com", ApplicationSettings.RememberedUsername);
             Assert.IsType<RegionContextPage>(((NavigationPage)app.MainPage).RootPage);
+        }
+
+        /// <summary>
+        /// A sign-in after the demo's pages saves Normal mode: the next start reads the server.
+        /// </summary>
+        [Fact]
+        public async Task SignInAfterTheDemoPagesStartsNextInNormalMode()
+        {
+            await using var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            await AppHost.Reset();
+            TypeRegistry.InitializeModules(AppHost.PlatformModules);
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
+            var navigation = (NavigationPage)AppHost.Start().MainPage;
+            var login = ((LoginPage)navigation.CurrentPage).ViewModel;
+            await login.BeginDemoCommand.ExecuteAsync(null);
+            await ((DemoModeSelectionPage)navigation.CurrentPage).ViewModel.BeginPlannedRoutesDemo.ExecuteAsync(null);
+            await navigation.PopAsync();
+            await navigation.PopAsync();
+
+            login.UserName = "dispatcher@northwind.example";
+            login.Password = "fleet2025";
+            await login.LoginCommand.ExecuteAsync(null);
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            var context = userStore.CurrentContext;
+            context.BusinessUnitEntityKey = 10;
+            context.RegionEntityKeys = new HashSet<long> { 11 };
+            userStore.CurrentContext = context;
+            AppHost.Start();
+
+            var routes = await TypeRegistry.Resolve<IRouteStore>().GetRoutes(
+                new RouteFilters { SessionDate = DateTime.Today }, new Paging { PageSize = 50 });
+            Assert.Equal(new[] { "NYC-01", "NYC-02" }, routes.Value.Select(r => r.Identifier).OrderBy(i => i));
         }
 
         /// <summary>

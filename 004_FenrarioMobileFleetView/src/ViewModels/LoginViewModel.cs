@@ -125,6 +125,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
             // The container is rebuilt in normal mode before each attempt, so the store is
             // resolved afresh after any demo-mode registration.
+            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
             TypeRegistry.Initialize(ApplicationMode.Normal);
             _loginStore = TypeRegistry.Container.Resolve<ILoginStore>();
 
