@@ -53,6 +53,26 @@ namespace FleetView.Tests
         }
 
         /// <summary>
+        /// After All regions, one tap unticks a region, and Apply keeps the others.
+        /// </summary>
+        [Fact]
+        public async Task OneTapUnticksARegionAfterAllRegions()
+        {
+            var page = (RegionContextPage)(await EnterDemo()).CurrentPage;
+            ((IPageController)page).SendAppearing();
+            AppHost.WaitUntil(() => page.ViewModel.IsInitialized && page.ViewModel.EnableRegionPicker);
+            await page.ViewModel.RegionSearchCommand.ExecuteAsync(null);
+            var selection = ((RegionSelectionPage)page.Navigation.NavigationStack.Last()).ViewModel;
+            var rows = selection.Tree.Items.ToList();
+
+            rows[0].ToggleSelectionCommand.Execute(null);
+            rows[3].ToggleSelectionCommand.Execute(null);
+            await selection.ApplySelectionCommand.ExecuteAsync(null);
+
+            Assert.Equal(new[] { rows[1].Data.EntityKey, rows[2].Data.EntityKey }, page.ViewModel.RegionSearchViewModel.SelectedEntities.OrderBy(k => k));
+        }
+
+        /// <summary>
         /// J6: a start with a region context opens the dashboard, which shows a tile per item with
         /// its charts; a tile opens its list.
         /// </summary>

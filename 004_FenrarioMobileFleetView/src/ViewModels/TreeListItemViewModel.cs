@@ -41,13 +41,13 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 else
                 {
                     // A leaf has nothing to expand, so a tap toggles its selection instead.
-                    IsSelected = !IsSelected;
+                    IsSelected = SelectionState != SelectionState.On;
                 }
 
             });
             ToggleSelectionCommand = new Command(() =>
             {
-                IsSelected = !IsSelected;
+                IsSelected = SelectionState != SelectionState.On;
             });
         }
 
