@@ -8,6 +8,7 @@ using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.Store.Impl;
 using Fenrario.Mobile.FleetView.Util;
+using Fenrario.Mobile.FleetView.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -70,6 +71,43 @@ namespace FleetView.Tests
             await selection.ApplySelectionCommand.ExecuteAsync(null);
 
             Assert.Equal(new[] { rows[1].Data.EntityKey, rows[2].Data.EntityKey }, page.ViewModel.RegionSearchViewModel.SelectedEntities.OrderBy(k => k));
+        }
+
+        /// <summary>
+        /// The region context opened again previews the saved depot; another region drops it.
+        /// </summary>
+        [Fact]
+        public async Task ARegionChangeDropsTheDepotOfTheOldRegion()
+        {
+            var page = (RegionContextPage)(await EnterDemo()).CurrentPage;
+            await ChooseFirstRegion(page);
+            await page.ViewModel.DepotSearchCommand.ExecuteAsync(null);
+            var depots = ((DepotSelectionPage)page.Navigation.NavigationStack.Last()).ViewModel;
+            var depot = depots.Tree.Items.First();
+            depot.ToggleSelectionCommand.Execute(null);
+            await depots.ApplySelectionCommand.ExecuteAsync(null);
+            await page.ViewModel.ApplyRegionContextCommand.ExecuteAsync(null);
+            var navigation = (NavigationPage)Application.Current.MainPage;
+            await ((DashboardPage)navigation.CurrentPage).ViewModel.ShowMenuCommand.ExecuteAsync(null);
+            ((MenuPage)navigation.CurrentPage).ViewModel.ChangeRegionContextCommand.Execute(null);
+
+            page = (RegionContextPage)((NavigationPage)Application.Current.MainPage).CurrentPage;
+            var context = page.ViewModel;
+            ((IPageController)page).SendAppearing();
+            AppHost.WaitUntil(() => context.IsInitialized && context.EnableRegionPicker);
+            Assert.Contains(depot.Data.Identifier, Descendants(page).OfType<TwoLineButton>().Single(b => b.Caption == "Depots").Preview);
+
+            await context.RegionSearchCommand.ExecuteAsync(null);
+            var selection = ((RegionSelectionPage)page.Navigation.NavigationStack.Last()).ViewModel;
+            foreach (var region in selection.Tree.Items.Where(n => n.Data.EntityKey >= 0).Take(2))
+            {
+                region.ToggleSelectionCommand.Execute(null);
+            }
+            await selection.ApplySelectionCommand.ExecuteAsync(null);
+            AppHost.WaitUntil(() => context.ApplyRegionContextCommand.CanExecute(null));
+            await context.ApplyRegionContextCommand.ExecuteAsync(null);
+
+            Assert.Empty(new UserStore().CurrentContext.DepotEntityKeys);
         }
 
         /// <summary>

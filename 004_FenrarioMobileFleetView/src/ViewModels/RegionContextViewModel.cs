@@ -319,7 +319,10 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
 				await DepotSearchViewModel.Populate(storeResult.Value);
 				OnPropertyChanged(nameof(IsDepotPickerEnabled));
+				// Only the depots of the chosen regions stay in the context.
+				_currentContext.DepotEntityKeys.IntersectWith(storeResult.Value.Select(d => d.EntityKey));
 				DepotSearchViewModel.SelectedEntities = _currentContext.DepotEntityKeys;
+				OnPropertyChanged(nameof(DepotSelectionPreview));
 			}
 
 			Loading = false;
