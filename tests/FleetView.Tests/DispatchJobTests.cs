@@ -255,7 +255,7 @@ namespace FleetView.Tests
         /// The app started in Normal mode on the server's stand-in (on a free loopback port, set as
         /// the custom server), signed in as its dispatcher, in its New York region.
         /// </summary>
-        private static async Task<WebApplication> StartNormal()
+        internal static async Task<WebApplication> StartNormal()
         {
             var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await server.StartAsync();

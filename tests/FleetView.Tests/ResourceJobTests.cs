@@ -136,5 +136,27 @@ namespace FleetView.Tests
             AppHost.WaitUntil(() => map.IsInitialized);
             Assert.Same(equipment, ((IMapItem<Equipment>)map.MapItems.Single()).Data);
         }
+
+        /// <summary>
+        /// J30 on the server: equipment opened from the list keeps its current route and worker,
+        /// which open their pages, and its marker shows its motion state.
+        /// </summary>
+        [Fact]
+        public async Task EquipmentDetailsKeepRouteAndWorkerOnTheServer()
+        {
+            await using var server = await StartNormal();
+            var list = new EquipmentListViewModel();
+            Application.Current.MainPage = new NavigationPage(new EquipmentListPage(list));
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
+
+            await list.SelectItemCommand.ExecuteAsync(list.ItemList.Single(i => i.Data.Identifier == "TRK-101"));
+            var details = ((EquipmentDetailsPage)Top()).ViewModel;
+            AppHost.WaitUntil(() => details.IsInitialized);
+
+            Assert.Equal("NYC-01", details.Entity.CurrentRoute.Identifier);
+            Assert.Equal("Morgan, Alex", details.Entity.CurrentWorker.Name);
+            Assert.True(details.OpenRouteDetailsCommand.CanExecute(null) && details.OpenWorkerDetailsCommand.CanExecute(null));
+            Assert.Equal("motion_state_marker_in_motion", details.Entity.MotionStateMarkerResourceName);
+        }
     }
 }

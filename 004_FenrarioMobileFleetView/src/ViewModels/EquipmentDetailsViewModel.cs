@@ -15,11 +15,15 @@ namespace Fenrario.Mobile.FleetView.ViewModels
     public class EquipmentDetailsViewModel : EntityDetailsViewModel<Equipment>
     {
         private readonly long _equipmentEntityKey;
+        private readonly Route _currentRoute;
+        private readonly Worker _currentWorker;
         private readonly IEquipmentStore _equipmentStore;
 
-        public EquipmentDetailsViewModel(long equipmentEntityKey)
+        public EquipmentDetailsViewModel(long equipmentEntityKey, Route currentRoute, Worker currentWorker)
         {
             _equipmentEntityKey = equipmentEntityKey;
+            _currentRoute = currentRoute;
+            _currentWorker = currentWorker;
             _equipmentStore = TypeRegistry.Resolve<IEquipmentStore>();
 
             OpenRouteDetailsCommand = new AsyncCommand(async () => {
@@ -85,6 +89,9 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 return;
             }
 
+            // The stored equipment may not know its current route and worker; the opener's are kept.
+            entityResult.Value.CurrentRoute ??= _currentRoute;
+            entityResult.Value.CurrentWorker ??= _currentWorker;
             Entity = entityResult.Value;
             Loading = false;
         }

@@ -93,7 +93,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         /// <inheritdoc/>
         protected override async Task OnSingleItemSelect(FavoritableListItemViewModel<Equipment> selectedItem)
         {
-            await Navigate(new EquipmentDetailsPage(new EquipmentDetailsViewModel(selectedItem.Data.EntityKey)));
+            await Navigate(new EquipmentDetailsPage(new EquipmentDetailsViewModel(selectedItem.Data.EntityKey, selectedItem.Data.CurrentRoute, selectedItem.Data.CurrentWorker)));
         }
 
         /// <inheritdoc/>

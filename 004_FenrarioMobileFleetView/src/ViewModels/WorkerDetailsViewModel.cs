@@ -39,7 +39,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             }, () => CurrentRoute != null);
 
             OpenEquipmentDetailsCommand = new AsyncCommand(async () => {
-                await Navigation.PushAsync(new EquipmentDetailsPage(new EquipmentDetailsViewModel(_currentEquipment.EntityKey)));
+                await Navigation.PushAsync(new EquipmentDetailsPage(new EquipmentDetailsViewModel(_currentEquipment.EntityKey, _currentRoute, Entity)));
             }, () => CurrentEquipment != null);
 
             CallWorkerCommand = new AsyncCommand<string>(async s => {
