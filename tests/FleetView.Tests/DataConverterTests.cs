@@ -97,6 +97,7 @@ namespace FleetView.Tests
             Assert.Equal(TaskState.Cancelled, order.PrimaryTask.State);
             Assert.Equal(TaskState.Serviced, order.SecondaryTask.State);
             Assert.Equal(ManipulationSource.MobileDevice, order.PrimaryTask.CancelSource);
+            Assert.Null(order.SecondaryTask.CancelSource);
             Assert.Equal("DAMAGED", order.PrimaryTask.OrderCancelReasonCode.Identifier);
             Assert.Equal("R7", order.PrimaryTask.RouteIdentifier);
             Assert.True(order.PrimaryTask.HasContactInfo);

@@ -475,7 +475,7 @@ namespace Fenrario.Mobile.FleetView.DataConverter
                 RouteMobileDeviceIdentifier = route?.MobileDeviceIdentifier,
                 TimeZone = ToEnum(task.LocationTimeZone, WorldTimeZone.UTC),
                 CancelledTime = task.CancelledTime,
-                CancelSource = ToEnum(task.CancelSource, ManipulationSource.NotApplicable),
+                CancelSource = task.CancelledTime != null ? ToEnum(task.CancelSource, ManipulationSource.NotApplicable) : null,
                 OrderCancelReasonCode = task.OrderCancelReasonCode?.ToOrderCancelReasonCode(),
                 StopCancelReasonCode = task.StopCancelReasonCode?.ToStopCancelReasonCode(),
                 Quantity = new Quantity
