@@ -115,10 +115,11 @@ namespace FleetView.Tests
             {
                 PurchasedModules = S.PurchasableModules.Dispatch | S.PurchasableModules.Routing,
                 IsDepotOptionInRegionContextEnabled = true
-            });
+            }, new S.Region { Dispatch = new S.Region.DispatchSettings { EnableAutonomousDispatch = true } });
 
             Assert.Equal(PurchasableModules.Dispatch | PurchasableModules.Routing, permissions.PurchasedModules);
             Assert.True(permissions.IsDepotOptionInRegionContextEnabled);
+            Assert.True(permissions.IsAutonomousDispatchEnabled);
 
             // Dispatch opens the order charts; the duty-status chart needs Compliance.
             var all = (DashboardSettings)(-1);

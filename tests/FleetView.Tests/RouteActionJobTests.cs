@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
+using Fenrario.Mobile.FleetView.Resources;
 using Fenrario.Mobile.FleetView.Store;
 using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
@@ -13,8 +14,8 @@ using Host = Android.App.Host;
 namespace FleetView.Tests
 {
     /// <summary>
-    /// What a dispatcher does with routes on the planned-routes demo: favourites, directions,
-    /// calling the drivers and the route's optimisation settings.
+    /// What a dispatcher does with routes on the planned-routes demo: favourites, directions and
+    /// calling the drivers; and the route's optimisation settings, on the server's stand-in.
     /// </summary>
     [Collection(AppCollection.Name), OnMainThread]
     public class RouteActionJobTests
@@ -77,18 +78,26 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// J17: Apply saves the route's optimisation settings only when they changed, then leaves.
+        /// J17 on the server: the Route optimization button of NYC-01 (a Delivery route of a region
+        /// with autonomous dispatch) opens its settings; Apply saves them only when they changed,
+        /// then leaves.
         /// </summary>
         [Fact]
         public async Task OptimisationSettingsAreSavedOnlyWhenChanged()
         {
-            var details = await OpenRoute(r => true);
+            await using var server = await DispatchJobTests.StartNormal();
+            var list = new RouteListViewModel();
+            Application.Current.MainPage = new NavigationPage(new RouteListPage(list));
+            AppHost.WaitUntil(() => list.ItemList.Any() && !list.Loading);
+            await list.SelectItemCommand.ExecuteAsync(list.ItemList.Single(i => i.Data.Identifier == "NYC-01"));
+            var details = ((RouteDetailsPage)DemoSession.CurrentPage).ViewModel;
+            AppHost.WaitUntil(() => details.IsInitialized);
             var routeStore = TypeRegistry.Resolve<IRouteStore>();
-            var stored = (await routeStore.GetRouteOptimizationSettings(details.Entity)).Value;
+            var version = await RegionVersion();
 
             var settings = await OpenSettings();
             await settings.ApplyCommand.ExecuteAsync(null);
-            Assert.Same(stored, (await routeStore.GetRouteOptimizationSettings(details.Entity)).Value);
+            Assert.Equal(version, await RegionVersion());
 
             settings = await OpenSettings();
             settings.AssignOrders = true;
@@ -98,11 +107,13 @@ namespace FleetView.Tests
 
             async Task<RouteOptimizationSettingsViewModel> OpenSettings()
             {
-                await ((IAsyncCommand)details.ShowRouteOptimizationSettingsCommand).ExecuteAsync(null);
-                var page = Assert.IsType<RouteOptimizationSettingsPage>(DemoSession.CurrentPage);
-                AppHost.WaitUntil(() => page.ViewModel.IsInitialized);
-                return page.ViewModel;
+                DemoSession.Descendants(DemoSession.CurrentPage).OfType<Button>()
+                    .Single(b => b.Text == ProjectResources.RouteOptimizationSettingsPageTitle && b.IsVisible).SendClicked();
+                AppHost.WaitUntil(() => DemoSession.CurrentPage is RouteOptimizationSettingsPage page && page.ViewModel.IsInitialized);
+                return ((RouteOptimizationSettingsPage)DemoSession.CurrentPage).ViewModel;
             }
+
+            async Task<long> RegionVersion() => (await TypeRegistry.Resolve<IRegionStore>().GetRegions(10)).Value.Single(r => r.Identifier == "NYC").Version;
         }
 
         /// <summary>

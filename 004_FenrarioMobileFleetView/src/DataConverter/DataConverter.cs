@@ -51,12 +51,13 @@ namespace Fenrario.Mobile.FleetView.DataConverter
 
         #region Permissions and metrics
 
-        public static UserPermissions ToUserPermissions(this Services.UserPermissions permissions)
+        public static UserPermissions ToUserPermissions(this Services.UserPermissions permissions, Services.Region region)
         {
             return new UserPermissions
             {
                 PurchasedModules = ToEnum(permissions.PurchasedModules, PurchasableModules.None),
-                IsDepotOptionInRegionContextEnabled = permissions.IsDepotOptionInRegionContextEnabled
+                IsDepotOptionInRegionContextEnabled = permissions.IsDepotOptionInRegionContextEnabled,
+                IsAutonomousDispatchEnabled = region.Dispatch?.EnableAutonomousDispatch ?? false
             };
         }
 

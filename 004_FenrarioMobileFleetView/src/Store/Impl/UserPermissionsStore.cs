@@ -45,10 +45,13 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
                 if (ApplicationSettings.PurchasedModules == Models.PurchasableModules.None)
                 {
                     Logger.Debug("No purchased modules stored, retrieving all permissions from the server.");
-                    // Permissions are requested for the first region only; an empty region list
-                    // throws, and that is reported as an error.
-                    var serverPermissions = await QueryServiceWrapper.RetrieveUserPermissions(new SingleRegionContext { BusinessUnitEntityKey = Context.BusinessUnitEntityKey, RegionEntityKey = Context.RegionEntityKeys.First() });
-                    permissions = serverPermissions.ToUserPermissions();
+                    // Permissions, and the region's autonomous dispatch setting, are requested for
+                    // the first region only; an empty region list throws, and that is reported as
+                    // an error.
+                    var regionContext = new SingleRegionContext { BusinessUnitEntityKey = Context.BusinessUnitEntityKey, RegionEntityKey = Context.RegionEntityKeys.First() };
+                    var serverPermissions = await QueryServiceWrapper.RetrieveUserPermissions(regionContext);
+                    var region = await QueryServiceWrapper.Retrieve<ApexAdaptor.Services.Region>(regionContext, Context.RegionEntityKeys.First(), new RegionPropertyOptions { Dispatch = true });
+                    permissions = serverPermissions.ToUserPermissions(region);
 
                     // Saving here stops the next call from going back to the server.
                     SaveUserPermissions(permissions);
