@@ -71,8 +71,11 @@ namespace FleetView.Tests
             removal.ShouldUnassignOrders = true;
             await removal.ConfirmRemoveStopCommand.ExecuteAsync(null);
 
-            Assert.IsType<StopListPage>(Top());
+            var stops = Assert.IsType<StopListPage>(Top());
             Assert.True(stop.IsCancelled);
+            AppHost.WaitUntil(() => !stops.ViewModel.Loading);
+            var row = (ViewCell)DemoSession.Descendants(stops).OfType<ListView>().Single().TemplatedItems.Single(c => ((Stop)c.BindingContext).EntityKey == stop.EntityKey);
+            Assert.Contains(DemoSession.Descendants(row.View).OfType<Label>(), l => l.IsVisible && l.Text == ProjectResources.StopCancelledLabel);
             var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
             Assert.Equal(OrderState.Unassigned, order.State);
         }
