@@ -97,6 +97,7 @@ namespace FleetView.Tests
             Assert.Equal(TaskState.Cancelled, order.PrimaryTask.State);
             Assert.Equal(TaskState.Serviced, order.SecondaryTask.State);
             Assert.Equal(ManipulationSource.MobileDevice, order.PrimaryTask.CancelSource);
+            Assert.Null(order.SecondaryTask.CancelSource);
             Assert.Equal("DAMAGED", order.PrimaryTask.OrderCancelReasonCode.Identifier);
             Assert.Equal("R7", order.PrimaryTask.RouteIdentifier);
             Assert.True(order.PrimaryTask.HasContactInfo);
@@ -114,10 +115,11 @@ namespace FleetView.Tests
             {
                 PurchasedModules = S.PurchasableModules.Dispatch | S.PurchasableModules.Routing,
                 IsDepotOptionInRegionContextEnabled = true
-            });
+            }, new S.Region { Dispatch = new S.Region.DispatchSettings { EnableAutonomousDispatch = true } });
 
             Assert.Equal(PurchasableModules.Dispatch | PurchasableModules.Routing, permissions.PurchasedModules);
             Assert.True(permissions.IsDepotOptionInRegionContextEnabled);
+            Assert.True(permissions.IsAutonomousDispatchEnabled);
 
             // Dispatch opens the order charts; the duty-status chart needs Compliance.
             var all = (DashboardSettings)(-1);

@@ -71,8 +71,11 @@ namespace FleetView.Tests
             removal.ShouldUnassignOrders = true;
             await removal.ConfirmRemoveStopCommand.ExecuteAsync(null);
 
-            Assert.IsType<StopListPage>(Top());
+            var stops = Assert.IsType<StopListPage>(Top());
             Assert.True(stop.IsCancelled);
+            AppHost.WaitUntil(() => !stops.ViewModel.Loading);
+            var row = (ViewCell)DemoSession.Descendants(stops).OfType<ListView>().Single().TemplatedItems.Single(c => ((Stop)c.BindingContext).EntityKey == stop.EntityKey);
+            Assert.Contains(DemoSession.Descendants(row.View).OfType<Label>(), l => l.IsVisible && l.Text == ProjectResources.StopCancelledLabel);
             var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value.Single(o => o.Tasks.Any(t => t.EntityKey == taskKey));
             Assert.Equal(OrderState.Unassigned, order.State);
         }
@@ -255,7 +258,7 @@ namespace FleetView.Tests
         /// The app started in Normal mode on the server's stand-in (on a free loopback port, set as
         /// the custom server), signed in as its dispatcher, in its New York region.
         /// </summary>
-        private static async Task<WebApplication> StartNormal()
+        internal static async Task<WebApplication> StartNormal()
         {
             var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await server.StartAsync();

@@ -51,12 +51,13 @@ namespace Fenrario.Mobile.FleetView.DataConverter
 
         #region Permissions and metrics
 
-        public static UserPermissions ToUserPermissions(this Services.UserPermissions permissions)
+        public static UserPermissions ToUserPermissions(this Services.UserPermissions permissions, Services.Region region)
         {
             return new UserPermissions
             {
                 PurchasedModules = ToEnum(permissions.PurchasedModules, PurchasableModules.None),
-                IsDepotOptionInRegionContextEnabled = permissions.IsDepotOptionInRegionContextEnabled
+                IsDepotOptionInRegionContextEnabled = permissions.IsDepotOptionInRegionContextEnabled,
+                IsAutonomousDispatchEnabled = region.Dispatch?.EnableAutonomousDispatch ?? false
             };
         }
 
@@ -475,7 +476,7 @@ namespace Fenrario.Mobile.FleetView.DataConverter
                 RouteMobileDeviceIdentifier = route?.MobileDeviceIdentifier,
                 TimeZone = ToEnum(task.LocationTimeZone, WorldTimeZone.UTC),
                 CancelledTime = task.CancelledTime,
-                CancelSource = ToEnum(task.CancelSource, ManipulationSource.NotApplicable),
+                CancelSource = task.CancelledTime != null ? ToEnum(task.CancelSource, ManipulationSource.NotApplicable) : null,
                 OrderCancelReasonCode = task.OrderCancelReasonCode?.ToOrderCancelReasonCode(),
                 StopCancelReasonCode = task.StopCancelReasonCode?.ToStopCancelReasonCode(),
                 Quantity = new Quantity
