@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
+using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
@@ -162,6 +163,27 @@ namespace FleetView.Tests
 
             ((DemoModeSelectionPage)navigation.CurrentPage).ViewModel.ExitDemoCommand.Execute(null);
             AppHost.WaitUntil(() => ((NavigationPage)Application.Current.MainPage).CurrentPage is LoginPage);
+
+            Assert.IsType<LoginPage>(Start().CurrentPage);
+        }
+
+        /// <summary>
+        /// A sign-in that fails after the demo was left with Back ends the demo session: the next
+        /// start shows the login.
+        /// </summary>
+        [Fact]
+        public async Task FailedSignInAfterTheDemoLeavesTheLoginForTheNextStart()
+        {
+            var navigation = await EnterDemo();
+            await navigation.PopToRootAsync();
+            await using var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new System.Uri(server.Urls.First()).Authority, "http");
+            var login = (LoginPage)navigation.CurrentPage;
+            login.ViewModel.UserName = "dispatcher@northwind.example";
+            login.ViewModel.Password = "wrong";
+
+            await login.ViewModel.LoginCommand.ExecuteAsync(null);
 
             Assert.IsType<LoginPage>(Start().CurrentPage);
         }

@@ -123,6 +123,13 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             // Prevents the "black bar" occurring over the keyboard, and potentially leaving the main content off screen.
             await Task.Delay(2000);
 
+            // A demo session left with Back is still signed in; it ends first, as a log-out ends it.
+            var userStore = TypeRegistry.Resolve<IUserStore>();
+            if (ApplicationSettings.ApplicationMode != ApplicationMode.Normal && userStore.CurrentContext is UserContext demoContext)
+            {
+                await userStore.Logout(demoContext);
+            }
+
             // The container is rebuilt in normal mode before each attempt, so the store is
             // resolved afresh after any demo-mode registration.
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
