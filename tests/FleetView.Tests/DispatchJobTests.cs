@@ -16,6 +16,7 @@ using Fenrario.Mobile.FleetView.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xunit;
+using static FleetView.Tests.ListAndDetailsJobTests;
 using Host = Android.App.Host;
 
 namespace FleetView.Tests
@@ -233,39 +234,15 @@ namespace FleetView.Tests
         }
 
         /// <summary>
-        /// The app started in the planned-routes demo, signed in, with every region of the demo
-        /// business unit chosen.
-        /// </summary>
-        internal static async Task StartDemo()
-        {
-            await AppHost.Reset();
-            TypeRegistry.InitializeModules(AppHost.PlatformModules);
-            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
-            Application.Current = AppHost.Start();
-
-            await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
-            var regionStore = TypeRegistry.Resolve<IRegionStore>();
-            var businessUnit = (await regionStore.GetBusinessUnits()).Value.First();
-            var regions = (await regionStore.GetRegions(businessUnit.EntityKey)).Value;
-            var userStore = TypeRegistry.Resolve<IUserStore>();
-            var context = userStore.CurrentContext;
-            context.BusinessUnitEntityKey = businessUnit.EntityKey;
-            context.RegionEntityKeys = regions.Select(r => r.EntityKey).ToHashSet();
-            userStore.CurrentContext = context;
-        }
-
-        /// <summary>
         /// The app started in Normal mode on the server's stand-in (on a free loopback port, set as
         /// the custom server), signed in as its dispatcher, in its New York region.
         /// </summary>
         internal static async Task<WebApplication> StartNormal()
         {
-            var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
-            await server.StartAsync();
             await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
-            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
+            var server = await StartServer();
             Application.Current = AppHost.Start();
 
             await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025");
@@ -274,6 +251,17 @@ namespace FleetView.Tests
             context.BusinessUnitEntityKey = 10;
             context.RegionEntityKeys = new HashSet<long> { 11 };
             userStore.CurrentContext = context;
+            return server;
+        }
+
+        /// <summary>
+        /// The server's stand-in on a free loopback port, set as the app's custom server.
+        /// </summary>
+        internal static async Task<WebApplication> StartServer()
+        {
+            var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
             return server;
         }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
-using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
@@ -176,9 +175,7 @@ namespace FleetView.Tests
         {
             var navigation = await EnterDemo();
             await navigation.PopToRootAsync();
-            await using var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
-            await server.StartAsync();
-            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new System.Uri(server.Urls.First()).Authority, "http");
+            await using var server = await DispatchJobTests.StartServer();
             var login = (LoginPage)navigation.CurrentPage;
             login.ViewModel.UserName = "dispatcher@northwind.example";
             login.ViewModel.Password = "wrong";

@@ -1,9 +1,6 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
-using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.Models;
 using Fenrario.Mobile.FleetView.Pages;
 using Fenrario.Mobile.FleetView.Resources;
@@ -42,19 +39,7 @@ namespace FleetView.Tests
             new FleetOverviewMapViewModel(new[] { equipment }).SelectedEquipmentListItem = equipment;
             Assert.Empty(Host.OpenedUris);
 
-            var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
-            await server.StartAsync();
-            await AppHost.Reset();
-            TypeRegistry.InitializeModules(AppHost.PlatformModules);
-            ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
-            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
-            AppHost.Start();
-            await TypeRegistry.Resolve<ILoginStore>().Login("dispatcher@northwind.example", "fleet2025");
-            var userStore = TypeRegistry.Resolve<IUserStore>();
-            var context = userStore.CurrentContext;
-            context.BusinessUnitEntityKey = 10;
-            context.RegionEntityKeys = new HashSet<long> { 11 };
-            userStore.CurrentContext = context;
+            await using var server = await DispatchJobTests.StartNormal();
             Application.Current = AppHost.Start();
             var dashboard = DemoSession.ShowDashboard().ViewModel;
             Assert.Contains(dashboard.Items, i => i.HasChartData);

@@ -224,7 +224,7 @@ namespace FleetView.Tests
         /// The app started in the planned-routes demo, signed in, with every region of the demo
         /// business unit chosen.
         /// </summary>
-        private static async Task StartDemo()
+        internal static async Task StartDemo()
         {
             await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);

@@ -158,20 +158,7 @@ namespace FleetView.Tests
         /// </summary>
         public static async Task SignIn()
         {
-            await AppHost.Reset();
-            TypeRegistry.InitializeModules(AppHost.PlatformModules);
-            ApplicationSettings.ApplicationMode = ApplicationMode.DemoPlannedRoutes;
-            AppHost.Start();
-
-            await TypeRegistry.Resolve<ILoginStore>().Login(DoNotTranslate.DemoModeCredentials, "");
-            var regionStore = TypeRegistry.Resolve<IRegionStore>();
-            var businessUnit = (await regionStore.GetBusinessUnits()).Value.First();
-            var userStore = TypeRegistry.Resolve<IUserStore>();
-            var context = userStore.CurrentContext;
-            context.BusinessUnitEntityKey = businessUnit.EntityKey;
-            context.RegionEntityKeys = (await regionStore.GetRegions(businessUnit.EntityKey)).Value.Select(r => r.EntityKey).ToHashSet();
-            userStore.CurrentContext = context;
-
+            await ListAndDetailsJobTests.StartDemo();
             Application.Current = AppHost.Start();
         }
 

@@ -9,6 +9,7 @@ using Fenrario.Mobile.FleetView.ViewModels;
 using Xamarin.Forms;
 using Xunit;
 using static FleetView.Tests.DispatchJobTests;
+using static FleetView.Tests.ListAndDetailsJobTests;
 
 namespace FleetView.Tests
 {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenrario.Mobile.FleetView;
-using Fenrario.Mobile.FleetView.ApexAdaptor;
 using Fenrario.Mobile.FleetView.DataAccess;
 using Fenrario.Mobile.FleetView.DataAccess.Impl;
 using Fenrario.Mobile.FleetView.DependencyAbstraction;
@@ -98,12 +97,10 @@ namespace FleetView.Tests
         [Fact]
         public async Task SignInAfterTheDemoPagesStartsNextInNormalMode()
         {
-            await using var server = ApexServer.Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
-            await server.StartAsync();
             await AppHost.Reset();
             TypeRegistry.InitializeModules(AppHost.PlatformModules);
             ApplicationSettings.ApplicationMode = ApplicationMode.Normal;
-            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(server.Urls.First()).Authority, "http");
+            await using var server = await DispatchJobTests.StartServer();
             var navigation = (NavigationPage)AppHost.Start().MainPage;
             var login = ((LoginPage)navigation.CurrentPage).ViewModel;
             await login.BeginDemoCommand.ExecuteAsync(null);
