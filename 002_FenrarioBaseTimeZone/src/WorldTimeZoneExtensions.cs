@@ -9,7 +9,7 @@ namespace Fenrario.Base.TimeZone
 	{
 		/// <summary>
 		/// Looks up a zone by its identifier string, such as "Europe/Berlin", ignoring letter case.
-		/// Only the per-zone table is searched. The UTC attributes live separately, and the
+		/// The per-zone table is searched first, then the UTC attributes. The UTC attributes live separately, and the
 		/// constructor never puts an entry under UTC in the table. An unknown identifier returns
 		/// null, and a null argument throws on ToLower.
 		/// </summary>
@@ -29,6 +29,11 @@ namespace Fenrario.Base.TimeZone
 				}
 			}
 
+			if (results == null && _utcAttribute.TimeZoneIdentifier.ToLower() == identifier)
+			{
+				results = WorldTimeZone.UTC;
+			}
+
 			return results;
 		}
 
@@ -40,11 +45,11 @@ namespace Fenrario.Base.TimeZone
 		/// </summary>
 		public static DateTime FromUniversalTime(this WorldTimeZone toTimeZone, DateTime utcTime, out Boolean isInDaylightTime)
 		{
-			// UTC and any time on the minimum date are returned unchanged. Subtracting a positive
+			// UTC and any time on the minimum or maximum date are returned unchanged. Subtracting a positive
 			// offset from the first day would fall below DateTime.MinValue and throw.
 			if (toTimeZone == WorldTimeZone.UTC || 
 				utcTime.Date == DateTime.MinValue || 
-				utcTime.Date == DateTime.MaxValue)
+				utcTime.Date == DateTime.MaxValue.Date)
 			{
 				isInDaylightTime = false;
 				return utcTime;
@@ -79,7 +84,7 @@ namespace Fenrario.Base.TimeZone
 		/// </summary>
 		public static DateTime ToUniversalTime(this WorldTimeZone fromTimeZone, DateTime localTime)
 		{
-			if (fromTimeZone == WorldTimeZone.UTC || localTime.Date == DateTime.MinValue || localTime.Date == DateTime.MaxValue)
+			if (fromTimeZone == WorldTimeZone.UTC || localTime.Date == DateTime.MinValue || localTime.Date == DateTime.MaxValue.Date)
 			{
 				return localTime;
 			}
@@ -288,8 +293,8 @@ namespace Fenrario.Base.TimeZone
 			{
 				Boolean isInDaylightSavings;
 				var displayTime = timeZone.FromUniversalTime(value, out isInDaylightSavings);
-				// Passing a culture name here changes the calling thread's UI culture, and it
-				// stays changed after Format returns.
+				// Passing a culture name here reads the abbreviation in that UI culture, and the
+				// calling thread's UI culture is restored afterwards.
 				var abbreviation = timeZone.ToAbbreviation(isInDaylightSavings, cultureName);
 				if (daysSinceStartTime.HasValue)
 				{
@@ -317,12 +322,13 @@ namespace Fenrario.Base.TimeZone
 
 		/// <summary>
 		/// When a non-empty culture name differs from the current UI culture, the thread's
-		/// CurrentUICulture is replaced for the rest of the thread's work, not just for this call.
+		/// CurrentUICulture is replaced for this call only and restored before it returns.
 		/// The abbreviation is then read in that culture. An invalid culture name throws
 		/// CultureNotFoundException.
 		/// </summary>
 		public static string ToAbbreviation(this WorldTimeZone timeZone, bool isInDaylightSavings = false, string cultureName = null)
 		{
+			CultureInfo previousCulture = Thread.CurrentThread.CurrentUICulture;
 			if (!string.IsNullOrEmpty(cultureName) && Thread.CurrentThread.CurrentUICulture.Name != cultureName)
 			{
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo(cultureName);
@@ -330,13 +336,20 @@ namespace Fenrario.Base.TimeZone
 
 			var attributes = timeZone.GetAttributes();
 
-			if (isInDaylightSavings)
+			try
 			{
-				return attributes.DaylightAbbreviation;
+				if (isInDaylightSavings)
+				{
+					return attributes.DaylightAbbreviation;
+				}
+				else
+				{
+					return attributes.StandardAbbreviation;
+				}
 			}
-			else
+			finally
 			{
-				return attributes.StandardAbbreviation;
+				Thread.CurrentThread.CurrentUICulture = previousCulture;
 			}
 		}
 		
@@ -580,6 +593,7 @@ namespace Fenrario.Base.TimeZone
 			private DateTime _cachedDaylightStart;
 			private Int32 _cachedDaylightEndYear;
 			private DateTime _cachedDaylightEnd;
+			private readonly object _cacheLock = new object();
 
 			/// <summary>
 			/// The arguments come in end-then-start order: the daylight end month/day/weekday/hour
@@ -630,27 +644,33 @@ namespace Fenrario.Base.TimeZone
 			/// </summary>
 			internal DateTime DaylightStart(int year)
 			{
-				if (_cachedDaylightStartYear != year)
+				lock (_cacheLock)
 				{
-					DateTime dst = Rules.AbsoluteDateFor(DaylightStartMonth, DaylightStartDay, DaylightStartDayOfWeek, year);
-					// Only the hour of the transition is kept. Minutes and seconds are always
-					// zero.
-					_cachedDaylightStart = new DateTime(dst.Year, dst.Month, dst.Day, DaylightStartHour, 0, 0);
-					_cachedDaylightStartYear = year;
-				}
+					if (_cachedDaylightStartYear != year)
+					{
+						DateTime dst = Rules.AbsoluteDateFor(DaylightStartMonth, DaylightStartDay, DaylightStartDayOfWeek, year);
+						// Only the hour of the transition is kept. Minutes and seconds are always
+						// zero.
+						_cachedDaylightStart = new DateTime(dst.Year, dst.Month, dst.Day, DaylightStartHour, 0, 0);
+						_cachedDaylightStartYear = year;
+					}
 
-				return _cachedDaylightStart;
+					return _cachedDaylightStart;
+				}
 			}
             
 			internal DateTime DaylightEnd(int year)
 			{
-				if (_cachedDaylightEndYear != year)
+				lock (_cacheLock)
 				{
-					DateTime dst = Rules.AbsoluteDateFor(DaylightEndMonth, DaylightEndDay, DaylightEndDayOfWeek, year);
-					_cachedDaylightEnd = new DateTime(dst.Year, dst.Month, dst.Day, DaylightEndHour, 0, 0);
-					_cachedDaylightEndYear = year;
+					if (_cachedDaylightEndYear != year)
+					{
+						DateTime dst = Rules.AbsoluteDateFor(DaylightEndMonth, DaylightEndDay, DaylightEndDayOfWeek, year);
+						_cachedDaylightEnd = new DateTime(dst.Year, dst.Month, dst.Day, DaylightEndHour, 0, 0);
+						_cachedDaylightEndYear = year;
+					}
+					return _cachedDaylightEnd;
 				}
-				return _cachedDaylightEnd;
 			}
 
 			/// <summary>
