@@ -36,7 +36,10 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                             new EqualToExpression("State", OrderState.Cancelled),
                             new EqualToExpression("State", OrderState.PartiallyCancelled)
                     ),
-                    GetTimeRangeExpression(OrderTaskCancelledTimeProperty, filters.BeginCancelDate.ToUniversalTime(), filters.EndCancelDate.ToUniversalTime())
+                    new AndExpression(
+                        new GreaterThanOrEqualToExpression(OrderTaskCancelledTimeProperty, filters.BeginCancelDate.Date.ToUniversalTime()),
+                        new LessThanExpression(OrderTaskCancelledTimeProperty, (filters.EndCancelDate.Date + TimeSpan.FromDays(1)).ToUniversalTime())
+                    )
                 )
             };
 
