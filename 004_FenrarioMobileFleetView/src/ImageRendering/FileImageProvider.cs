@@ -76,9 +76,17 @@ namespace Fenrario.Mobile.FleetView.ImageRendering
                 // A file left by an earlier run is reused as it is, without rendering again.
                 if (!File.Exists(targetPath))
                 {
-                    using (var fs = new FileStream(targetPath, FileMode.CreateNew))
+                    try
                     {
-                        renderer.Render(fs);
+                        using (var fs = new FileStream(targetPath, FileMode.CreateNew))
+                        {
+                            renderer.Render(fs);
+                        }
+                    }
+                    catch
+                    {
+                        File.Delete(targetPath);
+                        throw;
                     }
                 }
 
