@@ -63,7 +63,13 @@ namespace Fenrario.Mobile.FleetView.Models
 
         public override int GetHashCode()
         {
-            return HashHelper.Hash(RouteEntityKey, ExceptionState, WorkerIdOrName, EquipmentIdOrDescription, RouteIdOrDescription, ExceptionRules);
+            return HashHelper.Hash(
+                RouteEntityKey,
+                ExceptionStateSetComparer.GetHashCode(ExceptionState),
+                StringComparer.GetHashCode(WorkerIdOrName),
+                StringComparer.GetHashCode(EquipmentIdOrDescription),
+                StringComparer.GetHashCode(RouteIdOrDescription),
+                ExceptionRuleSetComparer.GetHashCode(ExceptionRules));
         }
 
         public override string ToString()
