@@ -96,6 +96,7 @@ namespace Fenrario.Mobile.FleetView.Pages
             OnPropertyChanged(nameof(DashboardItemOrientation));
             OnPropertyChanged(nameof(ChartCanvasSize));
             OnPropertyChanged(nameof(ChartWrapperSize));
+            OnPropertyChanged(nameof(LegendWrapperSize));
             OnPropertyChanged(nameof(AvailableCardWidth));
             OnPropertyChanged(nameof(ContentPadding));
         }
