@@ -1258,7 +1258,8 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             var ordersToUnassign = stop.StopActions.Where(sa => sa.TaskEntityKey.HasValue)
                                        .Select(sa => _tasks[sa.TaskEntityKey.Value])
                                        .Select(t =>
-                                               _orders[t.OrderEntityKey]);
+                                               _orders[t.OrderEntityKey])
+                                       .Distinct();
 
             // Suggestions here cover every other route in the region, including arrived and
             // completed ones, unlike the filters used elsewhere.
@@ -1276,6 +1277,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 // Each order gets its own fresh group key, so orders taken from one stop do not
                 // share a group.
                 order.UnassignedOrderGroupKey = GenerateEntityKey();
+                _orderRouteSuggestions.Remove(order.EntityKey);
                 GenerateOrderRouteSuggestions(order.EntityKey, routeKeys);
 
                 foreach (var task in order.Tasks)
