@@ -38,10 +38,8 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 return EmptyResult();
             }
 
-            // The indexer throws KeyNotFoundException for an unknown key rather than returning an
-            // empty result.
-            var @object = Data[entityKey];
-            if (!UserContext.RegionEntityKeys.Contains(@object.RegionEntityKey))
+            // An unknown key returns an empty result.
+            if (!Data.TryGetValue(entityKey, out var @object) || !UserContext.RegionEntityKeys.Contains(@object.RegionEntityKey))
             {
                 return EmptyResult();
             }
