@@ -135,12 +135,12 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 }
 
                 // The null-conditional checks before and after this one don't cover it: a null
-                // orderFilters throws here. An order without a cancel source also throws when the
+                // orderFilters throws here. An order without a cancel source is left out when the
                 // filter applies.
                 if (orderFilters.CancelSources != null)
                 {
                     enumerableOrders = enumerableOrders.Where(e =>
-                        orderFilters.CancelSources.Contains(e.PrimaryTask.CancelSource.Value));
+                        e.PrimaryTask.CancelSource.HasValue && orderFilters.CancelSources.Contains(e.PrimaryTask.CancelSource.Value));
                 }
 
                 // An order passes if it matches either reason-code list, so the two lists combine
