@@ -116,11 +116,11 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 // Apply paging if configured
                 exceptions = exceptions.Skip(paging.PageSize * paging.PageIndex).Take(paging.PageSize);
 
-                // When filtering by a single route the reported total is the size of the current
-                // page rather than the full match count.
+                // The reported total is the full match count, also when filtering by a single
+                // route.
                 return await Result(
                     exceptions.ToArray(),
-                    ( filters.RouteEntityKey != null ) ? (int)exceptions.Count() : totalCount);
+                    totalCount);
 
             });
         }
