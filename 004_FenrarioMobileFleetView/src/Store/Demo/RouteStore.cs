@@ -56,7 +56,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     bool includeUnknown = filters.MotionStates.Contains(MotionState.Unknown);
                     // Only the first equipment item's motion state counts; routes with no
                     // equipment pass only when Unknown is among the selected states.
-                    routes = routes.Where(e => ((e.Equipment == null || !e.Equipment.Any()) && includeUnknown) || (e.Equipment != null && filters.MotionStates.Contains(e.Equipment.First().LastKnownMotionState)));
+                    routes = routes.Where(e => ((e.Equipment == null || !e.Equipment.Any()) && includeUnknown) || (e.Equipment != null && e.Equipment.Any() && filters.MotionStates.Contains(e.Equipment.First().LastKnownMotionState)));
                 }
 
                 // filter out by state
