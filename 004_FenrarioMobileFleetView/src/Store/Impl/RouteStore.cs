@@ -196,6 +196,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
                     return storeListResult;
                 }
 
+                storeListResult.Value = returnRouteCollection.Value;
                 storeListResult.TotalItemCount = returnRouteCollection.TotalItemCount;
             }
             catch (Exception ex)
