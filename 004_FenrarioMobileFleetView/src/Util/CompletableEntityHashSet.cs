@@ -52,6 +52,6 @@ namespace Fenrario.Mobile.FleetView.Util
         /// Summing element hashes makes the result independent of iteration order; the sum may
         /// overflow and wrap, which only scrambles the hash.
         /// </summary>
-        public override int GetHashCode() => System.HashCode.Combine(Count, _completeCount,  this.Sum(e => e.GetHashCode()));
+        public override int GetHashCode() => System.HashCode.Combine(Count, this.Aggregate(0, (acc, e) => unchecked(acc + Comparer.GetHashCode(e))));
     }
 }
