@@ -38,6 +38,6 @@ namespace Fenrario.Mobile.FleetView.Util
 
         public override bool Equals(object obj) => obj is CompletableHashSet<T> s && SetEquals(s);
 
-        public override int GetHashCode() => System.HashCode.Combine(Count, _completeCount, this.Sum(e => e.GetHashCode()));
+        public override int GetHashCode() => System.HashCode.Combine(Count, this.Aggregate(0, (h, e) => unchecked(h + (e == null ? 0 : e.GetHashCode()))));
     }
 }
