@@ -25,7 +25,7 @@ namespace Fenrario.Mobile.FleetView.Util
                 // Null and empty sets must hash alike because Equals treats them as equal.
                 return 0;
             }
-            return obj.GetHashCode();
+            return obj.Count;
         }
     }
 }
