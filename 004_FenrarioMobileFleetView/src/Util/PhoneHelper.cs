@@ -39,6 +39,10 @@ namespace Fenrario.Mobile.FleetView.Util
                         // Falls back to the identifier when the location has no description, e.g.
                         // "Location - <identifier>".
                         var key = ProjectResources.LocationCaption + " - " + (String.IsNullOrEmpty(task.LocationDescription) ? task.LocationIdentifier : task.LocationDescription);
+                        if (contacts.ContainsKey(key))
+                        {
+                            key += " (" + task.LocationPhoneNumber + ")";
+                        }
                         contacts.Add(key, task.LocationPhoneNumber);
                     }
 
