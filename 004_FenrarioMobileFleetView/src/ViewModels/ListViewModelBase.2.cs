@@ -305,11 +305,26 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
             Logger.Debug($"Loading page {CurrentPageIndex} of {typeof (TModel).Name}.");
 
-            // Appends rather than replaces; a null result here would throw and leave IsLoadingMore
-            // set.
-            ItemList.AddRange((await RetrieveItems()).Select(CreateViewModel));
+            // Appends rather than replaces; a failed or null result steps the page index back so
+            // the same page is requested next time.
+            IEnumerable<TModel> items = null;
+            try
+            {
+                items = await RetrieveItems();
+                if (items != null)
+                {
+                    ItemList.AddRange(items.Select(CreateViewModel));
+                }
+            }
+            finally
+            {
+                if (items == null)
+                {
+                    CurrentPageIndex--;
+                }
 
-            IsLoadingMore = false;
+                IsLoadingMore = false;
+            }
         }
 
         public SortOrder SortOrder
