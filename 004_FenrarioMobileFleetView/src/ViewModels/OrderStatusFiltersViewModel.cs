@@ -139,11 +139,19 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 protected override OrderStatusFilters DefaultFilters => _defaultFilters;
 
                 /// <summary>
-                /// Cancelling only restores the date preset; text fields keep their edited values.
+                /// Cancelling reverts the filters to the applied ones and restores the date preset.
                 /// </summary>
                 protected override void CancelChanges()
                 {
+                        CurrentFilters = InitialFilters.Clone();
                         SelectedDateRangePreset = OrderDateRangePreset.Latest;
+                        OnPropertyChanged(nameof(MinDate));
+                        OnPropertyChanged(nameof(MaxDate));
+                        OnPropertyChanged(nameof(DriverName));
+                        OnPropertyChanged(nameof(LocationIdOrDescription));
+                        OnPropertyChanged(nameof(OrderId));
+                        OnPropertyChanged(nameof(RouteIdOrDescription));
+                        OnPropertyChanged(nameof(IsValid));
                 }
 
                 protected override void ResetFilters()
