@@ -515,7 +515,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
 		private async void OnCustomerPicked(object sender, SimpleEventArgs<Customer> customer)
 		{
-			if (customer != null)
+			if (customer != null && !BusinessUnits.Any(bu => bu.CustomerEntityKey == customer.Value?.EntityKey))
 			{
 				BusinessUnitSearchViewModel.Clear();
 				RegionSearchViewModel.Clear();
