@@ -180,7 +180,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         protected override async Task OnApplyMultiSelection()
         {
             // Selection mode is left first, so the full list comes back before the refresh.
-            // Loading is not cleared here, so Refresh or the base class must reset it.
+            // Loading is cleared here only when acknowledging fails; otherwise Refresh or the base
+            // class must reset it.
             IsSelecting = false;
             Loading = true;
 
@@ -190,6 +191,10 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             if (await AcknowledgeExceptions(selectedExceptions))
             {
                 await Refresh();
+            }
+            else
+            {
+                Loading = false;
             }
         }
     }
