@@ -182,8 +182,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         }
 
         /// <summary>
-        /// On errors only the empty list is returned, which removes the truck marker from the map
-        /// and leaves the box as the truck's single point.
+        /// On errors only the truck marker is returned, so the truck stays on the map and the box
+        /// is the truck's single point.
         /// </summary>
         private async Task<List<IMapItem>> LoadMapItems()
         {
@@ -194,6 +194,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             if (result.HasErrors)
             {
                 await HandleErrors(result.Errors);
+                mapItems.Add(_routeMarker);
                 return mapItems;
             }
 
