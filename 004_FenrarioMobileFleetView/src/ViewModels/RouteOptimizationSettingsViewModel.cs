@@ -95,8 +95,10 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             var result = await _routeStore.GetRouteOptimizationSettings(_route);
             if (result.HasErrors)
             {
-                // On error Loading stays true and the defaults stay in place, so Apply compares
-                // two default objects and saves nothing.
+                // On error the defaults stay in place, so Apply compares two default objects and
+                // saves nothing.
+                Loading = false;
+                await HandleErrors(result.Errors);
                 return;
             }
 
