@@ -122,8 +122,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 				// data.
 				SegmentListViewModel.Route = Entity;
 				StopListViewModel.Route = Entity;
-				ReloadStopList();
 				await SegmentListViewModel.Refresh();
+				ReloadStopList();
 				FireEntityChanged();
 			}
 			Loading = false;
