@@ -109,6 +109,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 foreach (var item in Descendants)
                 {
                     item.SelectionState = SelectionState;
+                    item._isSelected = value;
                 }
 
                 _parentItem?.UpdateSelectedState();
@@ -182,9 +183,9 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
         private void RemoveDescendant(TreeListItemViewModel<TData> desc)
         {
-            // Only desc itself is removed, so its own descendants stay in this set and in the
-            // ancestors' sets.
+            // desc and its own descendants are removed from this set and from the ancestors' sets.
             _descendants.Remove(desc);
+            _descendants.ExceptWith(desc.Descendants);
             _parentItem?.RemoveDescendant(desc);
         }
 
