@@ -80,11 +80,12 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             var items = new List<TreeListItemViewModel<TData>>(roots.Count() + 1);
             _roots = roots;
             IgnoreRoots = ignoreRoots;
+            _totalItems = 0;
 
             foreach (var root in roots)
             {
-                // This accumulates without being reset here, so repeated Populate calls without
-                // Clear add to the total.
+                // The total is reset before this loop, so each Populate call counts only its own
+                // roots and their descendants.
                 _totalItems += root.Descendants.Count + 1;
                 items.Add(root);
                 if (ignoreRoots)
