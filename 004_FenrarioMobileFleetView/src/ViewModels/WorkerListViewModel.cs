@@ -69,7 +69,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             if (permissionStoreResult.HasErrors)
             {
                 await HandleErrors(permissionStoreResult.Errors);
-                // Loading stays true on this path because the return comes before it is cleared.
+                // Loading is cleared on this path before the early return.
+                Loading = false;
                 return;
             }
             if (permissionStoreResult.HasWarnings)
