@@ -22,9 +22,9 @@ namespace Fenrario.Mobile.FleetView.XamlExtensions
         {
             get
             {
-                // The looked-up text is not used; the getter returns the key itself.
+                // The looked-up text is returned; the key itself is used when no text is found.
                 string displayName = _resourceManager.GetString(_resourceKey);
-                return _resourceKey;
+                return displayName ?? _resourceKey;
             }
         }
     }
