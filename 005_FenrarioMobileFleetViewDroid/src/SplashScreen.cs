@@ -52,9 +52,12 @@ namespace Fenrario.Mobile.FleetView.Droid
                 }
                 else
                 {
-                    // A denial asks again straight away, so the app only moves on once storage
-                    // access is granted.
-                    ActivityCompat.RequestPermissions(this, _permissionsStorage, REQUEST_STORAGE);
+                    // A denial asks again while the system still allows it; once the request can no
+                    // longer be shown, the app moves on without storage access.
+                    if (ActivityCompat.ShouldShowRequestPermissionRationale(this, Manifest.Permission.WriteExternalStorage))
+                        ActivityCompat.RequestPermissions(this, _permissionsStorage, REQUEST_STORAGE);
+                    else
+                        PermissionGranted();
                 }
             }
         }

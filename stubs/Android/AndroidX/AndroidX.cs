@@ -105,6 +105,12 @@ namespace AndroidX.Core.App
 		{
 			Host.RequestPermissions (activity, permissions, requestCode);
 		}
+
+		/// <summary>True while a denied permission may still be asked for again.</summary>
+		public static bool ShouldShowRequestPermissionRationale (Activity activity, string permission)
+		{
+			return Host.ShouldShowRationale (permission);
+		}
 	}
 }
 

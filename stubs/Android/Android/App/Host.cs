@@ -24,6 +24,7 @@ namespace Android.App
 		static readonly List<Uri> opened_uris = new List<Uri> ();
 		static readonly List<string> scanned_files = new List<string> ();
 		static readonly HashSet<string> granted_permissions = new HashSet<string> ();
+		static readonly List<string> denied_permissions = new List<string> ();
 		static Application application;
 		static string package_name;
 
@@ -186,6 +187,7 @@ namespace Android.App
 				opened_uris.Clear ();
 				scanned_files.Clear ();
 				granted_permissions.Clear ();
+				denied_permissions.Clear ();
 				SynchronizationContext = new MainQueueContext ();
 				MainThreadId = 0;
 			}
@@ -420,6 +422,13 @@ namespace Android.App
 				return granted_permissions.Contains (permission);
 		}
 
+		/// <summary>As Android 11 does: after one denial the app may ask again; a second denial is for good.</summary>
+		public static bool ShouldShowRationale (string permission)
+		{
+			lock (gate)
+				return !granted_permissions.Contains (permission) && denied_permissions.Count (p => p == permission) == 1;
+		}
+
 		/// <summary>The system dialog: the user answers with PermissionAnswer, and the activity hears it on the main queue.</summary>
 		internal static void RequestPermissions (Activity activity, string[] permissions, int requestCode)
 		{
@@ -428,6 +437,9 @@ namespace Android.App
 				lock (gate)
 					foreach (var permission in permissions)
 						granted_permissions.Add (permission);
+			else
+				lock (gate)
+					denied_permissions.AddRange (permissions);
 			Post (() => activity.OnRequestPermissionsResult (requestCode, permissions, permissions.Select (p => answer).ToArray ()));
 		}
 
