@@ -59,11 +59,12 @@ namespace Fenrario.Mobile.FleetView.Models
         }
 
         /// <summary>
-        /// Hashes the sets directly, which may not match the null-or-empty equality used in Equals.
+        /// Hashes the sets through the same null-or-empty comparers that Equals uses.
         /// </summary>
         public override int GetHashCode()
         {
-            return HashHelper.Hash(BeginCancelDate, EndCancelDate, CancelSources, StopCancelReasonCodes, OrderCancelReasonCodes);
+            return HashHelper.Hash(BeginCancelDate, EndCancelDate, CancelSourcesComparer.GetHashCode(CancelSources),
+                StopCancelReasonCodesComparer.GetHashCode(StopCancelReasonCodes), OrderCancelReasonCodesComparer.GetHashCode(OrderCancelReasonCodes));
         }
 
         public override string ToString()

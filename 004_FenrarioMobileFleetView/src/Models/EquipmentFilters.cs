@@ -48,7 +48,7 @@ namespace Fenrario.Mobile.FleetView.Models
         /// </summary>
         public override int GetHashCode()
         {
-            return HashHelper.Hash(EquipmentIdOrDescription, EquipmentType, MotionStates);
+            return HashHelper.Hash(StringComparer.GetHashCode(EquipmentIdOrDescription), EquipmentTypeSetComparer.GetHashCode(EquipmentType), MotionStateSetComparer.GetHashCode(MotionStates));
         }
 
         public override string ToString() => new StringBuilder()

@@ -64,7 +64,7 @@ namespace Fenrario.Mobile.FleetView.Models
 
         public override int GetHashCode()
         {
-            return HashHelper.Hash(RouteIdOrDescription, SessionDate, CurrentRoutes, MotionStates, RouteStates);
+            return HashHelper.Hash(StringComparer.GetHashCode(RouteIdOrDescription), SessionDate, CurrentRoutes, MotionStateComparer.GetHashCode(MotionStates), RouteStateComparer.GetHashCode(RouteStates));
         }
 
         public override string ToString()

@@ -37,12 +37,8 @@ namespace Fenrario.Mobile.FleetView.Models
                    && OrderTypesComparer.Equals( OrderTypes, other.OrderTypes );
         }
 
-        /// <summary>
-        /// The hash uses the set directly, so null and empty sets may hash differently even when
-        /// Equals says they match.
-        /// </summary>
         public override int GetHashCode()
-            => HashHelper.Hash( BeginDate, EndDate, OrderTypes );
+            => HashHelper.Hash( BeginDate, EndDate, OrderTypesComparer.GetHashCode( OrderTypes ) );
 
         public override string ToString()
             => new StringBuilder()

@@ -45,12 +45,8 @@ namespace Fenrario.Mobile.FleetView.Models
                 && IncludeInactiveWorkers == other.IncludeInactiveWorkers;
         }
 
-        /// <summary>
-        /// The hash uses raw values, so null and empty values may hash differently even when Equals
-        /// says they match.
-        /// </summary>
         public override int GetHashCode()
-            => HashHelper.Hash( DutyStatuses, WorkerIdOrName, IncludeActiveWorkers, IncludeInactiveWorkers );
+            => HashHelper.Hash( DutyStatusComparer.GetHashCode( DutyStatuses ), WorkerIdOrName, IncludeActiveWorkers, IncludeInactiveWorkers );
 
         public override string ToString()
             => new StringBuilder()
