@@ -27,9 +27,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 return EmptyResult();
             }
 
-            // The indexer is used directly, so a key absent from Data is not handled here.
-            var result = Data[entityKey];
-            return Result(result);
+            return Data.TryGetValue(entityKey, out var result) ? Result(result) : EmptyResult();
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             // TotalItemCount is the whole dictionary size, not the number returned after region
             // filtering.
-            return Result(entityKeys.Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey)).ToArray(), Data.Count);
+            return Result(entityKeys.Where(Data.ContainsKey).Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey)).ToArray(), Data.Count);
         }
 
         public Task<StoreListResult<T>> Get(IList<long> entityKeys, bool includeDeleted = false, bool ignoreRegion = false)
@@ -68,7 +68,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             // With ignoreRegion true every requested key is returned; includeDeleted has no effect
             // here.
-            return Result(entityKeys.Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey) || ignoreRegion).ToArray(), Data.Count);
+            return Result(entityKeys.Where(Data.ContainsKey).Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey) || ignoreRegion).ToArray(), Data.Count);
         }
 
         public virtual Task<StoreListResult<T>> GetAll()
