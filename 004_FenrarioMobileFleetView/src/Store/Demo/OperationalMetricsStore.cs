@@ -141,9 +141,10 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                             continue;
                         }
                         metrics.CancelledOrderCountByType[order.Type]++;
-                        // Assumes every order cancelled today has a CancelSource; .Value throws if
-                        // it is null.
-                        metrics.CancelledOrderCountBySource[order.PrimaryTask.CancelSource.Value]++;
+                        if (order.PrimaryTask.CancelSource.HasValue)
+                        {
+                            metrics.CancelledOrderCountBySource[order.PrimaryTask.CancelSource.Value]++;
+                        }
                     }
                     if (order.State == OrderState.Unassigned)
                     {

@@ -158,12 +158,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     enumerableOrders = OrderBy(enumerableOrders, sortOption, (SortOrder)sortOrder);
                 }
 
-                // PageIndex is zero-based: with PageSize 20 and PageIndex 2, items 40 to 59 are
-                // returned. Sorting must come before this so pages follow the sort order.
-                enumerableOrders = enumerableOrders.Skip(paging.PageSize * paging.PageIndex).Take(paging.PageSize);
-
-                // The result holds only the current page.
-                return await Result(enumerableOrders.ToArray());
+                return await Result(enumerableOrders, paging);
             });
         }
 
@@ -204,9 +199,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     enumerableOrders = OrderBy(enumerableOrders, sortOption, (SortOrder)sortOrder);
                 }
 
-                enumerableOrders = enumerableOrders.Skip(paging.PageSize * paging.PageIndex).Take(paging.PageSize);
-
-                return await Result(enumerableOrders.ToArray());
+                return await Result(enumerableOrders, paging);
             });
         }
 

@@ -89,12 +89,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     routes = OrderBy(routes, sortOption, sortOrder.Value);
                 }
 
-                // Apply paging
-                routes = routes.Skip(paging.PageSize * paging.PageIndex).Take(paging.PageSize);
-
-                // No total count is passed here, unlike the exception store, so callers cannot
-                // learn the size before paging.
-                return await Result(routes.ToArray());
+                return await Result(routes, paging);
             });
         }
 
