@@ -51,6 +51,10 @@ namespace Fenrario.Mobile.FleetView.Util
                         !contacts.ContainsValue(task.RouteMobileDeviceIdentifier))
                     {
                         var key = ProjectResources.CurrentRouteCaption + " - " + (String.IsNullOrEmpty(task.RouteDescription) ? task.RouteIdentifier : task.RouteDescription);
+                        if (contacts.ContainsKey(key))
+                        {
+                            key += " (" + task.RouteMobileDeviceIdentifier + ")";
+                        }
                         contacts.Add(key, task.RouteMobileDeviceIdentifier);
                     }
                 }
