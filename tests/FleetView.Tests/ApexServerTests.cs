@@ -116,6 +116,28 @@ namespace FleetView.Tests
         }
 
         /// <summary>
+        /// J5 for a support user on the server: the customer picked again keeps its business units.
+        /// </summary>
+        [Fact]
+        public async Task SupportUserPicksTheSameCustomerAgain()
+        {
+            await Start();
+            ApplicationSettings.ApexConfiguration = new ApexConfiguration(ConfigurationType.Custom, new Uri(_root).Authority, Scheme.Http.ToString());
+            Assert.False((await TypeRegistry.Resolve<ILoginStore>().LoginAdmin("support@apex.example", "support2025")).HasErrors);
+            var page = new RegionContextPage();
+            Application.Current.MainPage = new NavigationPage(page);
+            var context = page.ViewModel;
+            AppHost.WaitUntil(() => context.IsInitialized && !context.Loading);
+
+            for (var pick = 0; pick < 2; pick++)
+            {
+                await context.CustomerSearchCommand.ExecuteAsync(null);
+                context.CustomerSearchViewModel.SelectedItem = context.CustomerSearchViewModel.Items.First();
+                AppHost.WaitUntil(() => !context.Loading && context.BusinessUnitSearchViewModel.Items.Any());
+            }
+        }
+
+        /// <summary>
         /// A first start of the app, in Normal mode.
         /// </summary>
         private static async Task Start()

@@ -159,7 +159,8 @@ namespace FleetView.Tests
 
         /// <summary>
         /// J27: an unassigned order opened from its list is assigned to a chosen route, last on it;
-        /// the user is back on the list and the route has the order's stop.
+        /// the user is back on the list and the route has the order's stop, whose removal (J20)
+        /// unassigns the order again.
         /// </summary>
         [Fact]
         public async Task AssigningAnOrderPutsItOnTheChosenRoute()
@@ -184,7 +185,12 @@ namespace FleetView.Tests
             Assert.IsType<UnassignedOrderListPage>(Top());
             Assert.Equal(OrderState.Dispatched, order.State);
             Assert.Equal(route.EntityKey, order.PrimaryTask.RouteEntityKey);
-            Assert.Contains(route.Stops, s => s.StopActions?.Any(a => a.TaskEntityKey == order.PrimaryTask.EntityKey) == true);
+            var stop = route.Stops.Single(s => s.StopActions?.Any(a => a.TaskEntityKey == order.PrimaryTask.EntityKey) == true);
+
+            // Its stop removed again with its orders unassigned, the order waits for a route again.
+            Assert.False((await TypeRegistry.Resolve<IRouteStore>().RemoveStop(stop, route, false, true)).HasErrors);
+            Assert.True(stop.IsCancelled);
+            Assert.Equal(OrderState.Unassigned, order.State);
         }
 
         /// <summary>
