@@ -55,7 +55,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                         SelectedCustomScheme.ToString(),
                         CustomPath,
                         IsCustomOverrideServiceUrls,
-                        CustomPort ?? "80",
+                        CustomPort ?? ApexConfiguration.DefaultPort,
                         "apex-prod-help.example");
                 }
                 ApplicationSettings.ApexConfiguration = _selectedConfiguration;

@@ -54,7 +54,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         protected override async Task<IEnumerable<Order>> RetrieveItems()
         {
             // Fixed page size of 50; CurrentPageIndex picks the page.
-            var paging = new Paging { PageIndex = CurrentPageIndex, PageSize = 50 };
+            var paging = new Paging { PageIndex = CurrentPageIndex, PageSize = DefaultPageSize };
 
             var orderStoreResult = await _orderStore.GetCancelledOrders(
                 _filters.CurrentFilters,

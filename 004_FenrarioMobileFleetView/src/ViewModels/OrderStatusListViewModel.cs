@@ -57,7 +57,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                         var paging = new Paging
                         {
                                 PageIndex = CurrentPageIndex,
-                                PageSize = 50,
+                                PageSize = DefaultPageSize,
                         };
 
                         var orderStoreResult =

@@ -146,7 +146,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         protected override async Task<IEnumerable<ResourceException>> RetrieveItems()
         {
             // Fixed page size of 50; CurrentPageIndex picks which page.
-            var paging = new Paging { PageIndex = CurrentPageIndex, PageSize = 50 };
+            var paging = new Paging { PageIndex = CurrentPageIndex, PageSize = DefaultPageSize };
             var exceptionResult = await _exceptionStore.GetResourceExceptions(
                 _filters.CurrentFilters, paging, SelectedSortOption, SortOrder);
 

@@ -57,7 +57,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             var paging = new Paging
             {
                 PageIndex = CurrentPageIndex,
-                PageSize = 50
+                PageSize = DefaultPageSize
             };
 
             // Each call fetches one page of 50 routes, using the current filters, sort option and

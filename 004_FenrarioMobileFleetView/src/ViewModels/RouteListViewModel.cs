@@ -53,7 +53,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             var paging = new Paging()
             {
                 PageIndex = CurrentPageIndex,
-                PageSize = 50
+                PageSize = DefaultPageSize
             };
 
             var routeStoreResult = await _routeStore.GetRoutes(_filters.CurrentFilters, paging,

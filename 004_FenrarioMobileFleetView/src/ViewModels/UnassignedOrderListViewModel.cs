@@ -76,7 +76,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             var paging = new Paging()
             {
                 PageIndex = CurrentPageIndex,
-                PageSize = 50
+                PageSize = DefaultPageSize
             };
             StoreListResult<Order> orderStoreResult = await _orderStore.GetUnassignedOrders(_filters.CurrentFilters, paging, SelectedSortOption, SortOrder);
             if (orderStoreResult.HasErrors)

@@ -88,7 +88,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             Paging paging = new Paging
             {
                 PageIndex = CurrentPageIndex,
-                PageSize = 50
+                PageSize = DefaultPageSize
             };
             var workerStoreResult = await _workerStore.GetWorkers(_filters.CurrentFilters, paging, SelectedSortOption, SortOrder);
             if (workerStoreResult.HasErrors)

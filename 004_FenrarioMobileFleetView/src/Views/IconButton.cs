@@ -8,7 +8,7 @@ namespace Fenrario.Mobile.FleetView.Views
         {
             // Glyph text on this button only renders as an icon when this font is registered on
             // the platform.
-            FontFamily = "Font Awesome 5 Free";
+            FontFamily = FontAwesome.FontName;
         }
     }
 }

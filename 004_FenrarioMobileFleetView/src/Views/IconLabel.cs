@@ -6,7 +6,7 @@ namespace Fenrario.Mobile.FleetView.Views
     {
         public IconLabel() {
             // Same font family as IconButton, so icon labels and buttons share glyph codes.
-            FontFamily = "Font Awesome 5 Free";
+            FontFamily = FontAwesome.FontName;
         }
     }
 }

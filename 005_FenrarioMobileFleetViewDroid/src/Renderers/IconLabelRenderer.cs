@@ -1,5 +1,6 @@
 using Android.Content;
 using Fenrario.Mobile.FleetView.Droid;
+using Fenrario.Mobile.FleetView.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -20,7 +21,7 @@ namespace Fenrario.Mobile.FleetView.Droid.Renderers
             // is replaced.
             if (e.OldElement == null)
             {
-                Control.Typeface = TypefaceCache.GetFromAssets(Context, "FontAwesomeSolid.ttf");
+                Control.Typeface = TypefaceCache.GetFromAssets(Context, FontAwesome.AssetName);
             }
         }
     }
