@@ -163,7 +163,7 @@ namespace Fenrario.Mobile.FleetView.Util
             set => SetEnum(PurchasedModulesKey, value);
         }
 
-        #region RA-49550
+        #region Depot option
 
         public static bool IsDepotOptionInRegionContextEnabled
         {
@@ -171,7 +171,7 @@ namespace Fenrario.Mobile.FleetView.Util
             set => SetBoolean(IsDepotOptionInRegionContextEnabledKey, value);
         }
 
-        #endregion RA-49550
+        #endregion Depot option
 
         public static DashboardSettings EnabledDashboardItems
         {
@@ -181,32 +181,32 @@ namespace Fenrario.Mobile.FleetView.Util
             set => SetEnum(EnabledDashboardItemsKey, value);
         }
 
-        #region RA-49550
+        #region Size aliases
 
-        [Obsolete("Revisit this property when RA-43077 (maintenance item caching) is implemented")]
+        [Obsolete("Revisit this property when maintenance item caching is implemented")]
         public static string Size1Alias
         {
             get => GetString(Size1AliasKey, ProjectResources.Size1AliasDefault);
             set => SetString(Size1AliasKey, value);
         }
 
-        [Obsolete("Revisit this property when RA-43077 (maintenance item caching) is implemented")]
+        [Obsolete("Revisit this property when maintenance item caching is implemented")]
         public static string Size2Alias
         {
             get => GetString(Size2AliasKey, ProjectResources.Size2AliasDefault);
             set => SetString(Size2AliasKey, value);
         }
 
-        [Obsolete("Revisit this property when RA-43077 (maintenance item caching) is implemented")]
+        [Obsolete("Revisit this property when maintenance item caching is implemented")]
         public static string Size3Alias
         {
             get => GetString(Size3AliasKey, ProjectResources.Size3AliasDefault);
             set => SetString(Size3AliasKey, value);
         }
 
-        #endregion RA-49550
+        #endregion Size aliases
 
-        #region Sprint 2.6 feature flags (RA-52586)
+        #region Feature flags
 
         public static bool IsAutonomousDispatchEnabled
         {
