@@ -73,8 +73,7 @@ namespace Fenrario.Base.TimeZone
 		/// </summary>
 		public static DateTime FromUniversalTime(this WorldTimeZone toTimeZone, DateTime utcTime)
 		{
-			bool tmp;
-			return toTimeZone.FromUniversalTime(utcTime, out tmp);
+			return toTimeZone.FromUniversalTime(utcTime, out _);
 		}
 		
 		/// <summary>

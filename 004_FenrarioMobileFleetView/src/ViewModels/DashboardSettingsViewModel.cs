@@ -148,7 +148,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             // Starts with every bit set and clears only the bits of listed panels left unchecked,
             // so bits for panels not listed (not purchased) stay set. XOR clears a bit here only
             // because each listed setting is visited once.
-            var value = (DashboardSettings)((long)-1);
+            var value = (DashboardSettings)(-1);
             foreach (var item in _items)
             {
                 if (!item.IsChecked)

@@ -131,10 +131,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
         /// </summary>
         protected async Task<bool> HandleResult(Task<StoreResult> result)
         {
-            var res = await result;
-            var handled = await HandleResult(res);
-
-            return handled;
+            return await HandleResult(await result);
         }
 
         protected async Task<bool> HandleResult(StoreResult result)

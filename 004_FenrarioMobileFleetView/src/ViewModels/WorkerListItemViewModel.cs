@@ -44,6 +44,6 @@ namespace Fenrario.Mobile.FleetView.ViewModels
                 OnPropertyChanged(nameof(ShouldEnableCallButton));
         }
 
-        private WorkerListViewModel Parent => ((ObservableChild)this).Parent as WorkerListViewModel;
+        private WorkerListViewModel Parent => base.Parent as WorkerListViewModel;
     }
 }

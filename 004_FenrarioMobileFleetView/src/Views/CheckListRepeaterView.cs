@@ -39,14 +39,12 @@ namespace Fenrario.Mobile.FleetView.Views
                     })
                 });
 
-                var rowLayout = new StackLayout
+                return new StackLayout
                 {
                     Padding = new Thickness(8d, 4d),
                     Orientation = StackOrientation.Horizontal,
                     Children = { label, checkBox }
                 };
-
-                return rowLayout;
             });
         }
     }

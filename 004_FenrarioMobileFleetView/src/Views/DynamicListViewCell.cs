@@ -92,7 +92,7 @@ namespace Fenrario.Mobile.FleetView.Views
 
             // The parent must be bound to a ListViewModelBase; otherwise a tap only runs the base
             // behavior.
-            if (((BindableObject) Parent)?.BindingContext is ListViewModelBase listViewModel &&
+            if (Parent?.BindingContext is ListViewModelBase listViewModel &&
                 listViewModel.SelectItemCommand.CanExecute(BindingContext))
             {
                 listViewModel.SelectItemCommand.Execute(BindingContext);

@@ -22,8 +22,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 EntityKey = order.EntityKey,
             };
 
-            var result = new StoreResult<UnassignedOrderGroup>(group);
-            return result;
+            return new StoreResult<UnassignedOrderGroup>(group);
         }
 
         /// <summary>

@@ -78,9 +78,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     query = OrderBy(query, sortOption, sortOrder);
                 }
 
-                var result = await Result(query.ToArray(), paging);
-
-                return result;
+                return await Result(query.ToArray(), paging);
             });
         }
     }

@@ -24,7 +24,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
         /// </summary>
         private QueryServiceWrapper QueryServiceWrapper
         {
-            get { return (QueryServiceWrapper)Activator.CreateInstance(typeof(QueryServiceWrapper), Context); }
+            get { return new QueryServiceWrapper(Context); }
         }
 
         public UserPermissionsStore(IUserStore userStore)
