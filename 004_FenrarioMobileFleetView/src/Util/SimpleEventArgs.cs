@@ -1,7 +1,29 @@
+using System;
+
 namespace Fenrario.Mobile.FleetView.Util
 {
     /// <summary>
-    /// Handler shape for events whose payload is a SimpleEventArgs of T.
+    /// Carries one value through an event without a dedicated EventArgs type.
     /// </summary>
-    public delegate void SimpleEventHandler<T>(object sender, SimpleEventArgs<T> args);
+    public class SimpleEventArgs<TValue> : EventArgs
+    {
+        public SimpleEventArgs(TValue value)
+        {
+            Value = value;
+        }
+
+        public TValue Value { get; }
+    }
+
+    public static class SimpleEventHandlerExtensions
+    {
+        /// <summary>
+        /// Wraps the raw value in SimpleEventArgs so callers can raise the event with just the
+        /// value.
+        /// </summary>
+        public static void Invoke<T>(this SimpleEventHandler<T> self, object sender, T argsValue)
+        {
+            self.Invoke(sender, new SimpleEventArgs<T>(argsValue));
+        }
+    }
 }
