@@ -22,7 +22,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
 
         //Get all routes for the current route section
         public static SimpleExpressionBase CreateExpressionForSessionDateRange(DateTime beginSessionDate, bool includeNotCompletedRoutes, 
-            bool excludeRoutesWithNoUnacknowlededExceptions = false, bool excludeFutureRoutes = false, bool excludeCompleteRoutes = false, 
+            bool excludeRoutesWithNoUnacknowledgedExceptions = false, bool excludeFutureRoutes = false, bool excludeCompleteRoutes = false, 
             long[] limitByEntityKeys = null, long[] excludeEntityKeys = null)
         {
             var isDispatch = new EqualToExpression()
@@ -48,7 +48,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                 }
             };
             
-            var phaseExpr2 = new OrExpression()
+            var dispatchOrArchivePhaseExpr = new OrExpression()
             {
                 Expressions = new SimpleExpressionBase[]
                 {
@@ -62,14 +62,14 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
             {
                 Expressions = new SimpleExpressionBase[]
                 {
-                    phaseExpr2,
+                    dispatchOrArchivePhaseExpr,
                     sessionExpr
                 }
             };
 
-            // Despite its name, this means the State is not Completed. It is reused both as the
-            // not-completed test and for excludeCompleteRoutes.
-            var completedExpr = new NotExpression()
+            // The State is not Completed. It is reused both as the not-completed test and for
+            // excludeCompleteRoutes.
+            var notCompletedExpr = new NotExpression()
             {
                 Expression = new EqualToExpression()
                 {
@@ -89,7 +89,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                 Expressions = new SimpleExpressionBase[]
                 {
                     isDispatch,
-                    completedExpr
+                    notCompletedExpr
                 }
             };
 
@@ -107,7 +107,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
 
             // DateTime.Today is local, so "future" here means a session date after the local
             // calendar day.
-            var futureRoutesExpr = new LessThanOrEqualToExpression()
+            var notFutureRoutesExpr = new LessThanOrEqualToExpression()
             {
                 Left = new PropertyExpression()
                 {
@@ -135,17 +135,17 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
             {
                 subExpressions.Add(activeExpr);
             }
-            if (excludeRoutesWithNoUnacknowlededExceptions)
+            if (excludeRoutesWithNoUnacknowledgedExceptions)
             {
                 subExpressions.Add(unacknowledgedExceptionsExpr);
             }
             if (excludeFutureRoutes)
             {
-                subExpressions.Add(futureRoutesExpr);
+                subExpressions.Add(notFutureRoutesExpr);
             }
             if (excludeCompleteRoutes)
             {
-                subExpressions.Add(completedExpr);
+                subExpressions.Add(notCompletedExpr);
             }
             // Null or empty key arrays add no restriction, so an empty limit list does not match
             // nothing.
