@@ -47,10 +47,10 @@ namespace Fenrario.Mobile.FleetView.Views
         }
 
         /// <summary>
-        /// Despite the name, this sets Padding, not Margin, so the content is inset and the
+        /// Sets Padding, not Margin, so the content is inset and the
         /// background still reaches the edges.
         /// </summary>
-        private void RefreshMargin(Thickness? area)
+        private void RefreshPadding(Thickness? area)
         {
             // Thickness is a struct, so the edits below change a local copy and never the stored
             // SafeAreaGuides value.
@@ -87,9 +87,9 @@ namespace Fenrario.Mobile.FleetView.Views
         /// Ignore flags the bool value casts to null, so the stored guides are reused with the new
         /// flags.
         /// </summary>
-        private static void RefreshMargin(BindableObject bindable, object old, object value)
+        private static void RefreshPadding(BindableObject bindable, object old, object value)
         {
-            ((SafeAreaContainer)bindable).RefreshMargin(value as Thickness?);
+            ((SafeAreaContainer)bindable).RefreshPadding(value as Thickness?);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Fenrario.Mobile.FleetView.Views
                 typeof(bool),
                 typeof(SafeAreaContainer),
                 false,
-                propertyChanged: RefreshMargin
+                propertyChanged: RefreshPadding
             );
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Fenrario.Mobile.FleetView.Views
                 typeof(bool),
                 typeof(SafeAreaContainer),
                 false,
-                propertyChanged: RefreshMargin
+                propertyChanged: RefreshPadding
             );
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace Fenrario.Mobile.FleetView.Views
                 typeof(bool),
                 typeof(SafeAreaContainer),
                 false,
-                propertyChanged: RefreshMargin
+                propertyChanged: RefreshPadding
             );
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Fenrario.Mobile.FleetView.Views
                 typeof(bool),
                 typeof(SafeAreaContainer),
                 false,
-                propertyChanged: RefreshMargin
+                propertyChanged: RefreshPadding
             );
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace Fenrario.Mobile.FleetView.Views
                 typeof(Thickness),
                 typeof(SafeAreaContainer),
                 new Thickness(),
-                propertyChanged: RefreshMargin
+                propertyChanged: RefreshPadding
             );
         #endregion
     }
