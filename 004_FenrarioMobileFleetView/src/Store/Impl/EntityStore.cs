@@ -177,7 +177,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
             {
                 // Without paging, PageSize is int.MaxValue and page 0 so one request returns
                 // everything that matches.
-                var fenrarioOptions = new RetrievalOptions()
+                var retrievalOptions = new RetrievalOptions()
                 {
                     Type = typeof(TLocal).Name,
                     Paged = paging != null,
@@ -190,13 +190,13 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
                     IncludeDeleted = includeDeleted
                 };
 
-                var equipment = await RetrievalServiceWrapper.RetrieveAll<TRemote>(fenrarioOptions, null, ignoreRegion);
+                var entities = await RetrievalServiceWrapper.RetrieveAll<TRemote>(retrievalOptions, null, ignoreRegion);
 
-                result.Value = equipment.Select(ConvertFromDto).ToList();
+                result.Value = entities.Select(ConvertFromDto).ToList();
                 // Uses the server's total when a QueryResult comes back, so paged calls report the
                 // full match count, for example 240 total while Value holds 20; otherwise the
                 // count of items returned.
-                result.TotalItemCount = equipment is QueryResult<TRemote> queryResult ? queryResult.TotalItemCount : result.Value.Count;
+                result.TotalItemCount = entities is QueryResult<TRemote> queryResult ? queryResult.TotalItemCount : result.Value.Count;
             }
             catch (Exception e)
             {
