@@ -141,9 +141,9 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
                 var response = await RetrievalServiceWrapper.RetrieveWorkerOverview(request);
                 // An empty page gives null here, and the null-conditional chain then yields a
                 // tuple of two nulls rather than an error.
-                var workerOverviews = response.Items.FirstOrDefault();
-                var route = workerOverviews?.CurrentRoute?.ToRoute();
-                var equipment = workerOverviews?.CurrentEquipment?.FirstOrDefault()?.ToEquipment();
+                var workerOverview = response.Items.FirstOrDefault();
+                var route = workerOverview?.CurrentRoute?.ToRoute();
+                var equipment = workerOverview?.CurrentEquipment?.FirstOrDefault()?.ToEquipment();
                 var relatedEntities = Tuple.Create(route, equipment);
                 result.Value = relatedEntities;
             }
