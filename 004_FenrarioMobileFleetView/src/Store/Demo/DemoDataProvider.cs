@@ -457,9 +457,9 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
         private void GenerateEquipment(long regionEntityKey)
         {
             var types = _equipmentTypes.Values.Where(e => e.RegionEntityKey == regionEntityKey).ToArray();
-            var eq1 = GenerateEquipment(regionEntityKey, types);
-            eq1.LastKnownMotionState = MotionState.Stopped;
-            eq1.LastKnownPosition = _rand.Pick(_masterPath);
+            var equipment = GenerateEquipment(regionEntityKey, types);
+            equipment.LastKnownMotionState = MotionState.Stopped;
+            equipment.LastKnownPosition = _rand.Pick(_masterPath);
         }
 
         private void GenerateEquipmentTypes(long regionEntityKey)
@@ -709,14 +709,14 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             var delivery = GenerateOrder(regionEntityKey, date, OrderType.Delivery);
             var pickup = GenerateOrder(regionEntityKey, date, OrderType.Pickup);
             var transfer = GenerateOrder(regionEntityKey, date, OrderType.Transfer);
-            var delPickup = GenerateOrder(regionEntityKey, date, OrderType.DeliveryAndPickup);
+            var deliveryAndPickup = GenerateOrder(regionEntityKey, date, OrderType.DeliveryAndPickup);
 
             var newOrders = new[]
                                 {
                                     delivery,
                                     pickup,
                                     transfer,
-                                    delPickup
+                                    deliveryAndPickup
                                 };
 
             // Only routes that have neither arrived nor completed are offered.
@@ -1042,17 +1042,17 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             // The new stop sits in the middle third of the gap between its neighbours. If the
             // previous stop departs at 10:00 and the next arrives at 11:30, the gap is 90 minutes,
-            // so `dur` is 30: arrival is 10:30 and departure 11:00.
+            // so `stopDuration` is 30: arrival is 10:30 and departure 11:00.
             var routeDuration = nextStopStart - currentStopStart;
-            var dur = TimeSpan.FromMinutes(routeDuration.Value.TotalMinutes/3);
+            var stopDuration = TimeSpan.FromMinutes(routeDuration.Value.TotalMinutes/3);
 
-            orderStop.ArrivalTime = currentStopStart + dur;
-            orderStop.DepartureTime = orderStop.ArrivalTime + dur;
+            orderStop.ArrivalTime = currentStopStart + stopDuration;
+            orderStop.DepartureTime = orderStop.ArrivalTime + stopDuration;
 
             route.Stops.Insert(position, orderStop);
 
             //we fix the plannedsequence for all stops.
-            var ctr = 0;
+            var sequence = 0;
             // Renumbering runs only after the insert so the new stop gets its place in the count.
             // Cancelled stops are skipped, and only serviceable or unknown stops are numbered.
             // Other stop types keep whatever sequence they had.
@@ -1065,7 +1065,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
                 if (stop.StopType == StopType.ServiceableStop || stop.StopType == StopType.Unknown)
                 {
-                    stop.PlannedSequence = stop.ActualSequence = ++ctr;
+                    stop.PlannedSequence = stop.ActualSequence = ++sequence;
                 }
             }
 
@@ -1143,10 +1143,10 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             }
 
             var routeDuration = nextStopStart - currentStopStart;
-            var dur = TimeSpan.FromMinutes(routeDuration.Value.TotalMinutes/3);
+            var stopDuration = TimeSpan.FromMinutes(routeDuration.Value.TotalMinutes/3);
 
-            movedStop.ArrivalTime = currentStopStart + dur;
-            movedStop.DepartureTime = movedStop.ArrivalTime + dur;
+            movedStop.ArrivalTime = currentStopStart + stopDuration;
+            movedStop.DepartureTime = movedStop.ArrivalTime + stopDuration;
 
             suggestedRoute.Stops.Insert(position, movedStop);
 
@@ -1154,7 +1154,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             suggestedRoute.NumberOfServiceableStops++;
 
             //we fix the plannedsequence for all stops.
-            var ctr = 0;
+            var sequence = 0;
             foreach (var newStop in suggestedRoute.Stops)
             {
                 if (newStop.IsCancelled)
@@ -1164,7 +1164,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
                 if (newStop.StopType == StopType.ServiceableStop || newStop.StopType == StopType.Unknown)
                 {
-                    newStop.PlannedSequence = newStop.ActualSequence = ++ctr;
+                    newStop.PlannedSequence = newStop.ActualSequence = ++sequence;
                 }
             }
             
@@ -1224,7 +1224,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             }
 
             //Update Sequences
-            var ctr = 0;
+            var sequence = 0;
             // Renumbers the remaining live serviceable and unknown stops from 1, closing the gap
             // left by the cancelled stop.
             foreach (var newStop in route.Stops)
@@ -1236,7 +1236,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
                 if (newStop.StopType == StopType.ServiceableStop || newStop.StopType == StopType.Unknown)
                 {
-                    newStop.ActualSequence = newStop.PlannedSequence = ++ctr;
+                    newStop.ActualSequence = newStop.PlannedSequence = ++sequence;
                 }
             }
 
@@ -1508,10 +1508,10 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             if (planned)
             {
                 //Normal stop task
-                var order2 = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
-                order2.State = OrderState.Dispatched;
+                var secondOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
+                secondOrder.State = OrderState.Dispatched;
 
-                var secondStop = GenerateServiceableStop(route, order2.PrimaryTask);
+                var secondStop = GenerateServiceableStop(route, secondOrder.PrimaryTask);
                 secondStop.PlannedArrivalTime = secondStop.ArrivalTime = startTime.Add(2 * duration/3);
                 secondStop.DepartureTime = secondStop.PlannedDepartureTime = secondStop.PlannedArrivalTime.Value.AddMinutes(20);
 
@@ -1582,27 +1582,27 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             route.UnacknowledgedExceptionCount = 3;
 
             //Normal stop task
-            var firsOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
+            var firstOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
 
             // One unit of Size1 is recorded as damaged, so actual is planned minus one. Size1 is
             // at least 1, so actual stays at zero or above.
-            firsOrder.PrimaryTask.Quantity.Actual = new QuantityPart
+            firstOrder.PrimaryTask.Quantity.Actual = new QuantityPart
                                                     {
-                                                        Size1 = firsOrder.PrimaryTask.Quantity.Planned.Size1 - 1,
-                                                        Size2 = firsOrder.PrimaryTask.Quantity.Planned.Size2,
-                                                        Size3 = firsOrder.PrimaryTask.Quantity.Planned.Size3,
+                                                        Size1 = firstOrder.PrimaryTask.Quantity.Planned.Size1 - 1,
+                                                        Size2 = firstOrder.PrimaryTask.Quantity.Planned.Size2,
+                                                        Size3 = firstOrder.PrimaryTask.Quantity.Planned.Size3,
                                                     };
-            firsOrder.PrimaryTask.Quantity.Damaged = new QuantityPart
+            firstOrder.PrimaryTask.Quantity.Damaged = new QuantityPart
             {
                 Size1 = 1,
                 Size2 = 0,
                 Size3 = 0,
             };
 
-            firsOrder.PrimaryTask.State = TaskState.Serviced;
-            firsOrder.State = OrderState.Serviced;
+            firstOrder.PrimaryTask.State = TaskState.Serviced;
+            firstOrder.State = OrderState.Serviced;
 
-            var firstStop = GenerateServiceableStop(route, firsOrder.PrimaryTask);
+            var firstStop = GenerateServiceableStop(route, firstOrder.PrimaryTask);
             firstStop.PlannedArrivalTime = startTime.Add(duration/2);
             firstStop.ArrivalTime = firstStop.PlannedArrivalTime.Value.AddHours(1);
             firstStop.PlannedDepartureTime = firstStop.PlannedArrivalTime.Value.AddMinutes(20);
@@ -1642,16 +1642,16 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             route.Stops.Add(secondStop);
 
-            var order2 = GenerateOrder(regionEntityKey, startTime, OrderType.Pickup, route);
+            var thirdOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Pickup, route);
 
-            order2.State = OrderState.Cancelled;
-            order2.PrimaryTask.CancelSource = ManipulationSource.MobileDevice;
-            order2.PrimaryTask.CancelledTime = startTime.AddHours(1.5);
-            order2.PrimaryTask.State = TaskState.Cancelled;
-            order2.PrimaryTask.StopCancelReasonCode = _rand.Pick(stopCancelReasonCodes);
+            thirdOrder.State = OrderState.Cancelled;
+            thirdOrder.PrimaryTask.CancelSource = ManipulationSource.MobileDevice;
+            thirdOrder.PrimaryTask.CancelledTime = startTime.AddHours(1.5);
+            thirdOrder.PrimaryTask.State = TaskState.Cancelled;
+            thirdOrder.PrimaryTask.StopCancelReasonCode = _rand.Pick(stopCancelReasonCodes);
 
             //Cancelled Stop
-            var thirdStop = GenerateServiceableStop(route, order2.PrimaryTask);
+            var thirdStop = GenerateServiceableStop(route, thirdOrder.PrimaryTask);
             thirdStop.PlannedArrivalTime = startTime.AddHours(2.5);
             thirdStop.PlannedDepartureTime = thirdStop.PlannedArrivalTime.Value.AddMinutes(20);
 
@@ -1709,13 +1709,13 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             var order = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
             order.State = OrderState.Dispatched;
 
-            var order2 =GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
-            order2.PrimaryTask.Quantity.Actual = order2.PrimaryTask.Quantity.Planned;
+            var firstOrder =GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
+            firstOrder.PrimaryTask.Quantity.Actual = firstOrder.PrimaryTask.Quantity.Planned;
 
-            order2.PrimaryTask.State = TaskState.Serviced;
-            order2.State = OrderState.Serviced;
+            firstOrder.PrimaryTask.State = TaskState.Serviced;
+            firstOrder.State = OrderState.Serviced;
 
-            var firstStop = GenerateServiceableStop(route, order2.PrimaryTask);
+            var firstStop = GenerateServiceableStop(route, firstOrder.PrimaryTask);
             firstStop.PlannedArrivalTime = firstStop.ArrivalTime = startTime.Add(duration/2);
             firstStop.DepartureTime = firstStop.PlannedDepartureTime = firstStop.PlannedArrivalTime.Value.AddMinutes(20);
 
@@ -1795,13 +1795,13 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             route.UnacknowledgedExceptionCount = 2;
 
             //Normal stop task
-            var firsOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
-            firsOrder.PrimaryTask.Quantity.Actual = firsOrder.PrimaryTask.Quantity.Planned;
+            var firstOrder = GenerateOrder(regionEntityKey, startTime, OrderType.Delivery, route);
+            firstOrder.PrimaryTask.Quantity.Actual = firstOrder.PrimaryTask.Quantity.Planned;
 
-            firsOrder.PrimaryTask.State = TaskState.Serviced;
-            firsOrder.State = OrderState.Serviced;
+            firstOrder.PrimaryTask.State = TaskState.Serviced;
+            firstOrder.State = OrderState.Serviced;
 
-            var firstStop = GenerateServiceableStop(route, firsOrder.PrimaryTask);
+            var firstStop = GenerateServiceableStop(route, firstOrder.PrimaryTask);
             firstStop.PlannedArrivalTime = firstStop.ArrivalTime = startTime.AddHours(1);
             firstStop.DepartureTime = firstStop.PlannedDepartureTime = firstStop.PlannedArrivalTime.Value.AddMinutes(20);
 
@@ -2023,7 +2023,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
                 // Cost is the base plus the factor times minutes. A base of 20, a factor of 1.2
                 // and 30 minutes give 56.
-                var cst = minutePerBase + cost*time;
+                var totalCost = minutePerBase + cost*time;
 
                 var suggestion = new RouteSuggestion
                                  {
@@ -2032,7 +2032,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                                      RouteIdentifier = route.Identifier,
                                      Deltas = new RouteSuggestion.RouteDeltas
                                               {
-                                                  Cost = cst,
+                                                  Cost = totalCost,
                                                   Distance = new Distance
                                                              {
                                                                  Unit = DistanceUnit.Miles,
