@@ -2006,12 +2006,11 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             {
                 var route = _routes[routeKey];
                 var time = _rand.Between(MinimumRouteSuggestionMinutes, MaximumRouteSuggestionMinutes);
-                var time2 = time;
                 // Speed ranges from 1/2 to 1*2 miles per minute. A 30 minute run at 1.5 miles per
                 // minute gives 45 miles.
                 var milesPerMinute = _rand.Between(RouteSuggestionMilesPerMinute / (double) RouteSuggestionMilesPerMinuteMaxVariance,
                                                    RouteSuggestionMilesPerMinute * (double) RouteSuggestionMilesPerMinuteMaxVariance);
-                var distance = time2*milesPerMinute;
+                var distance = time*milesPerMinute;
 
                 var minutePerBase = _rand.Between(RouteSuggestionBaseCostMinimum, RouteSuggestionBaseCostMaximum);
 
