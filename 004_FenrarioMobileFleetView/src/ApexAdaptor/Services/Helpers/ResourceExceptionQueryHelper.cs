@@ -28,10 +28,10 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
             // filter, but it only happens when the state set is not complete.
             if (filters.ExceptionState != null && !filters.ExceptionState.IsComplete())
             {
-                var seList = new List<SimpleExpressionBase>();
+                var stateExpressions = new List<SimpleExpressionBase>();
                 if (filters.ExceptionState.Contains(ExceptionState.Acknowledged))
                 {
-                    var isAckExpr = new EqualToExpression()
+                    var acknowledgedExpr = new EqualToExpression()
                     {
                         Left = new PropertyExpression()
                         {
@@ -42,12 +42,12 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                             Value = true
                         }
                     };
-                    seList.Add(isAckExpr);
+                    stateExpressions.Add(acknowledgedExpr);
                 }
 
                 if (filters.ExceptionState.Contains(ExceptionState.Unacknowledged))
                 {
-                    var unackExpr = new EqualToExpression()
+                    var unacknowledgedExpr = new EqualToExpression()
                     {
                         Left = new PropertyExpression()
                         {
@@ -58,16 +58,16 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                             Value = false
                         }
                     };
-                    seList.Add(unackExpr);
+                    stateExpressions.Add(unacknowledgedExpr);
                 }
 
                 // If neither state is selected, no OR is added, because an empty OR would be
                 // ambiguous.
-                if (seList.Any())
+                if (stateExpressions.Any())
                 {
                     expressions.Add(new OrExpression
                     {
-                        Expressions = seList.ToArray()
+                        Expressions = stateExpressions.ToArray()
                     });
                 }
             }
@@ -342,7 +342,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
             //Get all the unacknowledged exceptions's
             if (unacknowledgedOnly)
             {
-                var expressionAcknowlegment = new EqualToExpression()
+                var unacknowledgedExpr = new EqualToExpression()
                 {
                     Left = new PropertyExpression()
                     {
@@ -353,7 +353,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
                         Value = false
                     }
                 };
-                expressions.Add(expressionAcknowlegment);
+                expressions.Add(unacknowledgedExpr);
             }
             
             return new AndExpression()
