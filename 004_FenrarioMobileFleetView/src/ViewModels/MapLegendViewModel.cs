@@ -89,15 +89,15 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 			foreach (var nonServiceableStop in NonServiceablePlannableStops)
 			{
 				// Plannable types show two markers, one before arrival and one after departure.
-				var stopNoResult = new Stop {StopType = nonServiceableStop.Item1, IsArrived = false, IsDeparted = false};
+				var stopNotArrived = new Stop {StopType = nonServiceableStop.Item1, IsArrived = false, IsDeparted = false};
 				var stopCompleted = new Stop {StopType = nonServiceableStop.Item1, IsArrived = true, IsDeparted = true};
-				var fileNoResult = stopNoResult.StopMarkerResourceName;
+				var fileNotArrived = stopNotArrived.StopMarkerResourceName;
 				var fileCompleted = stopCompleted.StopMarkerResourceName;
 
 				Items.Add(new MapLegendItemViewModel
 				{
 					Description = nonServiceableStop.Item2,
-					Image = new FileImageSource { File = fileNoResult },
+					Image = new FileImageSource { File = fileNotArrived },
 					SecondaryImage = new FileImageSource { File = fileCompleted }
 				});
 			}
