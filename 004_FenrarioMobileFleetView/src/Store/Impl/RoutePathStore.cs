@@ -32,7 +32,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
 
             try
             {
-                var svcResult = await _service.GetRoutePath(route.EntityKey, route.Version,
+                var routePathResult = await _service.GetRoutePath(route.EntityKey, route.Version,
                     new SingleRegionContext
                     {
                         BusinessUnitEntityKey = _userStore.CurrentContext.BusinessUnitEntityKey,
@@ -42,7 +42,7 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
                 var routePath = new RoutePath();
                 var pathEvents = new List<RoutePathEvent>();
 
-                var positionEvents = svcResult.ResourceEventSet?.PositionEvents?.Events;
+                var positionEvents = routePathResult.ResourceEventSet?.PositionEvents?.Events;
                 if (positionEvents != null)
                 {
                     // Deferred LINQ: the events are enumerated when AddRange runs and again each
@@ -61,9 +61,9 @@ namespace Fenrario.Mobile.FleetView.Store.Impl
 
                 // The compressed form wins when it holds any bytes. Otherwise the plain points are
                 // used, and RemainingPath stays null if neither is present.
-                routePath.RemainingPath = svcResult.RemainingPath?.CompressedPath?.Any() == true
-                    ? DecodeCoordinateSequence(svcResult.RemainingPath?.CompressedPath)
-                    : svcResult.RemainingPath?.Path?.Points?.Select(e => e.ToCoordinate());
+                routePath.RemainingPath = routePathResult.RemainingPath?.CompressedPath?.Any() == true
+                    ? DecodeCoordinateSequence(routePathResult.RemainingPath?.CompressedPath)
+                    : routePathResult.RemainingPath?.Path?.Points?.Select(e => e.ToCoordinate());
 
                 result.Value = routePath;
             }
