@@ -160,8 +160,8 @@ namespace Fenrario.Mobile.FleetView.DataAccess
                 return operands.First();
             }
 
-            var operation1 = string.Join($") {operation} (", operands);
-            return $"({operation1})";
+            var joinedOperands = string.Join($") {operation} (", operands);
+            return $"({joinedOperands})";
         }
     }
 }
