@@ -172,27 +172,27 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             AddDescendant(child);
         }
 
-        private void AddDescendant(TreeListItemViewModel<TData> desc)
+        private void AddDescendant(TreeListItemViewModel<TData> descendant)
         {
-            _descendants.Add(desc);
-            // The child's own subtree joins in as well. Ancestors, however, receive only desc
-            // itself and not desc's descendants.
-            _descendants.UnionWith(desc.Descendants);
-            _parentItem?.AddDescendant(desc);
+            _descendants.Add(descendant);
+            // The child's own subtree joins in as well. Ancestors, however, receive only descendant
+            // itself and not descendant's descendants.
+            _descendants.UnionWith(descendant.Descendants);
+            _parentItem?.AddDescendant(descendant);
         }
 
-        private void RemoveDescendant(TreeListItemViewModel<TData> desc)
+        private void RemoveDescendant(TreeListItemViewModel<TData> descendant)
         {
-            // desc and its own descendants are removed from this set and from the ancestors' sets.
-            _descendants.Remove(desc);
-            _descendants.ExceptWith(desc.Descendants);
-            _parentItem?.RemoveDescendant(desc);
+            // descendant and its own descendants are removed from this set and from the ancestors' sets.
+            _descendants.Remove(descendant);
+            _descendants.ExceptWith(descendant.Descendants);
+            _parentItem?.RemoveDescendant(descendant);
         }
 
-        private void UpdateVisibleDescendantCount(int mod)
+        private void UpdateVisibleDescendantCount(int delta)
         {
-            VisibleDescendantCount += mod;
-            _parentItem?.UpdateVisibleDescendantCount(mod);
+            VisibleDescendantCount += delta;
+            _parentItem?.UpdateVisibleDescendantCount(delta);
         }
 
         private void UpdateSelectedState()
@@ -228,9 +228,9 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             _parentItem?.UpdateSelectedState();
         }
 
-        private void UpdateSelectedDescendantCount(int mod, bool up = false, bool down = false)
+        private void UpdateSelectedDescendantCount(int delta, bool up = false, bool down = false)
         {
-            _selectedDescendantCount += mod;
+            _selectedDescendantCount += delta;
             if (_selectedDescendantCount == 0)
             {
                 SelectionState = SelectionState.Off;
@@ -246,13 +246,13 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
             if (up)
             {
-                _parentItem?.UpdateSelectedDescendantCount(mod, true);
+                _parentItem?.UpdateSelectedDescendantCount(delta, true);
             }
             if (down)
             {
                 foreach (var child in _children)
                 {
-                    child.UpdateSelectedDescendantCount(mod, down: true);
+                    child.UpdateSelectedDescendantCount(delta, down: true);
                 }
             }
         }
