@@ -70,12 +70,12 @@ namespace Fenrario.Mobile.FleetView.Models
         {
             get
             {
-                string iconResouceName = ( CurrentRoute == null ||
+                string iconResourceName = ( CurrentRoute == null ||
                                            CurrentRoute.State == RouteState.Completed ||
                                            CurrentRoute.State == RouteState.Unknown ) ?
                     "worker_inactive" :
                     "worker_active";
-                return new FileImageSource { File = iconResouceName };
+                return new FileImageSource { File = iconResourceName };
             }
         }
 
