@@ -21,7 +21,7 @@ namespace Fenrario.Mobile.FleetView.DataAccess
 
         int Delete(long entityKey);
 
-        int Delete(IEnumerable<long> entiyKeys);
+        int Delete(IEnumerable<long> entityKeys);
 
         IList<TEntity> Select();
 

@@ -51,16 +51,16 @@ namespace Fenrario.Mobile.FleetView.DataAccess
             return _connection.Delete<T>(entityKey);
         }
 
-        public int Delete(IEnumerable<long> entiyKeys)
+        public int Delete(IEnumerable<long> entityKeys)
         {
-            if (entiyKeys == null || !entiyKeys.Any())
+            if (entityKeys == null || !entityKeys.Any())
             {
                 return 0;
             }
 
             // Keys are written into the SQL text, not bound as parameters; an IN list with 3 keys
             // gives "(EntityKey IN (1,2,3))".
-            return Delete(SqlQueryHelper.InCondition(EntityKeyColumn, entiyKeys));
+            return Delete(SqlQueryHelper.InCondition(EntityKeyColumn, entityKeys));
         }
 
         public IList<T> Select()
