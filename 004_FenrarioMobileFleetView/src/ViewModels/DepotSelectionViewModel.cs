@@ -90,7 +90,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
             OnPropertyChanged(nameof(SelectedEntities));
             OnPropertyChanged(nameof(SelectionPreview));
-            OnEntititesSelected(_lastSelection);
+            OnEntitiesSelected(_lastSelection);
             return Task.CompletedTask;
         }
 

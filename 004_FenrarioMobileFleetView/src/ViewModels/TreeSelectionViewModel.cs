@@ -66,7 +66,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
 
         public event SimpleEventHandler<IEnumerable<long>> EntitiesSelected;
         
-        protected void OnEntititesSelected(IEnumerable<long> entityKeys)
+        protected void OnEntitiesSelected(IEnumerable<long> entityKeys)
         {
             EntitiesSelected?.Invoke(this, new SimpleEventArgs<IEnumerable<long>>(entityKeys));
         }
