@@ -22,7 +22,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
         /// Starts at 101 and is pre-incremented, so generated keys begin at 102. That keeps them
         /// clear of the fixed key 101 used by the customer and the business unit.
         /// </summary>
-        private long LastEntityKey = 101;
+        private long _lastEntityKey = DemoCustomerEntityKey;
 
         private const int RandomSeed = 0;
 
@@ -408,7 +408,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
         /// </summary>
         private long GenerateEntityKey()
         {
-            return ++LastEntityKey;
+            return ++_lastEntityKey;
         }
 
         /// <summary>
