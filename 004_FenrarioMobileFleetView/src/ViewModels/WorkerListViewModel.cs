@@ -69,7 +69,8 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             if (permissionStoreResult.HasErrors)
             {
                 await HandleErrors(permissionStoreResult.Errors);
-                // Loading stays true on this path because the return comes before it is cleared.
+                // Loading is cleared on this path before the early return.
+                Loading = false;
                 return;
             }
             if (permissionStoreResult.HasWarnings)
@@ -87,7 +88,7 @@ namespace Fenrario.Mobile.FleetView.ViewModels
             Paging paging = new Paging
             {
                 PageIndex = CurrentPageIndex,
-                PageSize = 50
+                PageSize = DefaultPageSize
             };
             var workerStoreResult = await _workerStore.GetWorkers(_filters.CurrentFilters, paging, SelectedSortOption, SortOrder);
             if (workerStoreResult.HasErrors)

@@ -38,10 +38,8 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                 return EmptyResult();
             }
 
-            // The indexer throws KeyNotFoundException for an unknown key rather than returning an
-            // empty result.
-            var @object = Data[entityKey];
-            if (!UserContext.RegionEntityKeys.Contains(@object.RegionEntityKey))
+            // An unknown key returns an empty result.
+            if (!Data.TryGetValue(entityKey, out var @object) || !UserContext.RegionEntityKeys.Contains(@object.RegionEntityKey))
             {
                 return EmptyResult();
             }
@@ -58,7 +56,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             // TotalItemCount is the whole dictionary size, not the number returned after region
             // filtering.
-            return Result(entityKeys.Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey)).ToArray(), Data.Count);
+            return Result(entityKeys.Where(Data.ContainsKey).Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey)).ToArray(), Data.Count);
         }
 
         public Task<StoreListResult<T>> Get(IList<long> entityKeys, bool includeDeleted = false, bool ignoreRegion = false)
@@ -70,7 +68,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
 
             // With ignoreRegion true every requested key is returned; includeDeleted has no effect
             // here.
-            return Result(entityKeys.Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey) || ignoreRegion).ToArray(), Data.Count);
+            return Result(entityKeys.Where(Data.ContainsKey).Select(e => Data[e]).Where(e => UserContext.RegionEntityKeys.Contains(e.RegionEntityKey) || ignoreRegion).ToArray(), Data.Count);
         }
 
         public virtual Task<StoreListResult<T>> GetAll()

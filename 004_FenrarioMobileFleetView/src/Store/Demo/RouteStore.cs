@@ -56,7 +56,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     bool includeUnknown = filters.MotionStates.Contains(MotionState.Unknown);
                     // Only the first equipment item's motion state counts; routes with no
                     // equipment pass only when Unknown is among the selected states.
-                    routes = routes.Where(e => ((e.Equipment == null || !e.Equipment.Any()) && includeUnknown) || (e.Equipment != null && filters.MotionStates.Contains(e.Equipment.First().LastKnownMotionState)));
+                    routes = routes.Where(e => ((e.Equipment == null || !e.Equipment.Any()) && includeUnknown) || (e.Equipment != null && e.Equipment.Any() && filters.MotionStates.Contains(e.Equipment.First().LastKnownMotionState)));
                 }
 
                 // filter out by state
@@ -89,12 +89,7 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
                     routes = OrderBy(routes, sortOption, sortOrder.Value);
                 }
 
-                // Apply paging
-                routes = routes.Skip(paging.PageSize * paging.PageIndex).Take(paging.PageSize);
-
-                // No total count is passed here, unlike the exception store, so callers cannot
-                // learn the size before paging.
-                return await Result(routes.ToArray());
+                return await Result(routes, paging);
             });
         }
 
