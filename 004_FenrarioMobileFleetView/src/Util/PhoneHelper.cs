@@ -21,6 +21,9 @@ namespace Fenrario.Mobile.FleetView.Util
             // Keys are the captions shown in the action sheet and must be unique, since Add throws
             // on a duplicate key.
             var contacts = new Dictionary<string, string>();
+            // A caption already listed gets its number too, so two places of one name both stay.
+            void AddContact(string key, string number) =>
+                contacts.Add(contacts.ContainsKey(key) ? key + " (" + number + ")" : key, number);
             if (!String.IsNullOrEmpty(data.WorkerPhoneNumber))
             {
                 contacts.Add(ProjectResources.CallWorkerActionCaption, data.WorkerPhoneNumber);
@@ -39,11 +42,7 @@ namespace Fenrario.Mobile.FleetView.Util
                         // Falls back to the identifier when the location has no description, e.g.
                         // "Location - <identifier>".
                         var key = ProjectResources.LocationCaption + " - " + (String.IsNullOrEmpty(task.LocationDescription) ? task.LocationIdentifier : task.LocationDescription);
-                        if (contacts.ContainsKey(key))
-                        {
-                            key += " (" + task.LocationPhoneNumber + ")";
-                        }
-                        contacts.Add(key, task.LocationPhoneNumber);
+                        AddContact(key, task.LocationPhoneNumber);
                     }
 
                     if (String.IsNullOrEmpty(data.WorkerPhoneNumber) &&
@@ -51,11 +50,7 @@ namespace Fenrario.Mobile.FleetView.Util
                         !contacts.ContainsValue(task.RouteMobileDeviceIdentifier))
                     {
                         var key = ProjectResources.CurrentRouteCaption + " - " + (String.IsNullOrEmpty(task.RouteDescription) ? task.RouteIdentifier : task.RouteDescription);
-                        if (contacts.ContainsKey(key))
-                        {
-                            key += " (" + task.RouteMobileDeviceIdentifier + ")";
-                        }
-                        contacts.Add(key, task.RouteMobileDeviceIdentifier);
+                        AddContact(key, task.RouteMobileDeviceIdentifier);
                     }
                 }
             }
