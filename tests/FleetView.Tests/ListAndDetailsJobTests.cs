@@ -221,6 +221,29 @@ namespace FleetView.Tests
         }
 
         /// <summary>
+        /// J23: a custom range ending on an order's day lists the order begun that morning.
+        /// </summary>
+        [Fact]
+        public async Task OrderStatusCustomRangeKeepsItsLastDay()
+        {
+            await StartDemo();
+            var order = (await TypeRegistry.Resolve<IOrderStore>().GetAll()).Value
+                .First(o => o.BeginDate >= System.DateTime.Today);
+            order.BeginDate = order.BeginDate.Date.AddHours(9);
+            var filters = new OrderStatusFiltersViewModel();
+            var navigation = new NavigationPage(new OrderStatusFilterPage(filters));
+            filters.OrderId = order.Identifier;
+            filters.SelectedDateRangePreset = OrderDateRangePreset.Custom;
+            filters.MinDate = filters.MaxDate = order.BeginDate.Date;
+            await filters.ApplyCommand.ExecuteAsync(null);
+
+            var list = ((OrderStatusListPage)navigation.CurrentPage).ViewModel;
+            await list.Initialize();
+            await list.Refresh();
+            Assert.Contains(list.ItemList, i => i.Data.EntityKey == order.EntityKey);
+        }
+
+        /// <summary>
         /// The app started in the planned-routes demo, signed in, with every region of the demo
         /// business unit chosen.
         /// </summary>

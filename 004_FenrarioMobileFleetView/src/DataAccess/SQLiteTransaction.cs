@@ -3,8 +3,8 @@ using System;
 namespace Fenrario.Mobile.FleetView.DataAccess
 {
     /// <summary>
-    /// Starts a transaction at construction and commits on Dispose; there is no rollback path, so
-    /// work done before an exception is still committed.
+    /// Starts a transaction at construction; Commit ends it, and Dispose rolls back work that was
+    /// not committed, such as after an exception.
     /// </summary>
     public class SQLiteTransaction : IDisposable
     {
@@ -16,11 +16,13 @@ namespace Fenrario.Mobile.FleetView.DataAccess
 
         public SQLiteConnectionWrapper Connection => _connection;
 
+        public void Commit() => _connection.Commit();
+
         public void Dispose()
         {
             if (_connection.IsInTransaction)
             {
-                _connection.Commit();
+                _connection.Rollback();
             }
         }
 

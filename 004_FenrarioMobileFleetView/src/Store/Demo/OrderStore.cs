@@ -220,9 +220,9 @@ namespace Fenrario.Mobile.FleetView.Store.Demo
             {
                 var hasSortOption = sortOption != null && sortOrder != null;
 
-                // MinDate always applies, but a null MaxDate leaves the range open-ended. Unlike
-                // the other queries, MaxDate is compared as given, with no extra day added.
-                var enumerableOrders = Data.Values.Where(o => UserContext.RegionEntityKeys.Contains(o.RegionEntityKey) && (o.BeginDate >= filters.MinDate && (filters.MaxDate == null || o.BeginDate <= filters.MaxDate)));
+                // MinDate always applies, but a null MaxDate leaves the range open-ended; a set
+                // MaxDate includes its whole day.
+                var enumerableOrders = Data.Values.Where(o => UserContext.RegionEntityKeys.Contains(o.RegionEntityKey) && (o.BeginDate >= filters.MinDate && (filters.MaxDate == null || o.BeginDate < filters.MaxDate.Value.Date.AddDays(1))));
 
                 if (!string.IsNullOrEmpty(filters.DriverName))
                 {

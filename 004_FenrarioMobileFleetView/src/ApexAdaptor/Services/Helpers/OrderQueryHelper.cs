@@ -127,8 +127,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
         }
 
         /// <summary>
-        /// MinDate and MaxDate are cut to midnight, so MaxDate matches only BeginDate values up to
-        /// the start of that day.
+        /// MinDate and MaxDate are cut to midnight, and MaxDate's whole day is included.
         /// </summary>
         public static SimpleExpressionBase CreateOrderStatusExpression(OrderStatusFilters filters)
         {
@@ -139,7 +138,7 @@ namespace Fenrario.Mobile.FleetView.ApexAdaptor.Services.Helpers
 
             if (filters.MaxDate != null)
             {
-                exprs.Add(new LessThanOrEqualToExpression("BeginDate", filters.MaxDate.Value.Date));
+                exprs.Add(new LessThanExpression("BeginDate", filters.MaxDate.Value.Date + TimeSpan.FromDays(1)));
             }
 
             if (!string.IsNullOrWhiteSpace(filters.DriverName))
